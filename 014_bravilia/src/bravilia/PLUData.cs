@@ -1,0 +1,6 @@
+namespace bravilia
+{
+    public class PLUData
+    {
+    }
+}
