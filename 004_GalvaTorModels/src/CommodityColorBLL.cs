@@ -1,5 +1,4 @@
 using GalvaTor.DB;
-using GalvaTor.Extentions;
 using System;
 using System.Collections.Generic;
 using System.Linq;
