@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using GalvaTor.Models;
 using PelviTra.DB;
-using PelviTra.Controllers;
 using System;
 using System.Collections.Generic;
 using System.Data;

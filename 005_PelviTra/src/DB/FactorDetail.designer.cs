@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace MelsaLor.DocumentModels
+namespace PelviTra.DB
 {
 	using System.Data.Linq;
 	using System.Data.Linq.Mapping;
