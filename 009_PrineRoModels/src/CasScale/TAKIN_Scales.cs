@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using GalvaTor.ScaleExternal;
 using System.Net.Http;
 using Newtonsoft.Json;
-using PrineRo.Helpers;
 
 namespace PrineRo.Models.CasScale
 {
@@ -25,8 +23,8 @@ namespace PrineRo.Models.CasScale
 		/// </summary>
 		public static List<TAKIN_Scales> Get(string ConnectionString)
 		{
-			var ScalesSystemIP = new List<Scales.ScalesModel>();
-			ScalesSystemIP = Scales.ScalesModel.GetList(ConnectionString, 0);
+			var ScalesSystemIP = new List<ScalesModel>();
+			ScalesSystemIP = ScalesModel.GetList(ConnectionString, 0);
 
 			List<TAKIN_Scales> LstScales = new List<TAKIN_Scales>();
 			string ControllerAddress = "Scale/GetScales";
@@ -60,8 +58,8 @@ namespace PrineRo.Models.CasScale
 		{
 			try
 			{
-				var ScalesSystemIP = new List<Scales.ScalesModel>();
-				ScalesSystemIP = Scales.ScalesModel.GetList(ConnectionString, 0);
+				var ScalesSystemIP = new List<ScalesModel>();
+				ScalesSystemIP = ScalesModel.GetList(ConnectionString, 0);
 
 				int SysID = 100;
 				string controllerName = "Scale/AddScales";
@@ -101,8 +99,8 @@ namespace PrineRo.Models.CasScale
 		{
 			try
 			{
-				var ScalesSystemIP = new List<Scales.ScalesModel>();
-				ScalesSystemIP = Scales.ScalesModel.GetList(ConnectionString, 0);
+				var ScalesSystemIP = new List<ScalesModel>();
+				ScalesSystemIP = ScalesModel.GetList(ConnectionString, 0);
 
 				int SysID = 100;
 				string controllerName = "Scale/EditScale";
