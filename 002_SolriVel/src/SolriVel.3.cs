@@ -3,8 +3,6 @@ using System.Runtime.InteropServices;
 
 namespace SolriVel
 {
-	[Guid("7DEE7A79-C1C6-41E0-9989-582D97E0D9F2")]
-	[ComVisible(true)]
 	public partial class SolriVel
 	{
 		/// <summary>

@@ -15,6 +15,7 @@ using System.Runtime.Versioning;
 using System.Security.Policy;
 using System.Net.Configuration;
 using System.ComponentModel;
+using Models;
 
 
 [ComVisible(true)]
