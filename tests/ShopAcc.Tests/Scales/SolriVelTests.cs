@@ -30,8 +30,9 @@ namespace ShopAcc.Tests.Scales
         static byte[] Read(NetworkStream s, int count)
         {
             var b = new byte[count];
-            for (int got = 0; got < count;)
-                got += s.Read(b, got, count - got);
+            for (int got = 0, n; got < count; got += n)
+                if ((n = s.Read(b, got, count - got)) == 0)
+                    throw new System.IO.EndOfStreamException();
             return b;
         }
 
