@@ -202,7 +202,7 @@ namespace Telerik.WinControls.UI
     /// </summary>
     public class RadGridView : DataGridView
     {
-        readonly Label summary = new Label { Dock = DockStyle.Bottom, AutoSize = false, Height = 24, Visible = false };
+        readonly Label summary = new Label { AutoSize = false, Visible = false, BorderStyle = BorderStyle.FixedSingle };
 
         public RadGridView()
         {
@@ -362,6 +362,10 @@ namespace Telerik.WinControls.UI
             }
             summary.Text = string.Join("    ", parts);
             summary.Visible = parts.Count > 0;
+            PlaceSummary();
         }
+
+        void PlaceSummary() { summary.SetBounds(0, ClientSize.Height - 24, ClientSize.Width, 24); }
+        protected override void OnResize(EventArgs e) { base.OnResize(e); PlaceSummary(); }
     }
 }
