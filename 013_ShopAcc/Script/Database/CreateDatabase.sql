@@ -218,7 +218,7 @@ INSERT INTO [dbo].[AccountMoein]([ID], [KolID], [Code], [Name], [Mahiat]) VALUES
 GO
 SET IDENTITY_INSERT [dbo].[AccountMoein] OFF
 GO
-INSERT INTO [dbo].[SalMali]([SalMali], [MaliatPercent], [AvarezPercent], [IsLocked]) VALUES (N'1403', 9, 1, 0)
+INSERT INTO [dbo].[SalMali]([SalMali], [MaliatPercent], [AvarezPercent], [IsLocked]) VALUES (N'1405', 9, 1, 0)
 GO
 INSERT INTO [dbo].[UserTable]([Name], [Mobile], [Pass], [IsAdmin]) VALUES (N'مدیر', N'', NULL, 1)
 GO

@@ -1,0 +1,1 @@
+IF OBJECT_ID('dbo.SP_GetNewCommodityCode') IS NOT NULL DROP PROCEDURE [dbo].[SP_GetNewCommodityCode]

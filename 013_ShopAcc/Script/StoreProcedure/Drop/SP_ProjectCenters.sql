@@ -1,0 +1,1 @@
+IF OBJECT_ID('dbo.SP_ProjectCenters') IS NOT NULL DROP PROCEDURE [dbo].[SP_ProjectCenters]
