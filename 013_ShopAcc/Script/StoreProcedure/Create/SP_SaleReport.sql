@@ -15,16 +15,24 @@ BEGIN
           AND ISNULL(f.IsReturnFactor, 0) = @IsReturnFactor
           AND (@GetType IN (12, 13) OR h.UserID = @UserID) AND (@GetType IN (11, 13) OR f.DocTypeID = @DocTypeID)
         GROUP BY h.UserID FOR JSON PATH
-    ELSE IF @GetType IN (2, 3)
+    ELSE IF @GetType = 2
         SELECT SUM(f.PayablePrice) AS SumSale,
             SUM((SELECT SUM(s.CashSum) FROM Resid s WHERE s.DocRefrenceID = h.ID)) AS CashPayed,
-            SUM((SELECT SUM(s.BankSum) FROM Resid s WHERE s.DocRefrenceID = h.ID)) AS BankPayed,
-            (SELECT u.* FROM UserTable u WHERE @GetType = 3 AND u.ID = MAX(h.UserID) FOR JSON PATH) AS UserTable,
-            (SELECT x.* FROM Factor x WHERE @GetType = 3 AND x.ID = MAX(f.ID) FOR JSON PATH) AS Factor
+            SUM((SELECT SUM(s.BankSum) FROM Resid s WHERE s.DocRefrenceID = h.ID)) AS BankPayed
         FROM Factor f JOIN DocRefrence h ON h.ID = f.DocRefrenceID
         WHERE ISNULL(h.IsDeleted, 0) = 0 AND h.RecordDateTime >= @FromDate AND h.RecordDateTime <= @ToDate
           AND ISNULL(f.IsReturnFactor, 0) = @IsReturnFactor AND f.DocTypeID = @DocTypeID
-        GROUP BY CASE WHEN @GetType = 3 THEN f.ID ELSE 0 END FOR JSON PATH
+        HAVING COUNT(*) > 0 FOR JSON PATH
+    ELSE IF @GetType = 3
+        SELECT f.PayablePrice AS SumSale,
+            (SELECT SUM(s.CashSum) FROM Resid s WHERE s.DocRefrenceID = h.ID) AS CashPayed,
+            (SELECT SUM(s.BankSum) FROM Resid s WHERE s.DocRefrenceID = h.ID) AS BankPayed,
+            (SELECT u.* FROM UserTable u WHERE u.ID = h.UserID FOR JSON PATH) AS UserTable,
+            (SELECT x.* FROM Factor x WHERE x.ID = f.ID FOR JSON PATH) AS Factor
+        FROM Factor f JOIN DocRefrence h ON h.ID = f.DocRefrenceID
+        WHERE ISNULL(h.IsDeleted, 0) = 0 AND h.RecordDateTime >= @FromDate AND h.RecordDateTime <= @ToDate
+          AND ISNULL(f.IsReturnFactor, 0) = @IsReturnFactor AND f.DocTypeID = @DocTypeID
+        ORDER BY f.ID FOR JSON PATH
     ELSE
         SELECT CASE WHEN @GetType IN (4, 41) THEN MAX(d.CommodityID) WHEN @GetType IN (5, 51) THEN MAX(f.TarafTafsiliID) ELSE 0 END AS ID,
             CASE WHEN @GetType IN (6, 61) THEN MAX(h.RecordDate) END AS RecordDate,

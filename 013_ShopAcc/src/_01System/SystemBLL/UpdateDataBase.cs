@@ -55,6 +55,10 @@ namespace ShopAcc._01System.SystemBLL
                 // Doubling "]" keeps a name containing a bracket inside the identifier delimiters.
                 comm.CommandText = "CREATE DATABASE [" + dbName.Replace("]", "]]") + "]";
                 comm.ExecuteNonQuery();
+                // A new database gets its base tables and first data, and the procedures UpdateDB calls first.
+                string dbConnection = new SqlConnectionStringBuilder(ConnectionString) { InitialCatalog = dbName }.ConnectionString;
+                ExecuteScript(dbConnection, Application.StartupPath + "\\Script\\Database\\");
+                ExecuteScript(dbConnection, Application.StartupPath + "\\Script\\StoreProcedure\\Create\\");
             }
             catch
             {
