@@ -57,7 +57,7 @@ namespace ShopAcc._05PcPos.Sepehr
             // CancelTimeout is given in the library's own unit; the value here is 100000.
             msg.CancelTimeout = 100000;
             clsrequests req = new clsrequests();
-            req.msgTyp = clsMessage.MsgType.PURCHASE;
+            req.msgTyp = clsMessage.MsgType.Sale;
             req.bankId = 1;
             // Serial checking is switched off, so POSSerialData is sent but not enforced by this
             // request.
@@ -67,7 +67,7 @@ namespace ShopAcc._05PcPos.Sepehr
             req.amount = amount;
             req.printStr = "";
             req.MultiAccEnable = false;
-            req._MultiAccTableVer = false;
+            req.MultiAccTableVer = false;
             req.MultiAccTableVerData = string.Empty;
             msg.crequest = req;
 
@@ -141,10 +141,10 @@ namespace ShopAcc._05PcPos.Sepehr
             // instead of comparing text.
             sepehr.AppResponseCode = message.ToString();
             sepehr.AppResponseMsg = ReturnMessage;
-            // The card and trace fields are read from msg.response whatever the status code was.
-            sepehr.PAN = msg.response.PAN;
-            sepehr.STAN = msg.response.STAN;
-            sepehr.SystemTraceNumber = msg.response.SystemTraceNumber;
+            // The card and trace fields are read from msg.cresponse whatever the status code was.
+            sepehr.PAN = msg.cresponse.PAN;
+            sepehr.STAN = msg.cresponse.STAN;
+            sepehr.SystemTraceNumber = msg.cresponse.SystemTraceNumber;
             return sepehr;
 
           
