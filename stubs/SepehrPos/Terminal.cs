@@ -35,6 +35,11 @@ namespace SepehrPos
 
         public void Dispose() { listener.Stop(); }
 
+        public static void Main(string[] args)
+        {
+            using (new Terminal(args.Length > 0 ? int.Parse(args[0]) : 8888)) Thread.Sleep(Timeout.Infinite);
+        }
+
         private void Serve()
         {
             try
