@@ -68,8 +68,20 @@ class Engine
         c.CreateFunction("YEAR", (object d) => d == null ? (long?)null : ToDate(d).Year);
         c.CreateFunction("MONTH", (object d) => d == null ? (long?)null : ToDate(d).Month);
         c.CreateFunction("DAY", (object d) => d == null ? (long?)null : ToDate(d).Day);
-        Exec(c, "PRAGMA busy_timeout=10000; PRAGMA journal_mode=WAL; CREATE TABLE IF NOT EXISTS __procs(name TEXT PRIMARY KEY COLLATE NOCASE, body TEXT)");
+        c.CreateFunction("OBJECT_ID", (string n) => ObjectId(c, n));
+        c.CreateFunction("OBJECT_ID", (string n, string type) => ObjectId(c, n));
+        Exec(c, "PRAGMA busy_timeout=10000; PRAGMA journal_mode=WAL; CREATE TABLE IF NOT EXISTS __procs(name TEXT PRIMARY KEY COLLATE NOCASE, body TEXT);" +
+            "CREATE TEMP VIEW sys_objects AS SELECT lower(name) AS object_id, name, CASE type WHEN 'table' THEN 'U' WHEN 'view' THEN 'V' ELSE 'X' END AS type FROM sqlite_master UNION ALL SELECT lower(name), name, 'P' FROM __procs;" +
+            "CREATE TEMP VIEW sys_procedures AS SELECT * FROM sys_objects WHERE type = 'P'; CREATE TEMP VIEW sys_tables AS SELECT * FROM sys_objects WHERE type = 'U'");
         return c;
+    }
+
+    /// <summary>OBJECT_ID: an id (the lower-case name) when the table, view or procedure exists, else NULL.</summary>
+    static string ObjectId(SqliteConnection c, string n)
+    {
+        n = n?.Split('.').Last().Trim('[', ']').ToLowerInvariant();
+        using var q = c.CreateCommand(); q.CommandText = "SELECT 1 FROM sys_objects WHERE object_id = $n"; q.Parameters.AddWithValue("$n", n ?? "");
+        return q.ExecuteScalar() != null ? n : null;
     }
 
     static void Exec(SqliteConnection c, string sql) { using var cmd = c.CreateCommand(); cmd.CommandText = sql; cmd.ExecuteNonQuery(); }
@@ -269,6 +281,7 @@ class Engine
         {
             var x = t[i]; T nx = i + 1 < t.Count ? t[i + 1] : null; string w = x.k == K.W ? x.t.ToUpperInvariant() : "";
             if (Name(x) && nx?.t == "." && (x.t.Equals("dbo", StringComparison.OrdinalIgnoreCase) || i + 2 < t.Count && t[i + 2].t.Equals("dbo", StringComparison.OrdinalIgnoreCase) && t[i + 3 < t.Count ? i + 3 : i].t == ".")) { i++; continue; }
+            if (Name(x) && x.t.Equals("sys", StringComparison.OrdinalIgnoreCase) && nx?.t == "." && i + 2 < t.Count) { sb.Append("sys_" + t[i + 2].t + " "); i += 2; continue; }
             if (x.k == K.O && x.t == "(")
             {
                 if (Is(nx, "MAX") && i + 2 < t.Count && t[i + 2].t == ")") { i += 2; continue; }
@@ -649,12 +662,14 @@ class Engine
         return (Name(it[n - 1]) ? it[n - 1].t : "", it);
     }
 
+    static readonly Dictionary<string, string> FuncTypes = new(StringComparer.OrdinalIgnoreCase)
+    { ["COUNT"] = "int", ["COUNT_BIG"] = "bigint", ["GETDATE"] = "datetime", ["SYSDATETIME"] = "datetime", ["SCOPE_IDENTITY"] = "numeric(38,0)", ["@@IDENTITY"] = "numeric(38,0)", ["LEN"] = "int", ["CHARINDEX"] = "int" };
+
     string ItemType(List<T> e)
     {
         if (Is(e[0], "CONVERT")) return TSql(e.Skip(2).TakeWhile(x => x.t != ","));
         if (Is(e[0], "CAST")) { int a = e.FindLastIndex(x => Is(x, "AS")); return TSql(e.Skip(a + 1).Take(e.Count - a - 2)); }
-        if (Is(e[0], "COUNT")) return "int";
-        if (Is(e[0], "COUNT_BIG")) return "bigint";
+        if (FuncTypes.TryGetValue(e[0].t, out var ft)) return ft;
         if (e.Count == 1 && e[0].k == K.V) return cur.Types.TryGetValue(e[0].t, out var vt) ? vt : null;
         for (int i = 0; i < e.Count; i++) if (Name(e[i]) && (i + 1 == e.Count || e[i + 1].t != "(") && ColType(e[i].t) is string ty) return ty;
         return null;

@@ -81,7 +81,7 @@ class Col
             case 0x6E: if (v == null) { w.Write((byte)0); break; }
                 long m = (long)Math.Round(Engine.ToDecimal(v) * 10000m); w.Write((byte)8); w.Write((int)(m >> 32)); w.Write((uint)m); break;
             case 0x6A: case 0x6C: if (v == null) { w.Write((byte)0); break; }
-                decimal d = Math.Round(Engine.ToDecimal(v), Scale); for (int i = 0; i < Scale; i++) d *= 10;
+                decimal d = Math.Round(Engine.ToDecimal(v), Scale, MidpointRounding.AwayFromZero); for (int i = 0; i < Scale; i++) d *= 10;
                 var bits = decimal.GetBits(decimal.Truncate(d)); w.Write((byte)17); w.Write((byte)(d < 0 ? 0 : 1));
                 w.Write(bits[0]); w.Write(bits[1]); w.Write(bits[2]); w.Write(0); break;
             case 0x6F: if (v == null) { w.Write((byte)0); break; }
