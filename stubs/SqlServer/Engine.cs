@@ -215,7 +215,7 @@ class Engine
             if (Is(x, "SELECT") && (Is(prev, "UNION") || Is(prev, "ALL") || Is(prev, "EXCEPT") || Is(prev, "INTERSECT") || first == "INSERT" && !selSeen && !t.Skip(start).Take(i - start).Any(y => Is(y, "VALUES")))) { selSeen = true; continue; }
             if (Is(x, "SET") && (first == "UPDATE" || first == "ALTER") && !setSeen) { setSeen = true; continue; }
             if ((Is(x, "DELETE") || Is(x, "UPDATE")) && Is(prev, "ON")) continue;
-            if (Is(x, "IF") && (first == "DROP" || first == "CREATE")) continue;
+            if (Is(x, "IF") && (first == "DROP" || first == "CREATE") || (Is(x, "DROP") || Is(x, "ALTER")) && first == "ALTER" && Is(prev, "TABLE") == false && !setSeen) continue;
             break;
         }
         return t.GetRange(start, i - start);
