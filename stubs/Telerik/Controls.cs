@@ -22,6 +22,14 @@ namespace Telerik.WinControls.UI
 
     public class RadButton : Button, ISupportInitialize
     {
+        // A caption taller than the button is left out by WinForms' painting; it is drawn unclipped here.
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (TextRenderer.MeasureText(Text, Font).Height <= ClientSize.Height - 8) return;
+            TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText,
+                TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.NoClipping);
+        }
         public string ThemeName { get; set; }
         public RadButtonElement ButtonElement { get; } = new RadButtonElement();
         public RootRadElement RootElement { get; } = new RootRadElement();
