@@ -11,14 +11,10 @@ using System.Drawing.Printing;
 using System.Resources;
 using ShopAcc._02Definition.DefinitionBLL;
 using ShopAcc._02Definition.DefinitionForms;
-using Ecr1Pc;
-using POS_PC;
 using SSP1126.PcPos;
 using PcPosClassLibrary;
-using pec.pcpos;
 using System.Net.Http;
 using Sadad.PcPos.Core;
-using pecBizSaleSoft;
 
 
 namespace ShopAcc._00Settings.SettingForms

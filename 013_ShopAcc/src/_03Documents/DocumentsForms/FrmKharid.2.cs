@@ -13,8 +13,6 @@ using Telerik.WinControls.UI;
 using ShopAcc._00Settings.SettingForms;
 using System.Drawing;
 using Stimulsoft.Report;
-using TalkREG;
-using KICCCPCPOSDLL;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.Primitives;
 using Telerik.WinControls.Export.GridViewExport;

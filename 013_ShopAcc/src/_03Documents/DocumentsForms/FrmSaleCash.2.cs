@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using ShopAcc._03Documents.DocumentsBLL;
 using ShopAcc._02Definition.DefinitionBLL;
 using System.Linq;
-using ConfigurationManager;
 using Telerik.WinControls.UI;
 using System.Drawing;
 using System.Data.SqlClient;

@@ -1,5 +1,4 @@
 using Kiccc.Ing.PcPos.Core;
-using Kiccc.Ing.PcPos.Debt;
 using Kiccc.Ing.PcPos.TotalPOS;
 using Newtonsoft.Json;
 using System.Windows.Forms;

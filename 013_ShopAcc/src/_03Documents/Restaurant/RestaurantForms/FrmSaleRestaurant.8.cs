@@ -20,7 +20,6 @@ using System.Drawing;
 using ShopAcc._02Definition.DefinitionForms;
 using ShopAcc._00Settings.SettingsBLL;
 using Sadad.PcPos;
-using pec.pcpos;
 using POS_PC_v3;
 using ShopAcc._03Documents.DocumentsForms;
 using ShopAcc._03Documents.DocumentsBLL;

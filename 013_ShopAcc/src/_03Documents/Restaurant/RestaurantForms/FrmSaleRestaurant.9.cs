@@ -15,19 +15,13 @@ using ShopAcc._03Documents.DocumentsBLL;
 using ShopAcc._03Documents.DocumentsForms;
 using ShopAcc._00Settings.SettingsBLL;
 using ShopAcc._00Settings.SettingForms;
-using Restaurant.Presentation.Presenters;
-using Restaurant;
 using ShopAcc._03Documents.DocumentReports.RestaurantReports;
 using ShopAcc._03Documents.DocumentReports.POSReports;
 using System.Data.Common;
-using POS_PC;
-using PurchaseManagement.Pos;
 using System.Runtime.Remoting.Messaging;
-using KICCCPCPOSDLLTotal;
 using AxWMPLib;
 using System.Media;
 using FontFamily = System.Drawing.FontFamily;
-using POSSystem;
 using System.Data.SqlClient;
 using System.Runtime.Remoting.Contexts;
 using ShopAcc._03Documents.Restaurant.RestaurantBLL;
@@ -40,7 +34,6 @@ using System.Diagnostics.Eventing.Reader;
 using Newtonsoft.Json;
 using ShopAcc._00Settings.Helpers.Http;
 using bravilia;
-using pec.pcpos;
 using AlriLio;
 
 namespace ShopAcc._03Documents.Restaurant.RestaurantForms

@@ -16,9 +16,6 @@ using ShopAcc._01Basic.BasicBLL;
 using ShopAcc._02Definition.DefinitionBLL;
 using ShopAcc._03Documents.DocumentsBLL;
 using ShopAcc._04Reports.ReportBLL;
-using Beldeno.Setting;
-using Beldeno.SoftDesk.Blocks;
-using Beldeno.PcPosLibrary;
 using POS_PC_v3;
 using Sadad.PcPos.Core;
 using ShopAcc._05PcPos.IranKish;
@@ -30,8 +27,6 @@ using System.Net;
 using File = System.IO.File;
 using ShopAcc._05PcPos.Eco;
 using ShopAcc._05PcPos.AtiyehPec;
-using RestaurantWpf.RestaurantWpfForms;
-using RestaurantWpf.RestaurantWpfBLL;
 
 namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 {
