@@ -1,7 +1,7 @@
 // Stand-in for Stimulsoft Reports.Net (Stimulsoft.Report.StiReport), a report renderer not to be had here.
 // It keeps the template path and the tables registered; Show and Design open a plain window listing that
-// data; Print sends the same text to the named printer, or, when no printer is installed, writes it to
-// %TEMP%\StiReport\<template name>_<time>.txt.
+// data; Print sends the same text to the named (else the default) printer through PrintDocument, or, when
+// that printer is not installed, writes it to %TEMP%\StiReport\<template name>_<time>.txt.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -14,12 +14,17 @@ using System.Windows.Forms;
 
 namespace Stimulsoft.Report
 {
+    public class StiPrinterSettings
+    {
+        public string PrinterName { get; set; }
+    }
+
     public class StiReport
     {
         private string fileName = "";
         private readonly List<DataTable> tables = new List<DataTable>();
 
-        public PrinterSettings PrinterSettings { get; } = new PrinterSettings();
+        public StiPrinterSettings PrinterSettings { get; } = new StiPrinterSettings();
 
         public void Load(string path) { fileName = path ?? ""; }
 
@@ -32,8 +37,9 @@ namespace Stimulsoft.Report
         public void Print(bool showPrintDialog)
         {
             string text = Text();
-            bool installed = PrinterSettings.InstalledPrinters.Count > 0;
-            if (!installed)
+            string name = PrinterSettings.PrinterName;
+            List<string> installed = System.Drawing.Printing.PrinterSettings.InstalledPrinters.Cast<string>().ToList();
+            if (string.IsNullOrEmpty(name) ? installed.Count == 0 : !installed.Contains(name))
             {
                 string dir = Path.Combine(Path.GetTempPath(), "StiReport");
                 Directory.CreateDirectory(dir);
@@ -42,8 +48,8 @@ namespace Stimulsoft.Report
             }
             using (PrintDocument doc = new PrintDocument())
             {
-                if (!string.IsNullOrEmpty(PrinterSettings.PrinterName))
-                    doc.PrinterSettings.PrinterName = PrinterSettings.PrinterName;
+                if (!string.IsNullOrEmpty(name))
+                    doc.PrinterSettings.PrinterName = name;
                 if (showPrintDialog)
                     using (PrintDialog dialog = new PrintDialog { Document = doc })
                         if (dialog.ShowDialog() != DialogResult.OK)
