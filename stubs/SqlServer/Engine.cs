@@ -412,7 +412,7 @@ class Engine
         var t = Lex((string)body[0][0]); int i = 0;
         while (!(Is(t[i], "PROC") || Is(t[i], "PROCEDURE"))) i++;
         i++; if (t[i + 1].t == ".") i += 2; i++;
-        var f = new Frame(); var saved = cur; cur = f;
+        var f = new Frame(); var saved = cur; cur = f; used ??= new HashSet<string>(StringComparer.Ordinal);
         try
         {
             if (t[i].t == "(") i++;
