@@ -5,24 +5,17 @@ AS
 BEGIN
     -- 1/11/12/13: cash sale totals per user (1: one user and type, 11: one user, 12: one type, 13: neither);
     -- 2: the same without users; 3: per invoice. 4/41: per commodity (41: all types); 5/51: per person; 6/61: per day.
-    IF @GetType IN (1, 11, 12, 13)
-        SELECT SUM(f.PayablePrice) AS SumSale,
-            SUM((SELECT SUM(s.CashSum) FROM Resid s WHERE s.DocRefrenceID = h.ID)) AS CashPayed,
-            SUM((SELECT SUM(s.BankSum) FROM Resid s WHERE s.DocRefrenceID = h.ID)) AS BankPayed,
-            (SELECT u.* FROM UserTable u WHERE u.ID = h.UserID FOR JSON PATH) AS UserTable
-        FROM Factor f JOIN DocRefrence h ON h.ID = f.DocRefrenceID
-        WHERE ISNULL(h.IsDeleted, 0) = 0 AND h.RecordDateTime >= @FromDate AND h.RecordDateTime <= @ToDate
-          AND ISNULL(f.IsReturnFactor, 0) = @IsReturnFactor
-          AND (@GetType IN (12, 13) OR h.UserID = @UserID) AND (@GetType IN (11, 13) OR f.DocTypeID = @DocTypeID)
-        GROUP BY h.UserID FOR JSON PATH
-    ELSE IF @GetType = 2
-        SELECT SUM(f.PayablePrice) AS SumSale,
-            SUM((SELECT SUM(s.CashSum) FROM Resid s WHERE s.DocRefrenceID = h.ID)) AS CashPayed,
-            SUM((SELECT SUM(s.BankSum) FROM Resid s WHERE s.DocRefrenceID = h.ID)) AS BankPayed
-        FROM Factor f JOIN DocRefrence h ON h.ID = f.DocRefrenceID
-        WHERE ISNULL(h.IsDeleted, 0) = 0 AND h.RecordDateTime >= @FromDate AND h.RecordDateTime <= @ToDate
-          AND ISNULL(f.IsReturnFactor, 0) = @IsReturnFactor AND f.DocTypeID = @DocTypeID
-        HAVING COUNT(*) > 0 FOR JSON PATH
+    IF @GetType IN (1, 11, 12, 13, 2)
+        SELECT SUM(x.PayablePrice) AS SumSale, SUM(x.CashSum) AS CashPayed, SUM(x.BankSum) AS BankPayed,
+            (SELECT u.* FROM UserTable u WHERE @GetType <> 2 AND u.ID = x.UserID FOR JSON PATH) AS UserTable
+        FROM (SELECT CASE WHEN @GetType = 2 THEN 0 ELSE h.UserID END AS UserID, f.PayablePrice,
+                (SELECT SUM(s.CashSum) FROM Resid s WHERE s.DocRefrenceID = h.ID) AS CashSum,
+                (SELECT SUM(s.BankSum) FROM Resid s WHERE s.DocRefrenceID = h.ID) AS BankSum
+            FROM Factor f JOIN DocRefrence h ON h.ID = f.DocRefrenceID
+            WHERE ISNULL(h.IsDeleted, 0) = 0 AND h.RecordDateTime >= @FromDate AND h.RecordDateTime <= @ToDate
+              AND ISNULL(f.IsReturnFactor, 0) = @IsReturnFactor
+              AND (@GetType IN (2, 12, 13) OR h.UserID = @UserID) AND (@GetType IN (11, 13) OR f.DocTypeID = @DocTypeID)) x
+        GROUP BY x.UserID FOR JSON PATH
     ELSE IF @GetType = 3
         SELECT f.PayablePrice AS SumSale,
             (SELECT SUM(s.CashSum) FROM Resid s WHERE s.DocRefrenceID = h.ID) AS CashPayed,
