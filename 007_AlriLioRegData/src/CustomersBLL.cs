@@ -214,7 +214,9 @@ namespace AlriLio.RegData
         internal static string GetSystemValumeInfo()
         {
             string cpuInfo = string.Empty;
-            ManagementClass mc = new ManagementClass("Win32_Processor");
+            ManagementClass mc;
+            try { mc = new ManagementClass("Win32_Processor"); }
+            catch (NotImplementedException) { return cpuInfo; } // Mono has no WMI: the id stays empty
             ManagementObjectCollection moc = mc.GetInstances();
 
             foreach (ManagementObject mo in moc)

@@ -6,9 +6,10 @@ namespace AlriLio.RegData
     {
         /// <summary>
         /// Static initializers run in declaration order, so these fields must stay above
-        /// WebConnectionString.
+        /// WebConnectionString. The licence server is this machine unless SHOPACC_LICENCE_SERVER
+        /// names another ("host" or "host,port").
         /// </summary>
-        public static String WebDataSource = "203.0.113.10";
+        public static String WebDataSource = Environment.GetEnvironmentVariable("SHOPACC_LICENCE_SERVER") ?? "127.0.0.1";
         public static String WebInitialCatalog = "calsato_accounting";
         public static String WebUserId = "calsato_accounting";
         public static String WebPassword = "YOUR_DB_PASSWORD";
@@ -22,8 +23,9 @@ namespace AlriLio.RegData
 
 
         /// <summary>
-        /// DBMSSOCN forces TCP/IP, so the server must accept TCP connections on this address.
+        /// "tcp:" forces TCP/IP (as DBMSSOCN did; Mono's SqlClient refuses the Network Library key),
+        /// so the server must accept TCP connections on this address.
         /// </summary>
-        public static String WebConnectionString = "Data Source=" + WebDataSource + ";Network Library=DBMSSOCN;Initial Catalog=" + WebInitialCatalog + ";User ID=" + WebUserId + ";Password=" + WebPassword;
+        public static String WebConnectionString = "Data Source=tcp:" + WebDataSource + ";Initial Catalog=" + WebInitialCatalog + ";User ID=" + WebUserId + ";Password=" + WebPassword;
     }
 }
