@@ -10,7 +10,7 @@ namespace AlriLio.RegData
     /// The key comes from the passphrase through PBKDF2; salt and IV are random and lead the
     /// Base64 text, so the same passphrase opens what it closed.
     /// </summary>
-    internal static class CommonFunctions
+    public static class CommonFunctions
     {
         public static string EncryptStringAES(string plainText, string sharedSecret)
         {

@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using Telerik.WinControls.UI;
 using System.Windows.Forms;
 
 namespace GartaRix.Models
