@@ -1,4 +1,3 @@
-using Mindbox.Data.Linq;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Data;
-using Mindbox.Data.Linq;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using Newtonsoft.Json;
