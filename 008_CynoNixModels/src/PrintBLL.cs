@@ -85,10 +85,13 @@ namespace CynoNix.Models
             dtReserver.Columns.Add("ReserveDate", typeof(string));
             // Orders without reservations print an empty reservation table rather than skipping
             // it.
-            if (docRef.Reservasion != null)
+            // PelviTra's DocRefrenceBLL cannot hold CynoNix's reservations (008 builds on 005), so
+            // the order's reservations are read here.
+            List<ReservasionBLL> reservasion = ReservasionBLL.GetList(ConnectionString, docRefId);
+            if (reservasion != null)
             {
 
-                foreach (ReservasionBLL res in docRef.Reservasion)
+                foreach (ReservasionBLL res in reservasion)
                 {
                     string hall = "";
                     string htable = "";
