@@ -55,10 +55,17 @@ namespace ShopAcc.Tests.Licence
             l.Start();
             int port = ((IPEndPoint)l.LocalEndpoint).Port;
             l.Stop();
-            Environment.SetEnvironmentVariable("SHOPACC_LICENCE_SERVER", "127.0.0.1," + port);
+            PointLicenceServerAt("127.0.0.1," + port);
             File.Delete(RegFile);
             Assert.ThrowsAny<SqlException>(() => AnswerForm("1234567890ABCDEFGHI", "5", CustomersBLL.CheckRegistery));
             Assert.False(File.Exists(RegFile));
+        }
+
+        // The setting ServerProp reads once; its initializer runs again so each test gets its own server.
+        static void PointLicenceServerAt(string dataSource)
+        {
+            Environment.SetEnvironmentVariable("SHOPACC_LICENCE_SERVER", dataSource);
+            typeof(CustomersBLL).Assembly.GetType("AlriLio.RegData.ServerProp").TypeInitializer.Invoke(null, null);
         }
 
         // Fills the registration form the check shows, then presses OK (or Cancel when code is null).
