@@ -61,6 +61,15 @@ namespace ShopAcc.Tests.Licence
             Assert.False(File.Exists(RegFile));
         }
 
+        [Fact]
+        public void CheckRefusedByTheLicenceServerStandIn()
+        {
+            PointLicenceServerAt(ShopAcc.Tests.SqlServer.StandIn.Server);
+            File.Delete(RegFile);
+            Assert.StartsWith("سریال وارد شده نادرست است", AnswerForm("1234567890ABCDEFGHI", "5", CustomersBLL.CheckRegistery));
+            Assert.False(File.Exists(RegFile));
+        }
+
         // The setting ServerProp reads once; its initializer runs again so each test gets its own server.
         static void PointLicenceServerAt(string dataSource)
         {
