@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using ShopAcc._03Documents.DocumentsDAL;
+using PelviTra.DB;
 using System.Data.SqlClient;
 using System.Data;
 using Newtonsoft.Json;

@@ -28,7 +28,7 @@ namespace ShopAcc._03Documents.DocumentsBLL
             {
                 ShopAcc._03Documents.DocumentsDAL.DocumentUpdateDBDataContext db = new ShopAcc._03Documents.DocumentsDAL.DocumentUpdateDBDataContext();
                 db.Connection.ConnectionString = ConnectionString;
-                ShopAcc._03Documents.DocumentsDAL.Document NewEntry = new ShopAcc._03Documents.DocumentsDAL.Document()
+                PelviTra.DB.Document NewEntry = new PelviTra.DB.Document()
                 {
                     DocRefrenceID = Entry.DocRefrenceID,
                     DocTypeID = Entry.DocTypeID,
@@ -49,7 +49,7 @@ namespace ShopAcc._03Documents.DocumentsBLL
                 db.Connection.ConnectionString = ConnectionString;
                 // Single throws when no row or more than one row has this ID, so an unknown
                 // nonzero ID aborts the save.
-                ShopAcc._03Documents.DocumentsDAL.Document NewEntry = db.Documents.Single(p1 => p1.ID == Entry.ID);
+                PelviTra.DB.Document NewEntry = db.Documents.Single(p1 => p1.ID == Entry.ID);
 
                 NewEntry.ID = Entry.ID;
                 NewEntry.DocRefrenceID = Entry.DocRefrenceID;

@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using Newtonsoft.Json;
 using ShopAcc._02Definition.DefinitionBLL;
 using ShopAcc._03Documents.DocumentsDAL;
+using PelviTra.DB;
 using System.Linq;
 using System.Data.SqlClient;
 

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using Newtonsoft.Json;
 using ShopAcc._02Definition.DefinitionBLL;
 using ShopAcc._03Documents.DocumentsDAL;
+using PelviTra.DB;
 using System.Data.SqlClient;
 using System.Data;
 

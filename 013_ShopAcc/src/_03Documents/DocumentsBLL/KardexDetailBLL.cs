@@ -71,7 +71,7 @@ namespace ShopAcc._03Documents.DocumentsBLL
             {
                 DocumentsDAL.DocumentUpdateDBDataContext dc = new DocumentsDAL.DocumentUpdateDBDataContext();
                 dc.Connection.ConnectionString = ConnectionString;
-                DocumentsDAL.KardexDetail newRow = new DocumentsDAL.KardexDetail()
+                PelviTra.DB.KardexDetail newRow = new PelviTra.DB.KardexDetail()
                 {
                     KardexID = Entry.KardexID
                     ,
@@ -108,7 +108,7 @@ namespace ShopAcc._03Documents.DocumentsBLL
                 dc.Connection.ConnectionString = ConnectionString;
                 // Single throws if no row, or more than one row, has this ID. A stale or unknown
                 // ID therefore ends in an exception rather than an insert.
-                DocumentsDAL.KardexDetail newRow = dc.KardexDetails.Single(p1 => p1.ID == Entry.ID);
+                PelviTra.DB.KardexDetail newRow = dc.KardexDetails.Single(p1 => p1.ID == Entry.ID);
                 newRow.ID = Entry.ID;
                 newRow.KardexID = Entry.KardexID;
                 newRow.DetailID = Entry.DetailID;
@@ -138,10 +138,10 @@ namespace ShopAcc._03Documents.DocumentsBLL
             {
                 DocumentsDAL.DocumentUpdateDBDataContext dc = new DocumentsDAL.DocumentUpdateDBDataContext();
                 dc.Connection.ConnectionString = ConnectionString;
-                List<DocumentsDAL.KardexDetail> list = new List<DocumentsDAL.KardexDetail>();
+                List<PelviTra.DB.KardexDetail> list = new List<PelviTra.DB.KardexDetail>();
                 foreach (KardexDetailBLL Entry in EntryList)
                 {
-                    DocumentsDAL.KardexDetail newRow = new DocumentsDAL.KardexDetail()
+                    PelviTra.DB.KardexDetail newRow = new PelviTra.DB.KardexDetail()
                     {
                         KardexID = Entry.KardexID
                         ,

@@ -67,7 +67,7 @@ namespace ShopAcc._03Documents.DocumentsBLL
             {
                 DocumentsDAL.DocumentUpdateDBDataContext dc = new DocumentsDAL.DocumentUpdateDBDataContext();
                 dc.Connection.ConnectionString = ConnectionString;
-                DocumentsDAL.PriceTable newRow = new DocumentsDAL.PriceTable()
+                PelviTra.DB.PriceTable newRow = new PelviTra.DB.PriceTable()
                 {
                     DocTypeID = Entry.DocTypeID
                     ,
@@ -101,7 +101,7 @@ namespace ShopAcc._03Documents.DocumentsBLL
                 dc.Connection.ConnectionString = ConnectionString;
                 // Throws if no row, or more than one row, has this ID. A nonzero ID must refer to
                 // a row that already exists.
-                DocumentsDAL.PriceTable newRow = dc.PriceTables.Single(p1 => p1.ID == Entry.ID);
+                PelviTra.DB.PriceTable newRow = dc.PriceTables.Single(p1 => p1.ID == Entry.ID);
                 newRow.ID = Entry.ID;
                 newRow.DocTypeID = Entry.DocTypeID;
                 newRow.CommodityID = Entry.CommodityID;

@@ -1,7 +1,6 @@
 using ShopAcc._02Definition.DefinitionBLL;
-using ShopAcc._02Definition.DefinitionDALTableAdapters;
 using ShopAcc._03Documents.DocumentsDAL;
-using ShopAcc._03Documents.DocumentsDAL.ShopAccDataSetTableAdapters;
+using PelviTra.DB;
 using System;
 using System.Data.SqlClient;
 using System.Collections.Generic;
