@@ -603,7 +603,7 @@ namespace ShopAcc._03Documents.DocumentsForms
 
             docRef.ID = refId;
             docRef.MarkazID = 0;
-            docRef.DocTypeID = docType._Sale;
+            docRef.DocTypeID = docType._KioskSale;
             docRef.SalMali = SalMali;
             docRef.RecordDate = now;
             docRef.RecordTime = DateTime.Now.TimeOfDay;
