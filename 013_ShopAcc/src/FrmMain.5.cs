@@ -9,7 +9,6 @@ using ShopAcc._00Settings.SettingsBLL;
 using ShopAcc._00Constant;
 using ShopAcc._00Settings.SettingForms;
 using ShopAcc._02Definition.DefinitionBLL;
-using ShopAcc._02Definition.DefinitionBLL.ChangeCheckBLL;
 using ShopAcc._02Definition.DefinitionDAL;
 using ShopAcc._03Documents.DocumentsBLL;
 using ShopAcc._03Documents.DocumentsForms;

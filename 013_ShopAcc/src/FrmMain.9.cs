@@ -10,7 +10,6 @@ using ShopAcc._00Settings.SettingsBLL;
 using ShopAcc._02Definition;
 using ShopAcc._02Definition.DefinitionBLL;
 using ShopAcc._03Documents;
-using ShopAcc._03Documents.BaseInfoForms;
 using ShopAcc._03Documents.CheckDocForms;
 using ShopAcc._03Documents.DocumentsForms;
 using ShopAcc._03Documents.DocumentReports.AccountingReports;

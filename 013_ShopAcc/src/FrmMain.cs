@@ -1,15 +1,7 @@
 using ShopAcc._00Settings.SettingsBLL;
 using ShopAcc._01System.SystemBLL;
 using ShopAcc._02Definition.DefinitionBLL;
-using ShopAcc._02Definition.DefinitionUI;
-using ShopAcc._03Documents.Documents;
 using ShopAcc._03Documents.DocumentsBLL;
-using ShopAcc._04Ancharsanad.AncharSanadBLL;
-using ShopAcc._05Financial.FinancialBLL;
-using ShopAcc._06Reports.BaseReports;
-using ShopAcc._06Reports.Factors;
-using ShopAcc._10Production.ProductionBLL;
-using ShopAcc.OnlineShopping.OnlineShopping.OnlineShopBLL;
 using ShopAcc.OnlineShopping.SiteShopping.SiteModels;
 using System;
 using System.Collections.Generic;

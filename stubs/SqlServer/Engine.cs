@@ -513,7 +513,7 @@ class Engine
             case "BEGIN": Tran("BEGIN"); break;
             case "COMMIT": Tran("COMMIT"); break;
             case "ROLLBACK": Tran("ROLLBACK"); break;
-            case "BACKUP": case "RESTORE": BackupRestore(t); break;
+            case "BACKUP": case "RESTORE": BackupRestore(t, f); break;
             case "PRINT": case "GO": break;
             case "RAISERROR": case "THROW":
                 var msg = t.FirstOrDefault(x => x.k == K.S)?.t ?? "error"; throw new SqlErr(50000, msg);
@@ -621,9 +621,11 @@ class Engine
             foreach (var col in SplitTop(t, i + 2, t.Count)) Run($"ALTER TABLE \"{name}\" DROP COLUMN \"{col[0].t}\"");
     }
 
-    void BackupRestore(List<T> t)
+    void BackupRestore(List<T> t, Frame f)
     {
-        string db = t[2].t, path = t.First(x => x.k == K.S).t.Replace('\\', '/');
+        // The database and the file may also come as variables (BACKUP DATABASE @db TO DISK = @file).
+        string Val(T x) => x.k == K.V ? Convert.ToString(f.Vars[x.t]) : x.t;
+        string db = Val(t[2]), path = Val(t.Skip(3).First(x => x.k == K.S || x.k == K.V)).Replace('\\', '/');
         if (Is(t[0], "BACKUP"))
         {
             if (!File.Exists(FileOf(db))) throw new SqlErr(911, $"Database '{db}' does not exist.");

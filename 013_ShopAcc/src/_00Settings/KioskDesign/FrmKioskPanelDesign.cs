@@ -1,4 +1,3 @@
-using ShopAcc._00Settings.GlobalClasses;
 using ShopAcc._00Settings.SettingForms;
 using ShopAcc._00Settings.SettingsBLL;
 using ShopAcc._02Definition.DefinitionBLL;

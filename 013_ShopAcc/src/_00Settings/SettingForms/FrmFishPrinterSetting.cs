@@ -1,5 +1,4 @@
 using ShopAcc._00Settings.SettingsBLL;
-using ShopAcc._01CommonFunction.CommonFunctionEngine;
 using ShopAcc._02Definition.DefinitionBLL;
 using System;
 using System.Collections.Generic;

@@ -14,7 +14,6 @@ using Newtonsoft.Json;
 using AlriLio;
 using bravilia;
 using Telerik.WinControls.UI;
-using ShopAcc._00Public;
 using ShopAcc._00Settings.SettingForms;
 
 namespace ShopAcc._00Settings.SettingForms

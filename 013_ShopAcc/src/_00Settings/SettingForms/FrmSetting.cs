@@ -1,7 +1,5 @@
 using Newtonsoft.Json;
-using ShopAcc._00MyHesab.MyHesabBLL;
 using ShopAcc._00Settings.SettingsBLL;
-using ShopAcc._01Base;
 using ShopAcc._02Definition.DefinitionBLL;
 using Stimulsoft.Report;
 using System;

@@ -1,7 +1,5 @@
 using ShopAcc._02Definition.DefinitionBLL;
-using ShopAcc._02Definition.DefinitionDALTableAdapters;
 using ShopAcc._03Documents.DocumentsDAL;
-using ShopAcc._03Documents.DocumentsDAL.ShopAccDataSetTableAdapters;
 using System;
 using System.Data.SqlClient;
 using System.Collections.Generic;

@@ -6,7 +6,6 @@ using ShopAcc._00Settings.SettingsBLL;
 using ShopAcc._02Definition.DefinitionBLL;
 using ShopAcc._02Definition.DefinitionDAL;
 using ShopAcc._03Documents.DocumentsBLL;
-using ShopAcc._03Documents.DocumentsDAL;
 using ShopAcc._03Documents.DocumentReports.AccountingReports;
 using ShopAcc._02Definition.DefinitionForms;
 using Telerik.WinControls.UI;

@@ -1,7 +1,5 @@
-using ShopAcc._05Classes.Controls;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
-using ShopAcc._00ClassHelperS;
 using System;
 using Telerik.WinControls.UI.Localization;
 using System.Collections.Generic;

@@ -1,10 +1,7 @@
 using ShopAcc._00Settings.SettingsBLL;
-using ShopAcc._01GeneralUse.GeneralUseBLL;
 using ShopAcc._02Definition.DefinitionBLL;
 using ShopAcc._02Definition.DefinitionForms;
-using ShopAcc._02Definition.DefinitionModel;
 using ShopAcc._03Documents.DocumentsBLL;
-using ShopAcc._03Documents.DocumentsModel;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -7,23 +7,12 @@ using Telerik.WinControls.UI;
 using AlriLio;
 using ShopAcc._00Constant;
 using ShopAcc._00Settings;
-using ShopAcc._00Settings.ExceptionsBLL;
 using ShopAcc._00Settings.SettingForms;
 using ShopAcc._00Settings.SettingsBLL;
-using ShopAcc._00Settings.SettingsDB;
-using ShopAcc._01Accounting._03Articles.ArticleBLL;
-using ShopAcc._01Accounting._03Articles.ArticleDB;
-using ShopAcc._01Accounting.AccountsBLL;
-using ShopAcc._01Accounting.FormsAcc;
 using ShopAcc._02Definition.DefinitionBLL;
 using ShopAcc._03Documents.DocumentsBLL;
-using ShopAcc._03Documents.DocumentsDB;
 using ShopAcc._03Documents.DocumentsForms;
 using ShopAcc._04Scales.CasScale;
-using ShopAcc._04Scales.SolriVel;
-using ShopAcc._04Scales.NewCigarettScale;
-using ShopAcc._05Reports.ProFacPrint;
-using ShopAcc._05Reports.ProFacPrint.PrintDB;
 
 
 

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using moein = ShopAcc._00Settings.SettingsBLL.CommonSetting;
+using ShopAcc._00Settings.SettingsBLL;
 
 namespace ShopAcc._03Documents.DocumentsForms
 {
@@ -24,7 +24,7 @@ namespace ShopAcc._03Documents.DocumentsForms
             if (txtPayablePrice.Text != "")
             {
                 FrmTotalPayed frm = new FrmTotalPayed();
-                moein.FormSetting(frm);
+                CommonSetting.FormSetting(frm);
                 frm.payablePrice = price;
                 frm.ConnectionString = ConnectionString;
                 frm.ShowDialog();
@@ -188,7 +188,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                                     frmMessageOk.iconColor = Color.Red;
                                     frmMessageOk.Width = 480;
                                     frmMessageOk.Height = 200;
-                                    moein.FormSetting(frmMessageOk);
+                                    CommonSetting.FormSetting(frmMessageOk);
                                     frmMessageOk.ShowDialog();
                                 }
                             }
@@ -249,7 +249,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                                 frmMessageOk.iconColor = Color.Red;
                                 frmMessageOk.Width = 480;
                                 frmMessageOk.Height = 200;
-                                moein.FormSetting(frmMessageOk);
+                                CommonSetting.FormSetting(frmMessageOk);
                                 frmMessageOk.ShowDialog();
                             }
                             break;
@@ -310,7 +310,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                                 frmMessageOk.iconColor = Color.Red;
                                 frmMessageOk.Width = 480;
                                 frmMessageOk.Height = 200;
-                                moein.FormSetting(frmMessageOk);
+                                CommonSetting.FormSetting(frmMessageOk);
                                 frmMessageOk.ShowDialog();
                             }
                             break;
@@ -403,7 +403,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                                 frmMessageOk.iconColor = Color.Red;
                                 frmMessageOk.Width = 480;
                                 frmMessageOk.Height = 200;
-                                moein.FormSetting(frmMessageOk);
+                                CommonSetting.FormSetting(frmMessageOk);
                                 frmMessageOk.ShowDialog();
                             }
                             break;

@@ -12,16 +12,12 @@ using ShopAcc._00Settings.SettingForms;
 using ShopAcc._02Definition.DefinitionBLL;
 using ShopAcc._02Definition.DefinitionForms;
 using ShopAcc._03Documents.DocumentReports;
-using ShopAcc._03Documents.DocumentReports.Invoices;
 using ShopAcc._03Documents.DocumentReports.AccountingReports;
 using ShopAcc._03Documents.DocumentsBLL;
 using ShopAcc._03Documents.DocumentReports.AnbarReports;
 using ShopAcc._03Documents.Restaurant.RestaurantForms;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.Data;
-using ShopAcc._01BaseInfo.BaseInfoBLL;
-using ShopAcc._01BaseInfo.BaseInfoForms;
-using ShopAcc._TablesInfo;
 
 using NewDLL;
 using Sadad.PcPos.Core;

@@ -5,10 +5,8 @@ using System.Text;
 using System.Data.SqlClient;
 using System.Data;
 using Newtonsoft.Json;
-using ShopAcc._00General.GeneralBLL;
 using ShopAcc._03Documents.DocumentsBLL;
 using ShopAcc._02Definition.DefinitionBLL;
-using ShopAcc._00General;
 using ShopAcc._03Documents.Restaurant.RestaurantDAL;
 
 namespace ShopAcc._03Documents.Restaurant.RestaurantBLL

@@ -1,6 +1,4 @@
 using Newtonsoft.Json;
-using ShopAcc._00General;
-using ShopAcc._00General.GeneralBLL;
 using ShopAcc._02Definition.DefinitionBLL;
 using ShopAcc._03Documents.DocumentsBLL;
 using ShopAcc._03Documents.Restaurant.RestaurantDAL;

@@ -5,13 +5,11 @@ using System.Linq;
 using System.Data;
 using System.Windows.Forms;
 using ShopAcc._00Settings.SettingsBLL;
-using ShopAcc._01Utility.UtilityBLL;
 using ShopAcc._02Definition.DefinitionBLL;
 using ShopAcc._03Documents.DocumentsBLL;
 using System.Drawing;
 using Telerik.WinControls.UI;
 using ShopAcc._03Documents.Restaurant.RestaurantBLL;
-using ShopAcc._03Documents.BuyFactorDocument.BuyFactorBLL;
 
 namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 {

@@ -5,22 +5,14 @@ using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using ShopAcc._00Settings.SettingsBLL;
-using ShopAcc._02Definition.DefinitionForm.CommodityForm;
 using ShopAcc._03Documents.DocumentsBLL;
 using ShopAcc._02Definition.DefinitionBLL;
 using ShopAcc._00Settings.SettingForms;
 using ShopAcc._00Constant;
-using ShopAcc._07Sales.PosForms;
-using ShopAcc._01Basic.BasicForms;
 using ShopAcc._03Documents.Restaurant.RestaurantForms;
-using ShopAcc._00SearchAndPrint.Reports;
 using ShopAcc._04Scales.CasScale;
-using ShopAcc._01Basic.BasicBLL;
 using ShopAcc._00Settings;
 using ShopAcc;
-using ShopAcc._04Scales.SolriVel;
-using ShopAcc._11Restaurant.VelvaVikForms.RestaurantPrograme;
-using ShopAcc._00SearchAndPrint.Reports_1;
 
 namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 {

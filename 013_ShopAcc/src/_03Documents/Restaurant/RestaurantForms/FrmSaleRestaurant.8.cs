@@ -15,7 +15,6 @@ using ShopAcc._00Settings.SettingForms;
 using Stimulsoft.Report.Dictionary;
 using System.Net.Http.Headers;
 using ShopAcc._05PcPos;
-using ShopAcc._05PcPos.Mellat;
 using System.Drawing;
 using ShopAcc._02Definition.DefinitionForms;
 using ShopAcc._00Settings.SettingsBLL;
@@ -25,13 +24,9 @@ using POS_PC_v3;
 using ShopAcc._03Documents.DocumentsForms;
 using ShopAcc._03Documents.DocumentsBLL;
 using ShopAcc._02Definition.DefinitionBLL;
-using ShopAcc._00TemporaryForms.TemporaryBLL;
-using ShopAcc._00ClassLib;
 using ShopAcc._05PcPos.Behpardakht;
-using ShopAcc._05PcPos.SadadKH;
 using ShopAcc._05PcPos.IranKish;
 using ShopAcc._05PcPos.Sepehr;
-using ShopAcc._05PcPos.Pasargad;
 using ShopAcc._05PcPos.SamanKish;
 
 namespace ShopAcc._03Documents.Restaurant.RestaurantForms

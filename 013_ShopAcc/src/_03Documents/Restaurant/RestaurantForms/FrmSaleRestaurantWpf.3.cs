@@ -14,7 +14,6 @@ using ShopAcc._00Settings.SettingsBLL;
 using Telerik.WinControls.UI;
 using System.Data.SqlClient;
 using System.Drawing.Drawing2D;
-using ShopAcc.POSPrint;
 using GetuxScale;
 using ShopAcc._03Documents.Restaurant.RestaurantBLL;
 using ShopAcc._03Documents.Restaurant.RestaurantForms;

@@ -12,10 +12,8 @@ using System.Timers;
 using ShopAcc._00Constant;
 using ShopAcc._00Settings.SettingsBLL;
 using ShopAcc._00Settings.SettingForms;
-using ShopAcc._01Basic.BasicBLL;
 using ShopAcc._02Definition.DefinitionBLL;
 using ShopAcc._03Documents.DocumentsBLL;
-using ShopAcc._04Reports.ReportBLL;
 using Beldeno.Setting;
 using Beldeno.SoftDesk.Blocks;
 using Beldeno.PcPosLibrary;
@@ -28,10 +26,6 @@ using ShopAcc._05PcPos.SamanKish;
 using Telerik.WinControls;
 using System.Net;
 using File = System.IO.File;
-using ShopAcc._05PcPos.Eco;
-using ShopAcc._05PcPos.AtiyehPec;
-using RestaurantWpf.RestaurantWpfForms;
-using RestaurantWpf.RestaurantWpfBLL;
 
 namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 {

@@ -5,13 +5,10 @@ using ShopAcc._00Settings.SettingsDAL;
 using ShopAcc._02Definition.DefinitionBLL;
 using ShopAcc._02Definition.DefinitionDAL;
 using ShopAcc._03Documents.DocumentsBLL;
-using ShopAcc._03Documents.DocumentsDAL;
 using ShopAcc._03Documents.Restaurant.RestaurantForms;
 using ShopAcc._05PcPos.Behpardakht;
 using ShopAcc._05PcPos.IranKish;
 using ShopAcc._05PcPos.Sepehr;
-using ShopAcc._05PcPos.Sera;
-using ShopAcc._05PcPos.PichPardakht;
 using ShopAcc._05PcPos.SamanKish;
 using System;
 using System.Collections.Generic;
@@ -24,7 +21,6 @@ using Telerik.WinControls.Enumerations;
 using static ShopAcc._05PcPos.SamanKish.SamanKishModel;
 using Intek.PcPosLibrary;
 using System.Diagnostics.SymbolStore;
-using ShopAcc._05PcPos.PosCompany;
 
 namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 {

@@ -1,6 +1,4 @@
 using Newtonsoft.Json;
-using ShopAcc.Classes;
-using ShopAcc.Properties;
 using System;
 using System.Collections.Generic;
 using System.Data;
