@@ -54,7 +54,7 @@ namespace ShopAcc._00Settings.SettingForms
             btnYes.DialogResult = System.Windows.Forms.DialogResult.Yes;
             btnYes.Dock = System.Windows.Forms.DockStyle.Right;
             btnYes.Name = "btnYes";
-            btnYes.Size = new System.Drawing.Size(120, 36);
+            btnYes.Size = new System.Drawing.Size(150, 36);
             btnYes.Text = "حذف";
             btnYes.MouseEnter += btn_MouseEnter;
             btnYes.MouseLeave += btn_MouseLeave;
@@ -64,7 +64,7 @@ namespace ShopAcc._00Settings.SettingForms
             btnNo.DialogResult = System.Windows.Forms.DialogResult.No;
             btnNo.Dock = System.Windows.Forms.DockStyle.Right;
             btnNo.Name = "btnNo";
-            btnNo.Size = new System.Drawing.Size(120, 36);
+            btnNo.Size = new System.Drawing.Size(150, 36);
             btnNo.Text = "انصراف";
             btnNo.MouseEnter += btn_MouseEnter;
             btnNo.MouseLeave += btn_MouseLeave;

@@ -52,7 +52,7 @@ namespace ShopAcc._00Settings.SettingForms
             btnOk.DialogResult = System.Windows.Forms.DialogResult.OK;
             btnOk.Dock = System.Windows.Forms.DockStyle.Right;
             btnOk.Name = "btnOk";
-            btnOk.Size = new System.Drawing.Size(120, 36);
+            btnOk.Size = new System.Drawing.Size(150, 36);
             btnOk.Text = "تایید";
             btnOk.MouseEnter += btn_MouseEnter;
             btnOk.MouseLeave += btn_MouseLeave;
