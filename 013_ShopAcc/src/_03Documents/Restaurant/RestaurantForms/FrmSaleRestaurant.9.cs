@@ -15,17 +15,11 @@ using ShopAcc._03Documents.DocumentsBLL;
 using ShopAcc._03Documents.DocumentsForms;
 using ShopAcc._00Settings.SettingsBLL;
 using ShopAcc._00Settings.SettingForms;
-using Restaurant.Presentation.Presenters;
-using Restaurant;
 using System.Data.Common;
-using POS_PC;
-using PurchaseManagement.Pos;
 using System.Runtime.Remoting.Messaging;
-using KICCCPCPOSDLLTotal;
 using AxWMPLib;
 using System.Media;
 using FontFamily = System.Drawing.FontFamily;
-using POSSystem;
 using System.Data.SqlClient;
 using System.Runtime.Remoting.Contexts;
 using ShopAcc._03Documents.Restaurant.RestaurantBLL;
@@ -37,7 +31,6 @@ using ShopAcc._02Definition.DefinitionForms;
 using System.Diagnostics.Eventing.Reader;
 using Newtonsoft.Json;
 using bravilia;
-using pec.pcpos;
 using AlriLio;
 
 namespace ShopAcc._03Documents.Restaurant.RestaurantForms
