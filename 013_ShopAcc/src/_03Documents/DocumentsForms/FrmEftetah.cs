@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
-using static ShopAcc._COMMON.Common;
 namespace ShopAcc._03Documents.DocumentsForms
 {
     public partial class FrmEftetah : Telerik.WinControls.UI.RadForm

@@ -29,7 +29,6 @@ using PcPosClassLibrary;
 using ShopAcc._05PcPos.Behpardakht;
 using Sadad.PcPos.Core ;
 using static ShopAcc._05PcPos.Pasargad.PasargadModel;
-using static ShopAcc._05PcPos.Saderat.SaderatReponse;
 
 namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 {

@@ -24,7 +24,6 @@ using System.Data.SqlClient;
 using System.Runtime.Remoting.Contexts;
 using ShopAcc._03Documents.Restaurant.RestaurantBLL;
 using PcPosClassLibrary;
-using static ShopAcc.RahkaranCommonService;
 using System.Xml.Linq;
 using System.Net.Http;
 using ShopAcc._02Definition.DefinitionForms;
