@@ -19,7 +19,7 @@ namespace AlriLio.RegData
             {
                 byte[] salt = new byte[16];
                 using (RandomNumberGenerator rng = RandomNumberGenerator.Create()) rng.GetBytes(salt);
-                aes.Key = new Rfc2898DeriveBytes(sharedSecret, salt, 10000).GetBytes(32);
+                aes.Key = new Rfc2898DeriveBytes(sharedSecret, salt, 1000).GetBytes(32);
                 aes.GenerateIV();
                 ms.Write(salt, 0, 16);
                 ms.Write(aes.IV, 0, 16);
@@ -40,7 +40,7 @@ namespace AlriLio.RegData
             Array.Copy(all, 16, iv, 0, 16);
             using (Aes aes = Aes.Create())
             {
-                aes.Key = new Rfc2898DeriveBytes(sharedSecret, salt, 10000).GetBytes(32);
+                aes.Key = new Rfc2898DeriveBytes(sharedSecret, salt, 1000).GetBytes(32);
                 aes.IV = iv;
                 using (MemoryStream ms = new MemoryStream(all, 32, all.Length - 32))
                 using (CryptoStream cs = new CryptoStream(ms, aes.CreateDecryptor(), CryptoStreamMode.Read))

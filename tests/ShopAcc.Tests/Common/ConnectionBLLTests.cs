@@ -19,7 +19,7 @@ namespace ShopAcc.Tests.Common
 
                 var back = ConnectionBLL.Get();
                 Assert.Equal("Site1", back.SiteDatabaseName);
-                Assert.Equal("Data Source=127.0.0.1,14330;Network Library=DBMSSOCN;Initial Catalog=Shop1;User ID=u1;Password=p1", back.ConnectionString);
+                Assert.Equal("Data Source=127.0.0.1,14330;Initial Catalog=Shop1;User ID=u1;Password=p1", back.ConnectionString);
             }
             finally { File.Delete(file); }
         }

@@ -20,7 +20,7 @@ namespace ShopAcc._00Settings.SettingsBLL
         [JsonIgnore]
         public string ConnectionString
         {
-            get { return "Data Source=" + ServerName + ";Network Library=DBMSSOCN;Initial Catalog=" + DatabaseName + ";User ID=" + UserName + ";Password=" + Password; }
+            get { return "Data Source=" + ServerName + ";Initial Catalog=" + DatabaseName + ";User ID=" + UserName + ";Password=" + Password; }
         }
 
         public static void Set(ConnectionBLL model)

@@ -1350,8 +1350,9 @@ namespace ShopAcc._01System.SystemBLL
             SqlCommand cmd = new SqlCommand();
 
             string strData;
-            strData = "Data Source=" + ServerName + ";" +
-                             "Network Library=DBMSSOCN;Database=master;" +
+            // "tcp:" asks for TCP/IP, as the Network Library key did (Mono's SqlClient refuses that key).
+            strData = "Data Source=tcp:" + ServerName + ";" +
+                             "Database=master;" +
                              "User ID=sa;Password=YOUR_SA_PASSWORD";
 
 
