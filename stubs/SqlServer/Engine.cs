@@ -767,5 +767,8 @@ class Engine
     }
 
     static string JsonVal(string e, string ty) => ty != null && ty.StartsWith("bit", StringComparison.OrdinalIgnoreCase)
-        ? $"json(CASE WHEN ({e}) IS NULL THEN NULL WHEN ({e}) <> 0 THEN 'true' ELSE 'false' END)" : e;
+        ? $"json(CASE WHEN ({e}) IS NULL THEN NULL WHEN ({e}) <> 0 THEN 'true' ELSE 'false' END)"
+        // Dates as SQL Server writes them in JSON: 2026-04-21T10:00:00 (milliseconds only when not zero), a date alone as 2026-04-21.
+        : ty != null && ty.Equals("date", StringComparison.OrdinalIgnoreCase) ? $"substr({e}, 1, 10)"
+        : ty != null && ty.Contains("datetime", StringComparison.OrdinalIgnoreCase) ? $"replace(replace({e}, ' ', 'T'), '.000', '')" : e;
 }
