@@ -221,7 +221,7 @@ namespace GalvaTor.DB
 		[Column(DbType="NVarChar(4) NOT NULL")] public string SalMali { get; set; }
 	}
 
-	[Table(Name="dbo.Kitchen")]
+	[Table(Name="dbo.Kitchens")]
 	public partial class Kitchen
 	{
 		[Column(DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true, AutoSync=AutoSync.OnInsert)] public int ID { get; set; }

@@ -4,7 +4,8 @@ AS
 BEGIN
     -- 1: all; 2: of one date and meal; 3: of one document.
     SELECT r.*,
-        (SELECT t.* FROM HallTables t WHERE t.ID = r.HallTableID FOR JSON PATH) AS HallTables,
+        (SELECT t.*, (SELECT h.* FROM Halls h WHERE h.ID = t.HallID FOR JSON PATH) AS Halls
+            FROM HallTables t WHERE t.ID = r.HallTableID FOR JSON PATH) AS HallTables,
         (SELECT p.* FROM Persons p WHERE p.TafsiliID = r.PersonsID FOR JSON PATH) AS Persons,
         (SELECT d.* FROM DocRefrence d WHERE d.ID = r.DocRefrenceID FOR JSON PATH) AS DocRefrence
     FROM Reservasion r
