@@ -12,10 +12,8 @@ using System.Timers;
 using ShopAcc._00Constant;
 using ShopAcc._00Settings.SettingsBLL;
 using ShopAcc._00Settings.SettingForms;
-using ShopAcc._01Basic.BasicBLL;
 using ShopAcc._02Definition.DefinitionBLL;
 using ShopAcc._03Documents.DocumentsBLL;
-using ShopAcc._04Reports.ReportBLL;
 using POS_PC_v3;
 using Sadad.PcPos.Core;
 using ShopAcc._05PcPos.IranKish;
@@ -25,8 +23,6 @@ using ShopAcc._05PcPos.SamanKish;
 using Telerik.WinControls;
 using System.Net;
 using File = System.IO.File;
-using ShopAcc._05PcPos.Eco;
-using ShopAcc._05PcPos.AtiyehPec;
 
 namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 {
