@@ -2,10 +2,10 @@ CREATE PROCEDURE [dbo].[SP_DocRefrence]
     @GetType int = 2, @ID bigint = 0, @OrderYear int = 0, @DocTypeID int = 0, @SalMali nvarchar(4) = N'', @RecordDate nvarchar(10) = N''
 AS
 BEGIN
-    -- 1: every header with its invoices, receipts/payments, stock and accounting documents; 2: one by ID;
-    -- 3: the undeleted one of a type and fiscal year with yearly number @OrderYear; 4: the undeleted one of a
-    -- type and fiscal year with the highest yearly number; 5: the next yearly number (@RecordDate empty) or
-    -- the next daily number on @RecordDate, of a type and fiscal year; 6: every header alone.
+    -- 1: every header with its invoices (lines with commodity and subgroup; the party's account), receipts/payments,
+    -- stock and accounting documents; 2: one by ID; 3: the undeleted one of a type and fiscal year with yearly number
+    -- @OrderYear; 4: the undeleted one of a type and fiscal year with the highest yearly number; 5: the next yearly
+    -- number (@RecordDate empty) or the next daily number on @RecordDate, of a type and fiscal year; 6: every header alone.
     IF @GetType = 5
         SELECT ISNULL(MAX(CASE WHEN @RecordDate = N'' THEN r.OrderYear ELSE r.OrderDay END), 0) + 1
         FROM DocRefrence r WHERE r.DocTypeID = @DocTypeID AND r.SalMali = @SalMali AND (@RecordDate = N'' OR r.RecordDate = @RecordDate)
@@ -19,9 +19,11 @@ BEGIN
                         (SELECT s.*, (SELECT l.* FROM SizeList l WHERE l.ID = s.SizeID FOR JSON PATH) AS SizeList
                             FROM CommoditySize s WHERE s.CommodityID = c.ID AND s.SizeID = d.SizeID FOR JSON PATH) AS CommoditySize,
                         (SELECT o.*, (SELECT l.* FROM ColorList l WHERE l.ID = o.ColorID FOR JSON PATH) AS ColorList
-                            FROM CommodityColor o WHERE o.CommodityID = c.ID AND o.ColorID = d.ColorID FOR JSON PATH) AS CommodityColor
+                            FROM CommodityColor o WHERE o.CommodityID = c.ID AND o.ColorID = d.ColorID FOR JSON PATH) AS CommodityColor,
+                        (SELECT g.* FROM CommoditySubGroup g WHERE g.ID = c.CommoditySubGroupID FOR JSON PATH) AS CommoditySubGroup
                      FROM Commodity c WHERE c.ID = d.CommodityID FOR JSON PATH) AS Commodity
-                 FROM FactorDetail d WHERE d.FactorID = f.ID ORDER BY d.DetailID FOR JSON PATH) AS FactorDetail
+                 FROM FactorDetail d WHERE d.FactorID = f.ID ORDER BY d.DetailID FOR JSON PATH) AS FactorDetail,
+                (SELECT t.* FROM AccountTafsili t WHERE t.ID = f.TarafTafsiliID FOR JSON PATH) AS TarafTafsili
              FROM Factor f WHERE f.DocRefrenceID = r.ID FOR JSON PATH) AS Factor,
             (SELECT s.*, (SELECT d.* FROM ResidDetail d WHERE d.ResidID = s.ID ORDER BY d.DetailID FOR JSON PATH) AS ResidDetail
              FROM Resid s WHERE s.DocRefrenceID = r.ID FOR JSON PATH) AS Resid,
