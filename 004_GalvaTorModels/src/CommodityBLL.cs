@@ -51,6 +51,8 @@ namespace GalvaTor.Models
 
 		public int CustomCode { get; set; }
 
+		public string TaxID { get; set; }
+
 		public List<BarcodeBLL> Barcode { get; set; }
 
 		public List<CommoditySizeBLL> CommoditySize { get; set; }

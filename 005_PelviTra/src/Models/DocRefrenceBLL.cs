@@ -2,8 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
+using System.Linq;
 using System.Text;
 using Newtonsoft.Json;
+using PelviTra.DB;
 
 namespace PelviTra.Models
 {
@@ -26,6 +28,9 @@ namespace PelviTra.Models
         public int OrderDay { get; set; }
         public bool IsDeleted { get; set; }
         public int UserID { get; set; }
+        public string TaxUid { get; set; }
+        public string TaxReferenceId { get; set; }
+        public string TaxStatus { get; set; }
         public List<FactorBLL> Factor { get; set; }
         public List<ResidBLL> Resid { get; set; }
         public List<KardexBLL> Kardex { get; set; }
@@ -53,6 +58,34 @@ namespace PelviTra.Models
             {
                 if (Conn.State != ConnectionState.Closed) Conn.Close();
             }
+        }
+
+        /// <summary>
+        /// ID 0 adds a new header; any other ID rewrites that header (with its tax answer).
+        /// </summary>
+        public static long Insert(string ConnectionString, DocRefrenceBLL Entry)
+        {
+            DBDataContext db = new DBDataContext();
+            db.Connection.ConnectionString = ConnectionString;
+            DocRefrence tbl = Entry.ID == 0 ? new DocRefrence() : db.DocRefrences.Single(p1 => p1.ID == Entry.ID);
+            tbl.MarkazID = Entry.MarkazID;
+            tbl.DocTypeID = Entry.DocTypeID;
+            tbl.FactorType = Entry.FactorType;
+            tbl.SalMali = Entry.SalMali;
+            tbl.RecordDate = Entry.RecordDate;
+            tbl.RecordTime = Entry.RecordTime;
+            tbl.RecordDateTime = Entry.RecordDateTime;
+            tbl.Sharh = Entry.Sharh;
+            tbl.OrderYear = Entry.OrderYear;
+            tbl.OrderDay = Entry.OrderDay;
+            tbl.IsDeleted = Entry.IsDeleted;
+            tbl.UserID = Entry.UserID;
+            tbl.TaxUid = Entry.TaxUid;
+            tbl.TaxReferenceId = Entry.TaxReferenceId;
+            tbl.TaxStatus = Entry.TaxStatus;
+            if (Entry.ID == 0) db.DocRefrences.InsertOnSubmit(tbl);
+            db.SubmitChanges();
+            return tbl.ID;
         }
     }
 }

@@ -10,6 +10,7 @@ using TaxCollectData.Library.Dto.Config;
 using TaxCollectData.Library.Dto.Properties;
 using MelsaLor.DocumentModels;
 using MelsaLor.TaxModel;
+using PelviTra.Models;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using TaxCollectData.Library.Abstraction;
@@ -31,7 +32,8 @@ namespace MelsaLor.TaxModels
         private string Pin = "";
         private string TokenSerialNumber = "";
         DocRefrenceBLL docRefBll = new DocRefrenceBLL();
-        private static readonly string s_defaultLibraryPath = "D:\\ShuttleCsp11_3003.dll";
+        // The signing token's PKCS#11 library: setting TokenLibraryPath in MelsaLor.exe.config.
+        private static readonly string s_defaultLibraryPath = System.Configuration.ConfigurationManager.AppSettings["TokenLibraryPath"] ?? "D:\\ShuttleCsp11_3003.dll";
         readonly InvoiceCreator _sampleInvoiceCreator = new InvoiceCreator();
         string _ConnectionString = "";
 
