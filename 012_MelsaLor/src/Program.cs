@@ -37,7 +37,7 @@ namespace MelsaLor
         {
             string file = Application.StartupPath + "/GartaRix/Connection.stn";
             JObject cn = File.Exists(file) ? JObject.Parse(CommonFunctions.DecryptStringAES(File.ReadAllText(file), "Cn")) : new JObject();
-            return "Data Source=" + (cn["ServerName"] ?? "127.0.0.1") + ";Network Library=DBMSSOCN;Initial Catalog=" + (cn["DatabaseName"] ?? "CalsatoAccounting")
+            return "Data Source=" + (cn["ServerName"] ?? "127.0.0.1") + ";Initial Catalog=" + (cn["DatabaseName"] ?? "CalsatoAccounting")
                 + ";User ID=" + (cn["UserName"] ?? "sa") + ";Password=" + (cn["Password"] ?? "sa");
         }
     }

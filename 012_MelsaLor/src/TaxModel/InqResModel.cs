@@ -37,7 +37,7 @@ namespace MelsaLor.TaxModel
         /// </summary>
         public static void Set(List<InqResModel> model)
         {
-            string MyRoot = Path.GetDirectoryName(Process.GetCurrentProcess().MainModule.FileName);
+            string MyRoot = System.AppDomain.CurrentDomain.BaseDirectory;
             if (!Directory.Exists(MyRoot + "\\CalsatoTax"))
             {
                 Directory.CreateDirectory(MyRoot + "\\CalsatoTax");
@@ -52,7 +52,7 @@ namespace MelsaLor.TaxModel
         /// </summary>
         public static List<InqResModel> Get()
         {
-            string MyRoot = Path.GetDirectoryName(Process.GetCurrentProcess().MainModule.FileName);
+            string MyRoot = System.AppDomain.CurrentDomain.BaseDirectory;
             List<InqResModel> model = new List<InqResModel>();
             if (File.Exists(MyRoot + "/CalsatoTax/TaxResult.json"))
             {

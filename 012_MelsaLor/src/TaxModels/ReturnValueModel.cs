@@ -23,7 +23,7 @@ namespace MelsaLor.TaxModels
         /// </summary>
         public static void Set(ReturnValueModel model)
         {
-            string MyRoot = Path.GetDirectoryName(Process.GetCurrentProcess().MainModule.FileName);
+            string MyRoot = System.AppDomain.CurrentDomain.BaseDirectory;
             if (!Directory.Exists(MyRoot + "\\CalsatoTax"))
             {
                 Directory.CreateDirectory(MyRoot + "\\CalsatoTax");
@@ -38,7 +38,7 @@ namespace MelsaLor.TaxModels
         /// </summary>
         public static ReturnValueModel Get()
         {
-            string MyRoot = Path.GetDirectoryName(Process.GetCurrentProcess().MainModule.FileName);
+            string MyRoot = System.AppDomain.CurrentDomain.BaseDirectory;
             ReturnValueModel model = new ReturnValueModel();
             if (File.Exists(MyRoot + "/CalsatoTax/Tax.json"))
             {
