@@ -20,11 +20,8 @@ using Telerik.WinControls.Data;
 using Telerik.WinControls.Enumerations;
 using ShopAcc._05PcPos.IranKish;
 using ShopAcc._05PcPos.SamanKish;
-using ShopAcc._05PcPos.IranKishPrint;
 using ShopAcc._05PcPos.Sepehr;
-using ShopAcc._03Documents.Restaurant.RestaurantBLL.DAL;
 using ShopAcc._03Documents.Restaurant.RestaurantForms;
-using ShopAcc._04Report;
 using Intek.PcPosLibrary;
 using Newtonsoft.Json;
 using System.Net.Http;
@@ -32,7 +29,6 @@ using PcPosClassLibrary;
 using ShopAcc._05PcPos.Behpardakht;
 using Sadad.PcPos.Core ;
 using static ShopAcc._05PcPos.Pasargad.PasargadModel;
-using static ShopAcc._05PcPos.Saderat.SaderatReponse;
 
 namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 {

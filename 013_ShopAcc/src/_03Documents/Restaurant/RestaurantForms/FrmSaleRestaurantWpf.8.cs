@@ -6,36 +6,23 @@ using ShopAcc._00Constant;
 using ShopAcc._00Settings;
 using ShopAcc._00Settings.SettingForms;
 using ShopAcc._00Settings.SettingsBLL;
-using ShopAcc._01Authentication.AuthenticationForms;
 using ShopAcc._02Definition.DefinitionBLL;
 using ShopAcc._02Definition.DefinitionForms;
 using ShopAcc._03Documents.DocumentsBLL;
 using ShopAcc._03Documents.DocumentsForms;
 using ShopAcc._05PcPos.SamanKish;
 using ShopAcc._05PcPos.Sepehr;
-using ShopAcc._99ClassHelper;
-using ShopAcc.Properties;
 using BCSApi;
 using Intek.PcPosLibrary;
 using Telerik.WinControls.UI;
-using ShopAcc._00UserControls;
-using ShopAcc._03Documents.Restaurant.ListDataInFactor;
-using ShopAcc._03Documents.Restaurant.Log.LogBLL;
-using ShopAcc._03Documents.Restaurant.ModelObject;
 using ShopAcc._03Documents.Restaurant.RestaurantBLL;
-using ShopAcc._99ClassHelper.Class;
-using ShopAcc.Class.WPF;
-using ShopAcc._05PcPos.AP;
-using ShopAcc._05PcPos.Ayandeh;
 using ShopAcc._05PcPos.Behpardakht;
 using ShopAcc._05PcPos.IranKish;
 using System.Windows;
 using System.Windows.Media;
 using System.Windows.Forms;
-using ShopAcc._03Documents.WarehouseRequest.WarehouseRequestBLL;
 using System.Collections.Generic;
 using System.Drawing;
-using ShopAcc.Class.WPF.HotKey;
 
 #endregion
 namespace ShopAcc._03Documents.Restaurant.RestaurantForms
