@@ -18,7 +18,7 @@ namespace ShopAcc.Tests.CynoNix
         [Fact]
         public void HallIsSavedWithItsTablesAndListed()
         {
-            string cs = SchemaTests.NewUpdatedShopDatabase();
+            string cs = ShopDb.New();
             int hall = HallsBLL.Insert(cs, new HallsBLL { Name = "سالن اصلی", Sharh = "طبقه همکف" });
             HallTablesBLL.Insert(cs, new HallTablesBLL { HallID = hall, Name = "میز ۱" });
             int second = HallTablesBLL.Insert(cs, new HallTablesBLL { HallID = hall, Name = "میز ۲" });
@@ -46,7 +46,7 @@ namespace ShopAcc.Tests.CynoNix
         [Fact]
         public void ReservationIsListedByDateAndMealAndByItsDocument()
         {
-            string cs = SchemaTests.NewUpdatedShopDatabase();
+            string cs = ShopDb.New();
             var (tafsili, table, refId) = Order(cs);
             ReservasionBLL.InsertList(cs, new List<ReservasionBLL> { new ReservasionBLL { DocRefrenceID = refId, HallTableID = table, PersonsID = tafsili, MealID = 2, ReserveDate = "1405/02/03" } });
 
@@ -64,7 +64,7 @@ namespace ShopAcc.Tests.CynoNix
         [Fact]
         public void KitchenSlipListsOnlyThatKitchensDishesWithTheReservedTable()
         {
-            string cs = SchemaTests.NewUpdatedShopDatabase();
+            string cs = ShopDb.New();
             int grill = KitchensBLL.Insert(cs, new KitchensBLL { Name = "کباب", PrinterName = "GrillPrinter" });
             KitchensBLL.Insert(cs, new KitchensBLL { Name = "نوشیدنی", PrinterName = "BarPrinter" });
             var kebab = GalvaTorCommodityTests.SaveCommodity(cs, "کباب کوبیده", "101", 300000m, grill);

@@ -23,7 +23,7 @@ namespace ShopAcc.Tests.Models
         [Fact]
         public void CommoditySavedWithBarcodeAndPriceIsFoundByItsBarcode()
         {
-            string cs = SchemaTests.NewUpdatedShopDatabase();
+            string cs = ShopDb.New();
             var com = SaveCommodity(cs, "شیر کم چرب", "6260100200300", 125000m);
 
             CommodityBLL found = CommodityBLL.GetList(cs, "6260100200300").Single();
@@ -38,7 +38,7 @@ namespace ShopAcc.Tests.Models
         [Fact]
         public void CommodityNameAlreadySavedIsReportedAsExisting()
         {
-            string cs = SchemaTests.NewUpdatedShopDatabase();
+            string cs = ShopDb.New();
             Assert.False(CommodityBLL.IsExist(cs, "ماست"));
             SaveCommodity(cs, "ماست", "111", 1000m);
             Assert.True(CommodityBLL.IsExist(cs, "ماست"));

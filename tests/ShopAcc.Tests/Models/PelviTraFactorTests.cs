@@ -26,7 +26,7 @@ namespace ShopAcc.Tests.Models
         [Fact]
         public void FactorWithItsLinesIsReadBackWholeAndAnEditReplacesTheLines()
         {
-            string cs = SchemaTests.NewUpdatedShopDatabase();
+            string cs = ShopDb.New();
             var com = GalvaTorCommodityTests.SaveCommodity(cs, "شیر کم چرب", "6260100200300", 50000m);
             long refId = SaveDocRefrence(cs, "1405/02/01");
             var factor = new FactorBLL { DocRefrenceID = refId, DocTypeID = 2, FactorNo = "7", FactorDate = "1405/02/01", TotalPrice = 130000m, PayablePrice = 125000m,

@@ -17,7 +17,7 @@ namespace ShopAcc.Tests.Models
         [Fact]
         public void CommoditySentToTheCasScaleServiceIsReadBackFromIt()
         {
-            string cs = SchemaTests.NewUpdatedShopDatabase();
+            string cs = ShopDb.New();
             var com = GalvaTorCommodityTests.SaveCommodity(cs, "پنیر", "6260000000017", 98000m);
             ScalesModel.Insert(cs, new ScalesModel { Name = "ترازوی ۱", Brand = "CAS", CompanyId = 0, SystemIPAddress = "127.0.0.1" });
             var service = new global::CasScale.ScaleService();
@@ -44,7 +44,7 @@ namespace ShopAcc.Tests.Models
         [Fact]
         public void SabaScaleGetsOnePluPerCommodityPricedInToman()
         {
-            string cs = SchemaTests.NewUpdatedShopDatabase();
+            string cs = ShopDb.New();
             var com = GalvaTorCommodityTests.SaveCommodity(cs, "پنیر", "6260000000017", 98000m);
             ScalesModel.Insert(cs, new ScalesModel { Name = "صبا", Brand = "Saba", IPAddress = "127.0.0.1", IsToman = true });
             ScalesModel scale = ScalesModel.GetList(cs).Single();

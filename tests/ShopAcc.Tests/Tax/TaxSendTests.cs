@@ -1,12 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using System.IO;
-using System.Text.RegularExpressions;
-using System.Windows.Forms;
-using AlriLio.RegData;
 using PelviTra.Models;
-using ShopAcc.Tests.SqlServer;
 using Xunit;
 
 namespace ShopAcc.Tests.Tax
@@ -15,30 +10,15 @@ namespace ShopAcc.Tests.Tax
     /// the tax SDK stand-in and the answer kept on its document header.</summary>
     public class TaxSendTests
     {
-        /// <summary>The base scripts and procedures, then the tax columns and the TaxInfo table UpdateDB adds
-        /// (AddColumn's and AddTable's statements), one taxpayer and one commodity with its tax id.</summary>
+        /// <summary>A new shop database (ShopDb) with one taxpayer and one commodity with its tax id.</summary>
         static string NewShopDatabase()
         {
-            string cs = StandIn.NewDatabase("tax"), dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(dir, "013_ShopAcc"))) dir = Path.GetDirectoryName(dir.TrimEnd('/'));
-            var batches = new List<string>();
-            foreach (string folder in new[] { "Script/Database", "Script/StoreProcedure/Create" })
-                foreach (string file in Directory.GetFiles(Path.Combine(dir, "013_ShopAcc", folder), "*.sql"))
-                    batches.AddRange(Regex.Split(File.ReadAllText(file), @"^\s*GO\s*$", RegexOptions.Multiline | RegexOptions.IgnoreCase));
-            foreach (string col in new[] { "Commodity TaxID NVARCHAR(13)", "Factor ScaleId NVARCHAR(50)", "Factor receiptNumber NVARCHAR(255)", "Factor TasvieDate NVARCHAR(10)",
-                "Factor MealID int", "FactorDetail Sharh NVARCHAR(255)", "DocRefrence RecordDateTime datetime", "DocRefrence TaxUid NVARCHAR(MAX)",
-                "DocRefrence TaxReferenceId NVARCHAR(MAX)", "DocRefrence TaxStatus NVARCHAR(255)", "TaxInfo MemoryId NVARCHAR(50)", "TaxInfo TokenPass NVARCHAR(50)",
-                "TaxInfo TokenSerialNumber NVARCHAR(MAX)", "TaxInfo EconomicCode NVARCHAR(50)" })
-                batches.Add(Regex.Replace(col, @"^(\w+) (\w+) (.*)$", "ALTER TABLE [$1] add [$2] $3 default 0 NULL"));
-            batches.Insert(batches.Count - 4, "CREATE TABLE [TaxInfo]([ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY)");
-            batches.AddRange(new[] { "ALTER TABLE [Factor] add [OutGo] bit default 0 not null", "ALTER TABLE [DocRefrence] add [UserID] int default 0 not null",
-                "INSERT INTO TaxInfo (MemoryId, TokenPass, TokenSerialNumber, EconomicCode) VALUES (N'A11B22', N'1234', N'T-77', N'10101010')",
-                "INSERT INTO Commodity (Name, Code, IsTax, IsActive, TaxID) VALUES (N'برنج', N'101', 1, 1, N'2710000011127')" });
+            string cs = ShopDb.New();
             using (var conn = new SqlConnection(cs))
             {
                 conn.Open();
-                foreach (string batch in batches)
-                    if (batch.Trim() != "") new SqlCommand(batch, conn).ExecuteNonQuery();
+                new SqlCommand("INSERT INTO TaxInfo (MemoryId, TokenPass, TokenSerialNumber, EconomicCode) VALUES (N'A11B22', N'1234', N'T-77', N'10101010')", conn).ExecuteNonQuery();
+                new SqlCommand("INSERT INTO Commodity (Name, Code, IsTax, IsActive, TaxID) VALUES (N'برنج', N'101', 1, 1, N'2710000011127')", conn).ExecuteNonQuery();
             }
             return cs;
         }
@@ -53,22 +33,16 @@ namespace ShopAcc.Tests.Tax
             return refId;
         }
 
-        /// <summary>MelsaLor.exe as the main menu starts it: the connection from the program's settings file.</summary>
-        static void StartMelsaLor(string cs)
-        {
-            string file = Path.Combine(Application.StartupPath, "GartaRix", "Connection.stn");
-            Directory.CreateDirectory(Path.GetDirectoryName(file));
-            File.WriteAllText(file, CommonFunctions.EncryptStringAES("{\"ServerName\":\"" + StandIn.Server + "\",\"DatabaseName\":\"" + new SqlConnectionStringBuilder(cs).InitialCatalog + "\"}", "Cn"));
-            try { MelsaLor.Program.Main(); }
-            finally { File.Delete(file); }
-        }
+        /// <summary>MelsaLor.exe as the main menu starts it: the connection from the program's settings file,
+        /// which ShopDb wrote for this database.</summary>
+        static void StartMelsaLor() => MelsaLor.Program.Main();
 
         [Fact]
         public void UnsentSaleIsSentAndItsTaxIdKeptOnTheDocument()
         {
             string cs = NewShopDatabase();
             long refId = SaleOfTwo(cs, 2180);
-            StartMelsaLor(cs);
+            StartMelsaLor();
 
             DocRefrenceBLL doc = DocRefrenceBLL.Retrieve(cs, refId);
             Assert.Matches("^A11B22[0-9A-F]{16}$", doc.TaxStatus);
@@ -81,7 +55,7 @@ namespace ShopAcc.Tests.Tax
         {
             string cs = NewShopDatabase();
             long refId = SaleOfTwo(cs, 2000);
-            StartMelsaLor(cs);
+            StartMelsaLor();
 
             DocRefrenceBLL doc = DocRefrenceBLL.Retrieve(cs, refId);
             Assert.Equal("", doc.TaxStatus);
