@@ -41,6 +41,7 @@ namespace ShopAcc._03Documents.DocumentsForms
             cmbAnbar.Width = 180;
             btnLoad.Name = "btnLoad";
             btnLoad.Text = "موجودی سیستم";
+            btnLoad.Width = 110;
             btnLoad.Click += btnLoad_Click;
             txtSharh.Name = "txtSharh";
             txtSharh.Width = 300;

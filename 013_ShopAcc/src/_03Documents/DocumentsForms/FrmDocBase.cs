@@ -36,14 +36,15 @@ namespace ShopAcc._03Documents.DocumentsForms
                 btn.Enabled = lstUserAllow.Exists(x => x.ButtonsId == (int)typeof(ControlsTableBLL).GetField(btn.Name).GetValue(null));
         }
 
-        /// <summary>Opens another document form modally with this form's session.</summary>
+        /// <summary>Opens another document form modally with this form's session and the user's rights on that form.</summary>
         protected void ShowDoc(FrmDocBase frm, long id)
         {
             frm.ConnectionString = ConnectionString;
             frm.SalMali = SalMali;
             frm.UserId = UserId;
             frm.IsAdmin = IsAdmin;
-            frm.lstUserAllow = lstUserAllow;
+            if (!IsAdmin)
+                frm.lstUserAllow = UserAllowBLL.Retrieve(ConnectionString, UserId, (int)typeof(FormsTableBLL).GetField(frm.GetType().Name).GetValue(null));
             frm.refId = id;
             frm.enterBackColor = enterBackColor;
             frm.leaveBackColor = leaveBackColor;
