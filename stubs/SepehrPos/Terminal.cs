@@ -50,6 +50,7 @@ namespace SepehrPos
             }
             catch (SocketException) { }
             catch (ObjectDisposedException) { }
+            catch (InvalidOperationException) { } // Dispose stopped the listener between two accepts
         }
 
         private void Handle(NetworkStream s, Socket sock)
