@@ -1,37 +1,23 @@
-using System;
 using System.Drawing;
+using System.Windows.Forms;
 using Telerik.WinControls.UI;
 
 namespace ShopAcc._00Settings.SettingForms
 {
-    /// <summary>Asks before the program ends; Yes in DialogResult ends it, isBackup asks for a backup first.</summary>
-    public partial class FrmMessageExit : RadForm
+    /// <summary>Asks before the program closes; isBackup tells whether a backup is wanted first.</summary>
+    public class FrmMessageExit : FrmMessage
     {
-        public Color iconColor;
-        public Color iconHoverColor;
+        readonly RadCheckBox chkBackup = new RadCheckBox { Text = "تهیه نسخه پشتیبان", Dock = DockStyle.Left, Size = new Size(180, 36), Name = "chkBackup" };
         public bool isBackup { get { return chkBackup.Checked; } }
 
         public FrmMessageExit()
         {
-            InitializeComponent();
-        }
-
-        private void FrmMessageExit_Load(object sender, EventArgs e)
-        {
-            Text = "خروج";
-            lblMessage.Text = "آیا مایل به خروج از برنامه می باشید؟";
-            lblIcon.Text = "sign-out";
-            lblIcon.ForeColor = iconColor;
-        }
-
-        private void btn_MouseEnter(object sender, EventArgs e)
-        {
-            lblIcon.ForeColor = iconHoverColor;
-        }
-
-        private void btn_MouseLeave(object sender, EventArgs e)
-        {
-            lblIcon.ForeColor = iconColor;
+            caption = "خروج";
+            message = "آیا مایل به خروج از برنامه می باشید؟";
+            iconText = "sign-out";
+            AddButton("خروج", DialogResult.Yes);
+            AddButton("انصراف", DialogResult.No);
+            pnlButtons.Controls.Add(chkBackup);
         }
     }
 }

@@ -1,6 +1,6 @@
 namespace ShopAcc._00Settings.SettingForms
 {
-    partial class FrmMessageDelete
+    partial class FrmMessage
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -20,9 +20,6 @@ namespace ShopAcc._00Settings.SettingForms
             lblIcon = new System.Windows.Forms.Label();
             lblMessage = new System.Windows.Forms.Label();
             pnlButtons = new System.Windows.Forms.Panel();
-            btnYes = new Telerik.WinControls.UI.RadButton();
-            btnNo = new Telerik.WinControls.UI.RadButton();
-            pnlButtons.SuspendLayout();
             SuspendLayout();
             // 
             // lblIcon
@@ -42,37 +39,13 @@ namespace ShopAcc._00Settings.SettingForms
             // 
             // pnlButtons
             // 
-            pnlButtons.Controls.Add(btnNo);
-            pnlButtons.Controls.Add(btnYes);
             pnlButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
             pnlButtons.Name = "pnlButtons";
             pnlButtons.Padding = new System.Windows.Forms.Padding(10);
             pnlButtons.Size = new System.Drawing.Size(464, 56);
             // 
-            // btnYes
+            // FrmMessage
             // 
-            btnYes.DialogResult = System.Windows.Forms.DialogResult.Yes;
-            btnYes.Dock = System.Windows.Forms.DockStyle.Right;
-            btnYes.Name = "btnYes";
-            btnYes.Size = new System.Drawing.Size(150, 36);
-            btnYes.Text = "حذف";
-            btnYes.MouseEnter += btn_MouseEnter;
-            btnYes.MouseLeave += btn_MouseLeave;
-            // 
-            // btnNo
-            // 
-            btnNo.DialogResult = System.Windows.Forms.DialogResult.No;
-            btnNo.Dock = System.Windows.Forms.DockStyle.Right;
-            btnNo.Name = "btnNo";
-            btnNo.Size = new System.Drawing.Size(150, 36);
-            btnNo.Text = "انصراف";
-            btnNo.MouseEnter += btn_MouseEnter;
-            btnNo.MouseLeave += btn_MouseLeave;
-            // 
-            // FrmMessageDelete
-            // 
-            AcceptButton = btnYes;
-            CancelButton = btnNo;
             ClientSize = new System.Drawing.Size(464, 161);
             Controls.Add(lblMessage);
             Controls.Add(lblIcon);
@@ -80,12 +53,11 @@ namespace ShopAcc._00Settings.SettingForms
             FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             MaximizeBox = false;
             MinimizeBox = false;
-            Name = "FrmMessageDelete";
+            Name = "FrmMessage";
             RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             ShowInTaskbar = false;
             StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            Load += FrmMessageDelete_Load;
-            pnlButtons.ResumeLayout(false);
+            Load += FrmMessage_Load;
             ResumeLayout(false);
         }
 
@@ -93,8 +65,6 @@ namespace ShopAcc._00Settings.SettingForms
 
         private System.Windows.Forms.Label lblIcon;
         private System.Windows.Forms.Label lblMessage;
-        private System.Windows.Forms.Panel pnlButtons;
-        private Telerik.WinControls.UI.RadButton btnYes;
-        private Telerik.WinControls.UI.RadButton btnNo;
+        protected System.Windows.Forms.Panel pnlButtons;
     }
 }
