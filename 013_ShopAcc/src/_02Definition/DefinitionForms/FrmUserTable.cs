@@ -129,6 +129,8 @@ namespace ShopAcc._02Definition.DefinitionForms
             FormButtons.Set(this, contextMenuStrip1, ConnectionString, IsAdmin, lstUserAllow, iconColor, iconHoverColor, enterBackColor, leaveBackColor);
             pnlOk.Visible = pnlCancel.Visible = tsOk.Visible = tsCancel.Visible = IsFast;
             chkIsActive.Checked = true;
+            // The register of each form's buttons is written here when empty (nothing else writes it).
+            if (FormDesignBLL.GetList(ConnectionString).Count == 0) FormDesignBLL.FormControlsAdd(ConnectionString);
             chkForms.DisplayMember = "Caption";
             foreach (FormsTableBLL form in FormsTableBLL.GetList(ConnectionString))
                 chkForms.Items.Add(form);
