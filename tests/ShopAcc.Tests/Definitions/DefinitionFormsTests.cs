@@ -103,6 +103,7 @@ namespace ShopAcc.Tests.Definitions
             Assert.Equal(DialogResult.OK, frm.DialogResult);
             Assert.Equal("انبار امانی", frm.AnbarName);
             Assert.Equal(AnbarBLL.GetList(cs).Single(a => a.Name == "انبار امانی").TafsiliID, frm.TafsiliId);
+            frm.Close();
         }
 
         [Fact]
