@@ -1,0 +1,1 @@
+IF OBJECT_ID('dbo.SP_Check') IS NOT NULL DROP PROCEDURE [dbo].[SP_Check]
