@@ -54,7 +54,7 @@ GO
 CREATE TABLE [dbo].[FirstMojudi]([ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY, [CommodityID] int, [SizeID] int, [ColorID] int, [Quantity] float)
 GO
 CREATE TABLE [dbo].[Persons]([ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY, [TafsiliID] int NOT NULL, [Name] nvarchar(max), [Address1] nvarchar(max), [Phone1] nvarchar(50),
- [Mobile] nvarchar(50), [NationalCode] nvarchar(50), [EconomicCode] nvarchar(50), [PostalCode] nvarchar(50), [DiscountPatternId] int, [IsActive] bit, [Sharh] nvarchar(max))
+ [Mobile1] nvarchar(50), [Mobile2] nvarchar(50), [NationalCode] nvarchar(50), [EconomicCode] nvarchar(50), [PostalCode] nvarchar(50), [DiscountPatternId] int, [IsActive] bit, [Sharh] nvarchar(max))
 GO
 CREATE TABLE [dbo].[Pos]([ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY, [Name] nvarchar(max), [BankTafsiliID] int, [PosCompany] int, [ConnectionKind] int, [IPAddress] nvarchar(50),
  [ComPort] nvarchar(50), [LanPortNo] int, [ComPortNo] int, [AccountType] int)

@@ -23,6 +23,12 @@ namespace ShopAcc._02Definition.DefinitionBLL
         public string Mobile2 { get; set; }
         public int SematID { get; set; }
         public bool IsActive { get; set; }
+        public string Phone1 { get; set; }
+        public string NationalCode { get; set; }
+        public string EconomicCode { get; set; }
+        public string PostalCode { get; set; }
+        public int DiscountPatternId { get; set; }
+        public string Sharh { get; set; }
 
         /// <summary>
         /// Runs SP_Persons and joins the JSON rows; no rows gives an empty list.
@@ -72,6 +78,71 @@ namespace ShopAcc._02Definition.DefinitionBLL
         public static List<PersonsBLL> GetList(string ConnectionString, string SearchText1, string SearchText2)
         {
             return Read(ConnectionString, 4, SearchText1, SearchText2);
+        }
+            /// <summary>
+        /// Saves a person with its tafsili account: ID 0 opens a new account under the persons
+        /// group (TafsiliLevel1Const._Persons) whose code becomes the person's code; an existing
+        /// person's account is renamed with it. Returns the person's ID.
+        /// </summary>
+        public static int Insert(string ConnectionString, PersonsBLL Entry)
+        {
+            AccountTafsiliBLL tafsili = Entry.TafsiliID == 0 ? new AccountTafsiliBLL() : AccountTafsiliBLL.Retrieve(ConnectionString, Entry.TafsiliID);
+            if (Entry.TafsiliID == 0)
+            {
+                tafsili.TafsiliLevel1ID = new ShopAcc._00Constant.TafsiliLevel1Const()._Persons;
+                tafsili.Code = AccountTafsiliBLL.GetNewTafsiliCode(ConnectionString, tafsili.TafsiliLevel1ID);
+                Entry.Code = tafsili.Code;
+            }
+            tafsili.Name = Entry.Name;
+            Entry.TafsiliID = AccountTafsiliBLL.Insert(ConnectionString, tafsili);
+
+            string SqlText = Entry.ID == 0
+                ? "INSERT INTO Persons (TafsiliID, GroupID, Code, PersonsCode, Name, Address1, Phone1, Mobile1, Mobile2, NationalCode, EconomicCode, PostalCode, DiscountPatternId, SematID, IsActive, Sharh) " +
+                  "VALUES (@TafsiliID, @GroupID, @Code, @PersonsCode, @Name, @Address1, @Phone1, @Mobile1, @Mobile2, @NationalCode, @EconomicCode, @PostalCode, @DiscountPatternId, @SematID, @IsActive, @Sharh); SELECT CONVERT(int, SCOPE_IDENTITY())"
+                : "UPDATE Persons SET TafsiliID = @TafsiliID, GroupID = @GroupID, Code = @Code, PersonsCode = @PersonsCode, Name = @Name, Address1 = @Address1, Phone1 = @Phone1, Mobile1 = @Mobile1, " +
+                  "Mobile2 = @Mobile2, NationalCode = @NationalCode, EconomicCode = @EconomicCode, PostalCode = @PostalCode, DiscountPatternId = @DiscountPatternId, SematID = @SematID, IsActive = @IsActive, Sharh = @Sharh WHERE ID = @ID; SELECT @ID";
+            SqlConnection Connection = new SqlConnection(ConnectionString);
+            SqlCommand Command = new SqlCommand(SqlText, Connection);
+            try
+            {
+                Connection.Open();
+                Command.Parameters.AddWithValue("@ID", Entry.ID);
+                Command.Parameters.AddWithValue("@TafsiliID", Entry.TafsiliID);
+                Command.Parameters.AddWithValue("@GroupID", Entry.GroupID);
+                Command.Parameters.AddWithValue("@SematID", Entry.SematID);
+                Command.Parameters.AddWithValue("@DiscountPatternId", Entry.DiscountPatternId);
+                Command.Parameters.AddWithValue("@IsActive", Entry.IsActive);
+                string[] texts = { "Code", "PersonsCode", "Name", "Address1", "Phone1", "Mobile1", "Mobile2", "NationalCode", "EconomicCode", "PostalCode", "Sharh" };
+                foreach (string name in texts)
+                    Command.Parameters.AddWithValue("@" + name, (object)typeof(PersonsBLL).GetProperty(name).GetValue(Entry) ?? "");
+                Entry.ID = System.Convert.ToInt32(Command.ExecuteScalar());
+                return Entry.ID;
+            }
+            finally
+            {
+                if (Connection.State != ConnectionState.Closed)
+                    Connection.Close();
+            }
+        }
+
+        /// <summary>
+        /// Deletes a person and its tafsili account.
+        /// </summary>
+        public static void Delete(string ConnectionString, int ID)
+        {
+            SqlConnection Connection = new SqlConnection(ConnectionString);
+            SqlCommand Command = new SqlCommand("DELETE FROM AccountTafsili WHERE ID = (SELECT TafsiliID FROM Persons WHERE ID = @ID); DELETE FROM Persons WHERE ID = @ID", Connection);
+            try
+            {
+                Connection.Open();
+                Command.Parameters.AddWithValue("@ID", ID);
+                Command.ExecuteNonQuery();
+            }
+            finally
+            {
+                if (Connection.State != ConnectionState.Closed)
+                    Connection.Close();
+            }
         }
     }
 }

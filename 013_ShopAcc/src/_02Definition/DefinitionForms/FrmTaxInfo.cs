@@ -1,4 +1,5 @@
 using ShopAcc._00Settings.SettingsBLL;
+using SettingsBLL = ShopAcc._00Settings.SettingsBLL;
 using ShopAcc._02Definition.DefinitionBLL;
 using System;
 using System.Collections.Generic;
