@@ -96,27 +96,30 @@ namespace ShopAcc._02Definition.DefinitionForms
             return fastCode.Trim() != "" && CommodityBLL.Retrieve(ConnectionString, fastCode).Exists(x => x.ID != id);
         }
 
+        BarcodeBLL mainBarcode;
+
         /// <summary>
-        /// Adds a barcode to the commodity (Main: it replaces the first one). A barcode this
-        /// commodity already has, or one another commodity holds, is refused with a message.
+        /// Adds a barcode to the commodity; Main is the main barcode's box: it renames the main
+        /// barcode, or puts a first one ahead of the others. A barcode this commodity already has,
+        /// or one another commodity holds, is refused with a message.
         /// </summary>
         bool SetBarcode(string barcode, string kind)
         {
             barcode = barcode.Trim();
             if (barcode == "") return false;
             if (commodityBLL.Barcode == null) commodityBLL.Barcode = new List<BarcodeBLL>();
-            bool isMainAgain = kind == "Main" && commodityBLL.Barcode.Count > 0 && commodityBLL.Barcode[0].Name == barcode;
-            if (isMainAgain) return true;
+            if (kind == "Main" && mainBarcode != null && mainBarcode.Name == barcode) return true;
             if (commodityBLL.Barcode.Exists(x => x.Name == barcode) || CommodityBLL.GetList(ConnectionString, barcode).Exists(x => x.ID != commodityBLL.ID))
             {
                 DefFormTools.Message("بارکد تکراری است", "خطای بارکد تکراری", true);
                 return false;
             }
-            if (kind == "Main" && commodityBLL.Barcode.Count > 0)
-                commodityBLL.Barcode[0].Name = barcode;
+            if (kind == "Main" && mainBarcode != null)
+                mainBarcode.Name = barcode;
+            else if (kind == "Main")
+                commodityBLL.Barcode.Insert(0, mainBarcode = new BarcodeBLL { Name = barcode, DefaultQnt = 1 });
             else
-                commodityBLL.Barcode.Insert(kind == "Main" ? 0 : commodityBLL.Barcode.Count,
-                    new BarcodeBLL { Name = barcode, DefaultQnt = kind == "Main" ? 1 : (float)numDefaultQnt.Value });
+                commodityBLL.Barcode.Add(new BarcodeBLL { Name = barcode, DefaultQnt = (float)numDefaultQnt.Value });
             radBarcode.DataSource = null;
             radBarcode.DataSource = commodityBLL.Barcode;
             return true;
@@ -172,7 +175,7 @@ namespace ShopAcc._02Definition.DefinitionForms
             cmbUnitKind.SelectedIndex = Math.Min(commodityBLL.UnitKind, cmbUnitKind.Items.Count - 1);
             cmbCommodityUnit.SelectedValue = commodityBLL.CommodityUnitID;
             cmbSubUnit.SelectedValue = commodityBLL.CommoditySUnitID;
-            numSubUnitZarib.Value = (decimal)commodityBLL.SubUnitZarib;
+            numSubUnitZarib.Value = Math.Max(numSubUnitZarib.Minimum, (decimal)commodityBLL.SubUnitZarib);
             numDiscountPercent.Value = (decimal)commodityBLL.DiscountPercent;
             numVat.Value = (decimal)commodityBLL.Vat;
             chkIsActive.Checked = commodityBLL.IsActive;
@@ -190,7 +193,8 @@ namespace ShopAcc._02Definition.DefinitionForms
             txtKharidPrice.Text = commodityBLL.KharidTable == null ? "" : commodityBLL.KharidTable[0].Price.ToString("###,###");
             numQuantity.Value = commodityBLL.FirstMojudi == null ? 0 : (decimal)commodityBLL.FirstMojudi[0].Quantity;
             if (commodityBLL.Barcode == null) commodityBLL.Barcode = new List<BarcodeBLL>();
-            txtMainBarcode.Text = commodityBLL.Barcode.Count > 0 ? commodityBLL.Barcode[0].Name : "";
+            mainBarcode = commodityBLL.Barcode.Count > 0 ? commodityBLL.Barcode[0] : null;
+            txtMainBarcode.Text = mainBarcode == null ? "" : mainBarcode.Name;
             radBarcode.DataSource = null;
             radBarcode.DataSource = commodityBLL.Barcode;
             if (commodityBLL.CommodityImage == null) commodityBLL.CommodityImage = new List<CommodityImageBLL>();
@@ -476,7 +480,8 @@ namespace ShopAcc._02Definition.DefinitionForms
             commodityBLL.Barcode.Remove((BarcodeBLL)radBarcode.CurrentRow.DataBoundItem);
             radBarcode.DataSource = null;
             radBarcode.DataSource = commodityBLL.Barcode;
-            txtMainBarcode.Text = commodityBLL.Barcode.Count > 0 ? commodityBLL.Barcode[0].Name : "";
+            if (!commodityBLL.Barcode.Contains(mainBarcode)) mainBarcode = commodityBLL.Barcode.Count > 0 ? commodityBLL.Barcode[0] : null;
+            txtMainBarcode.Text = mainBarcode == null ? "" : mainBarcode.Name;
         }
 
         /// <summary>A new barcode made from the date and time, as the commodity's main barcode.</summary>

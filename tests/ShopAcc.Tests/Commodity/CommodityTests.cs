@@ -1,0 +1,136 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ShopAcc._00Settings.SettingForms;
+using ShopAcc._00Settings.SettingsBLL;
+using ShopAcc._02Definition.DefinitionBLL;
+using ShopAcc._02Definition.DefinitionForms;
+using Xunit;
+
+namespace ShopAcc.Tests.Commodity
+{
+    public class CommodityTests
+    {
+        // The forms' buttons are icon labels: a click is the label's OnClick.
+        static void Click(Form frm, string name)
+        {
+            Control c = frm.Controls.Find(name, true)[0];
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
+        }
+
+        static void Set(Form frm, string name, string text) { frm.Controls.Find(name, true)[0].Text = text; }
+
+        static T Open<T>(string cs, Action<T> contract = null) where T : Form, new()
+        {
+            ShortcutModel.SetDefaultShortcut(cs);
+            T frm = new T();
+            typeof(T).GetField("ConnectionString").SetValue(frm, cs);
+            typeof(T).GetField("IsAdmin").SetValue(frm, true);
+            contract?.Invoke(frm);
+            frm.Show();
+            return frm;
+        }
+
+        static FrmCommodityV1 CommodityForm(out string cs)
+        {
+            cs = ShopDb.New();
+            int groupId = CommodityGroupBLL.Insert(cs, new CommodityGroupBLL { Name = "لبنیات" });
+            CommoditySubGroupBLL.Insert(cs, new CommoditySubGroupBLL { Name = "شیر", CommodityGroupID = groupId });
+            return Open<FrmCommodityV1>(cs);
+        }
+
+        [Fact]
+        public void CommodityWithTwoBarcodesAndSalePriceIsSavedFoundByBarcodeAndEdited()
+        {
+            string cs;
+            using (FrmCommodityV1 frm = CommodityForm(out cs))
+            {
+                Click(frm, "btnInsert");
+                Set(frm, "txtName", "شیر کم چرب");
+                Set(frm, "txtSalePrice", "15000");
+                Set(frm, "txtMainBarcode", "6260001");
+                Set(frm, "txtBarcode", "6260002");
+                Click(frm, "btnBarcodeAdd");
+                Click(frm, "btnOk");
+
+                CommodityBLL saved = CommodityBLL.GetList(cs, "6260002").Single();
+                Assert.Equal("شیر کم چرب", saved.Name);
+                Assert.Equal(new[] { "6260001", "6260002" }, saved.Barcode.Select(x => x.Name));
+                Assert.Equal(15000m, saved.SaleTable[0].Price);
+
+                Click(frm, "btnEdit");
+                Set(frm, "txtName", "شیر پرچرب");
+                Click(frm, "btnOk");
+                CommodityBLL edited = CommodityBLL.GetList(cs, "6260001").Single();
+                Assert.Equal(saved.ID, edited.ID);
+                Assert.Equal("شیر پرچرب", edited.Name);
+                Assert.Equal(2, edited.Barcode.Count);
+            }
+        }
+
+        [Fact]
+        public void BarcodeOfAnotherCommodityIsRefused()
+        {
+            string cs;
+            using (FrmCommodityV1 frm = CommodityForm(out cs))
+            {
+                Click(frm, "btnInsert");
+                Set(frm, "txtName", "ماست");
+                Set(frm, "txtMainBarcode", "6260003");
+                Click(frm, "btnOk");
+
+                Click(frm, "btnInsert");
+                Set(frm, "txtName", "دوغ");
+                Set(frm, "txtBarcode", "6260003");
+                string shown = null;
+                var timer = new Timer { Interval = 100 };
+                timer.Tick += (s, e) =>
+                {
+                    var box = Application.OpenForms.OfType<FrmMessageOk>().FirstOrDefault();
+                    if (box == null) return;
+                    timer.Stop();
+                    shown = box.message;
+                    box.Close();
+                };
+                timer.Start();
+                Click(frm, "btnBarcodeAdd");
+                timer.Dispose();
+
+                Assert.Equal("بارکد تکراری است", shown);
+                Assert.Equal(0, ((Telerik.WinControls.UI.RadGridView)frm.Controls.Find("radBarcode", true)[0]).RowCount);
+            }
+        }
+
+        [Fact]
+        public void PersonSavedWithItsAccountAndFoundByName()
+        {
+            string cs = ShopDb.New();
+            using (FrmPersons frm = Open<FrmPersons>(cs, f => f.IsFast = true))
+            {
+                Set(frm, "txtName", "علی رضایی");
+                Set(frm, "txtMobile1", "09120000000");
+                Click(frm, "btnOk");
+
+                Assert.Equal(DialogResult.OK, frm.DialogResult);
+                PersonsBLL person = PersonsBLL.GetList(cs, "", "رضایی").Single();
+                Assert.Equal(frm.TafsiliId, person.TafsiliID);
+                Assert.Equal("09120000000", person.Mobile1);
+                Assert.Equal("علی رضایی", AccountTafsiliBLL.Retrieve(cs, person.TafsiliID).Name);
+            }
+        }
+
+        [Fact]
+        public void AccountCodingTreeIsRead()
+        {
+            string cs = ShopDb.New();
+            using (FrmAccountCoding frm = Open<FrmAccountCoding>(cs))
+            {
+                TreeView tree = (TreeView)frm.Controls.Find("treeView1", true)[0];
+                AccountGroupBLL group = AccountGroupBLL.GetList(cs)[0];
+                Assert.Equal(AccountGroupBLL.GetList(cs).Count, tree.Nodes.Count);
+                Assert.Equal(AccountKolBLL.GetList(cs, group.ID).Count, tree.Nodes[group.ID.ToString()].Nodes.Count);
+            }
+        }
+    }
+}
