@@ -2144,7 +2144,7 @@ namespace ShopAcc._03Documents.DocumentsForms
         private Label label18;
         private Panel panel18;
         private Panel pnlRad;
-        private RadGridView radPardakht;
+        public RadGridView radPardakht;
         private Panel pnlEnteghal;
         private Panel panel20;
         private Panel pnlBox2;
