@@ -281,6 +281,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                 frm.Width = 480; frm.Height = 200; CommonSetting.FormSetting(frm); frm.ShowDialog();
                 return;
             }
+            this.DialogResult = DialogResult.OK;
         }
 
         /// <summary>

@@ -417,7 +417,7 @@ namespace ShopAcc._03Documents.DocumentsForms
             {
                 // RowDiscount is per unit, so it is multiplied by Quantity. For example, a
                 // discount of 2,000 on 3 units adds 6,000.
-                SumRowDiscount = SumRowDiscount + (factorBLL.FactorDetail[i].RowDiscount * factorBLL.FactorDetail[i].Quantity);
+                SumRowDiscount = SumRowDiscount + (factorBLL.FactorDetail[i].RowDiscount * (decimal)factorBLL.FactorDetail[i].Quantity);
             }
 
 
