@@ -42,5 +42,12 @@ namespace ShopAcc.Properties
 		{
 			get { return ((string)(this["FtpServer"])); }
 		}
+
+		[global::System.Configuration.ApplicationScopedSettingAttribute()]
+		[global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1/softwareupdate/")]
+		public string UpdateServer
+		{
+			get { return ((string)(this["UpdateServer"])); }
+		}
 	}
 }
