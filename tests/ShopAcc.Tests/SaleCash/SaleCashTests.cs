@@ -1,0 +1,166 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ShopAcc._00Settings.SettingsBLL;
+using ShopAcc._02Definition.DefinitionBLL;
+using ShopAcc._03Documents.DocumentsBLL;
+using ShopAcc._03Documents.DocumentsForms;
+using Xunit;
+
+namespace ShopAcc.Tests.SaleCash
+{
+    /// <summary>The point-of-sale screen driven through its own controls and handlers, on the SQL Server stand-in.</summary>
+    public class SaleCashTests : IDisposable
+    {
+        const int CashSale = 201;
+        readonly string cs = ShopDb.New();
+        readonly int cashTafsili = 3101, posId;
+
+        public SaleCashTests()
+        {
+            Commodity("شیر", "6260000000011", 50000m);
+            Commodity("نان", "6260000000028", 20000m);
+            CashBLL.Insert(cs, new CashBLL { TafsiliID = cashTafsili, Name = "صندوق 1", IsActive = true });
+            posId = PosBLL.Insert(cs, new PosBLL { Name = "ملت", BankTafsiliID = 3201, PosCompany = 0, SendProtocol = 0, IPAddress = "127.0.0.1", LanPortNo = 1024, IsActive = true });
+            CashSaleModel.Set(new CashSaleModel { ColumnCount = 4, IsPrinterOn = true, IsPrintFish = true });
+            // The first group holds a cash button and a terminal button, as the screen's menus set them.
+            SaleCashGroupBLL.SetDefault();
+            var groups = SaleCashGroupBLL.Get();
+            groups[0].SaleCashSubGroup[0].ItemType = "Cash"; groups[0].SaleCashSubGroup[0].ItemId = cashTafsili; groups[0].SaleCashSubGroup[0].ItemName = "نقد";
+            groups[0].SaleCashSubGroup[1].ItemType = "Pos"; groups[0].SaleCashSubGroup[1].ItemId = posId; groups[0].SaleCashSubGroup[1].ItemName = "کارت";
+            SaleCashGroupBLL.Set(groups);
+        }
+
+        public void Dispose()
+        {
+            File.Delete(Path.Combine(Application.StartupPath, "SaleCash.dll"));
+            File.Delete(Path.Combine(Application.StartupPath, "GartaRix", "CashSale.stn"));
+        }
+
+        void Commodity(string name, string barcode, decimal price)
+        {
+            int group = CommodityGroupBLL.Insert(cs, new CommodityGroupBLL { Name = "خوراکی" });
+            int sub = CommoditySubGroupBLL.Insert(cs, new CommoditySubGroupBLL { CommodityGroupID = group, Name = name });
+            var com = CommodityBLL.Insert(cs, new CommodityBLL { CommoditySubGroupID = sub, Name = name, FastCode = barcode.Substring(10), IsActive = true, UnitKind = 3 });
+            BarcodeBLL.Insert(cs, new BarcodeBLL { CommodityID = com.ID, Name = barcode, DefaultQnt = 1 });
+            ComPriceBLL.InsertList(cs, new List<ComPriceBLL> { new ComPriceBLL { CommodityID = com.ID, DocTypeID = 100, PType = 2, Price = price, ChangeDate = "1405/02/01" } });
+        }
+
+        FrmSaleCash Open()
+        {
+            var frm = new FrmSaleCash();
+            CommonSetting.FormSetting(frm);
+            frm.SalMali = "1405"; frm.IsAdmin = true; frm.UserId = 1; frm.ConnectionString = cs;
+            frm.Show();
+            Application.DoEvents();
+            return frm;
+        }
+
+        static T Find<T>(Form frm, string name) where T : Control => (T)frm.Controls.Find(name, true)[0];
+
+        static void Enter(Form frm, string box, string text)
+        {
+            Find<TextBox>(frm, box).Text = text;
+            frm.GetType().GetMethod(box + "_KeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(frm, new object[] { Find<Control>(frm, box), new KeyEventArgs(Keys.Return) });
+        }
+
+        static void Press(Form frm, string button)
+        {
+            var b = frm.Controls.Find(button, true)[0];
+            frm.GetType().GetMethod(b is Button ? "btnSubGroup_Click" : button + "_Click", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(frm, new object[] { b, EventArgs.Empty });
+        }
+
+        DocRefrenceBLL LastSale() => DocRefrenceBLL.RetrieveLastDoc(cs, CashSale, "1405");
+
+        [Fact]
+        public void TwoItemsByBarcodePaidInCashAreSavedAndReadBackWithTheReceiptPrinted()
+        {
+            string receipts = Path.Combine(Path.GetTempPath(), "StiReport");
+            int printed = Directory.Exists(receipts) ? Directory.GetFiles(receipts, "SaleFish_*").Length : 0;
+            var frm = Open();
+            Enter(frm, "txtBarcode", "6260000000011");
+            Enter(frm, "txtBarcode", "6260000000028");
+            Enter(frm, "txtBarcode", "6260000000028");
+            Press(frm, "1"); // the cash button
+            frm.Close();
+
+            var doc = LastSale();
+            var factor = doc.Factor.Single();
+            Assert.Equal(new[] { 1f, 2f }, factor.FactorDetail.OrderBy(x => x.DetailID).Select(x => x.Quantity));
+            Assert.Equal(90000m, factor.PayablePrice);
+            Assert.Equal(90000m, doc.Resid.Single().CashSum);
+            Assert.Equal(cashTafsili, doc.Resid[0].ResidDetail.Single().TafsiliID);
+            Assert.Equal(2, doc.Kardex.Single().KardexDetail.Count);
+            var lines = doc.Document.Single().DocumentDetail;
+            Assert.Equal(lines.Sum(x => x.DebitPrice), lines.Sum(x => x.CreditPrice));
+            Assert.Equal(printed + 1, Directory.GetFiles(receipts, "SaleFish_*").Length);
+        }
+
+        [Fact]
+        public void SalePaidByCardKeepsTheTerminalsTraceNumber()
+        {
+            var frm = Open();
+            Enter(frm, "txtBarcode", "6260000000011");
+            Press(frm, "2"); // the terminal button
+            frm.Close();
+
+            var detail = LastSale().Resid.Single().ResidDetail.Single();
+            Assert.Equal(50000m, detail.Price);
+            Assert.Equal(3201, detail.TafsiliID);
+            Assert.Matches("^[0-9]{6}$", detail.CheckNo);
+        }
+
+        [Fact]
+        public void SavedFactorIsOpenedByNumberEditedAndSavedInPlace()
+        {
+            var frm = Open();
+            Enter(frm, "txtBarcode", "6260000000011");
+            Press(frm, "1");
+            frm.Close();
+            long id = LastSale().ID;
+
+            frm = Open();
+            Find<TextBox>(frm, "txtOrderYear").Enabled = true;
+            Enter(frm, "txtOrderYear", LastSale().OrderYear.ToString());
+            Assert.False(Find<Control>(frm, "btnOk").Enabled); // a stored factor opens locked
+            Press(frm, "btnEdit");
+            Enter(frm, "txtBarcode", "6260000000028");
+            Press(frm, "btnOk");
+            frm.Close();
+
+            var doc = LastSale();
+            Assert.Equal(id, doc.ID);
+            Assert.Equal(70000m, doc.Factor.Single().PayablePrice);
+            Assert.Equal(2, doc.Factor[0].FactorDetail.Count);
+        }
+
+        [Fact]
+        public void UnknownBarcodeOpensTheSearchWithItAndAddsNothingWhenCancelled()
+        {
+            var frm = Open();
+            string searched = null;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var search = Application.OpenForms.OfType<FrmSearchSaleV1>().FirstOrDefault();
+                if (search == null) return;
+                timer.Stop();
+                searched = search.searchText;
+                search.DialogResult = DialogResult.Cancel;
+            };
+            timer.Start();
+            Enter(frm, "txtBarcode", "");
+            Enter(frm, "txtBarcode", "9999999999999");
+            timer.Dispose();
+            Assert.Equal("9999999999999", searched);
+            Assert.Equal(0, Find<DataGridView>(frm, "radGridView1").RowCount);
+            frm.Close();
+            Assert.Null(LastSale());
+        }
+    }
+}
