@@ -286,7 +286,7 @@ namespace ShopAcc._03Documents.DocumentsForms
             {
                 // The row discount is per unit, so it is multiplied by Quantity. For example, 500
                 // off each of 3 units gives 1500.
-                SumRowDiscount += factorBLL.FactorDetail[i].RowDiscount * factorBLL.FactorDetail[i].Quantity;
+                SumRowDiscount += factorBLL.FactorDetail[i].RowDiscount * (decimal)factorBLL.FactorDetail[i].Quantity;
             }
             if (txtFactorDiscount.Text != "")
                 FactorDiscount = Convert.ToDecimal(txtFactorDiscount.Text);

@@ -1,0 +1,62 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace ShopAcc._03Documents.DocumentsForms
+{
+    /// <summary>
+    /// Builds the plain right-to-left rows of the purchase and sale invoice designers: captions,
+    /// rows of controls docked from the right, and the icon buttons with their caption and
+    /// shortcut labels.
+    /// </summary>
+    internal static class InvoiceLayout
+    {
+        public static Label Caption(string text)
+        {
+            return new Label { Text = text, AutoSize = true, Dock = DockStyle.Right, Padding = new Padding(4, 4, 2, 0) };
+        }
+
+        /// <summary>The first control stands rightmost.</summary>
+        public static Panel Row(Panel row, DockStyle dock, int height, params Control[] controls)
+        {
+            row.Dock = dock;
+            row.Height = height;
+            foreach (Control c in controls)
+            {
+                c.Dock = DockStyle.Right;
+                row.Controls.Add(c);
+            }
+            return row;
+        }
+
+        public static T Box<T>(T c, string name, int width) where T : Control
+        {
+            c.Name = name;
+            c.Width = width;
+            return c;
+        }
+
+        /// <summary>An icon button: the icon label, its caption and its shortcut, one under another.</summary>
+        public static Panel Icon(Panel pnl, Label btn, Label lbl, Label shortcut, string name, string text, System.EventHandler click)
+        {
+            btn.Name = name;
+            btn.AutoSize = true;
+            btn.Font = new Font("Font Awesome 6 Duotone Solid", 20F);
+            btn.Text = text;
+            btn.Cursor = Cursors.Hand;
+            btn.Dock = DockStyle.Top;
+            btn.TextAlign = ContentAlignment.MiddleCenter;
+            if (click != null)
+                btn.Click += click;
+            pnl.Controls.Add(btn);
+            foreach (Label l in new[] { lbl, shortcut })
+            {
+                l.Dock = DockStyle.Top;
+                l.TextAlign = ContentAlignment.MiddleCenter;
+                pnl.Controls.Add(l);
+            }
+            pnl.Dock = DockStyle.Right;
+            pnl.Width = 80;
+            return pnl;
+        }
+    }
+}
