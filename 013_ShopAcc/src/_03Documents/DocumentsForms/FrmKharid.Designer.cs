@@ -14,11 +14,11 @@ namespace ShopAcc._03Documents.DocumentsForms
             this.components = new System.ComponentModel.Container();
             this.SuspendLayout();
             this.contextMenuStrip1 = new ContextMenuStrip(this.components);
-            this.tsInsert = new ToolStripMenuItem("فاکتور جدید", null, this.btnInsert_Click);
-            this.tsOk = new ToolStripMenuItem("ذخیره", null, this.btnOk_Click);
-            this.tsInsertRow = new ToolStripMenuItem("درج ردیف", null, this.btnInsertRow_Click);
-            this.tsPayment = new ToolStripMenuItem("تسویه", null, this.btnPayment_Click);
-            this.tsClose = new ToolStripMenuItem("بستن", null, this.btnClose_Click);
+            this.tsInsert = new ToolStripMenuItem("فاکتور جدید", null, this.btnInsert_Click, "tsInsert");
+            this.tsOk = new ToolStripMenuItem("ذخیره", null, this.btnOk_Click, "tsOk");
+            this.tsInsertRow = new ToolStripMenuItem("درج ردیف", null, this.btnInsertRow_Click, "tsInsertRow");
+            this.tsPayment = new ToolStripMenuItem("تسویه", null, this.btnPayment_Click, "tsPayment");
+            this.tsClose = new ToolStripMenuItem("بستن", null, this.btnClose_Click, "tsClose");
             this.contextMenuStrip1.Items.AddRange(new ToolStripItem[] { tsInsert, tsOk, tsInsertRow, tsPayment, tsClose });
 
             // Icon buttons
