@@ -48,7 +48,7 @@ namespace ShopAcc._03Documents.DocumentsForms
         DocRefrenceBLL docRef = new DocRefrenceBLL();
         FactorBLL factorBLL = new FactorBLL { FactorDetail = new List<FactorDetailBLL>() };
         List<PersonsBLL> persons = new List<PersonsBLL>();
-        long refId = 0;
+        public long refId = 0;
         int detailId = 0;
         int OrderYear = 0;
         decimal lastPayablePrice = 0;

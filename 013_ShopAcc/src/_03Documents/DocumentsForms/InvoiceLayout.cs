@@ -58,5 +58,27 @@ namespace ShopAcc._03Documents.DocumentsForms
             pnl.Width = 80;
             return pnl;
         }
+    
+        /// <summary>
+        /// The invoice lists: a date range with a refresh button above the grid of invoices.
+        /// </summary>
+        public static void List(Form frm, string title, Telerik.WinControls.UI.RadGridView grid, ContextMenuStrip menu,
+            TextBox from, TextBox to, Button refresh)
+        {
+            from.Name = "txtFromDate";
+            to.Name = "txtToDate";
+            refresh.Name = "btnRefresh";
+            refresh.Text = "نمایش";
+            grid.Name = "radGridView1";
+            grid.Dock = DockStyle.Fill;
+            grid.ReadOnly = true;
+            frm.Controls.Add(grid);
+            frm.Controls.Add(Row(new Panel(), DockStyle.Top, 28, Caption("از تاریخ :"), Box(from, from.Name, 100), Caption("تا تاریخ :"), Box(to, to.Name, 100), Box(refresh, refresh.Name, 80)));
+            frm.ContextMenuStrip = menu;
+            frm.ClientSize = new Size(900, 500);
+            frm.RightToLeft = RightToLeft.Yes;
+            frm.RightToLeftLayout = true;
+            frm.Text = title;
+        }
     }
 }
