@@ -20,9 +20,9 @@ namespace ShopAcc.Tests.Kharid
             return frm;
         }
 
-        static void Ok(Form frm) => frm.ContextMenuStrip.Items["tsOk"].PerformClick();
+        internal static void Ok(Form frm) => frm.ContextMenuStrip.Items["tsOk"].PerformClick();
 
-        static void PurchaseOfTwoItemsRaisesStockOn(InvoiceDb db)
+        internal static void PurchaseOfTwoItemsRaisesStockOn(InvoiceDb db)
         {
             var frm = Open(db);
             InvoiceDb.Scan(frm, "11");
