@@ -93,7 +93,7 @@ namespace ShopAcc._03Documents.DocumentsForms
 
             this.pnlDisTop = new Panel { Dock = DockStyle.Top, Height = 4 };
             this.pnlTop = new Panel { Name = "pnlTop", Dock = DockStyle.Top, Height = 96 };
-            this.pnlTop.Controls.AddRange(new Control[] { pnlDisTop, pnlBox1, pnlBox2, pnlBox3 });
+            this.pnlTop.Controls.AddRange(new Control[] { pnlBox3, pnlBox2, pnlBox1, pnlDisTop });
 
             // Totals
             this.txtSumRowDiscount = L.Box(new RadTextBox(), "txtSumRowDiscount", 110);
@@ -122,7 +122,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                 t.ReadOnly = true;
             this.pnlDisSum = new Panel { Dock = DockStyle.Top, Height = 4 };
             this.pnlSum = new Panel { Name = "pnlSum", Dock = DockStyle.Bottom, Height = 100 };
-            this.pnlSum.Controls.AddRange(new Control[] { pnlDisSum, pnlSum1, pnlSum2, pnlSum3 });
+            this.pnlSum.Controls.AddRange(new Control[] { pnlSum3, pnlSum2, pnlSum1, pnlDisSum });
 
             // Lines
             this.radGridView1 = new RadGridView { Name = "radGridView1", Dock = DockStyle.Fill };

@@ -15,15 +15,15 @@ namespace ShopAcc._03Documents.DocumentsForms
             return new Label { Text = text, AutoSize = true, Dock = DockStyle.Right, Padding = new Padding(4, 4, 2, 0) };
         }
 
-        /// <summary>The first control stands rightmost.</summary>
+        /// <summary>The first control stands rightmost (the control added last is docked first).</summary>
         public static Panel Row(Panel row, DockStyle dock, int height, params Control[] controls)
         {
             row.Dock = dock;
             row.Height = height;
-            foreach (Control c in controls)
+            for (int i = controls.Length - 1; i >= 0; i--)
             {
-                c.Dock = DockStyle.Right;
-                row.Controls.Add(c);
+                controls[i].Dock = DockStyle.Right;
+                row.Controls.Add(controls[i]);
             }
             return row;
         }
@@ -47,13 +47,13 @@ namespace ShopAcc._03Documents.DocumentsForms
             btn.TextAlign = ContentAlignment.MiddleCenter;
             if (click != null)
                 btn.Click += click;
-            pnl.Controls.Add(btn);
-            foreach (Label l in new[] { lbl, shortcut })
+            foreach (Label l in new[] { shortcut, lbl })
             {
                 l.Dock = DockStyle.Top;
                 l.TextAlign = ContentAlignment.MiddleCenter;
                 pnl.Controls.Add(l);
             }
+            pnl.Controls.Add(btn);
             pnl.Dock = DockStyle.Right;
             pnl.Width = 80;
             return pnl;
