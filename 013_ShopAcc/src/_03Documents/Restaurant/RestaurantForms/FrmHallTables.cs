@@ -5,6 +5,7 @@ using ShopAcc._03Documents.Restaurant.RestaurantBLL;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 
@@ -35,7 +36,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
         void FillHalls()
         {
             lstHalls = HallsBLL.GetList(ConnectionString);
-            radGridView1.DataSource = lstHalls;
+            radGridView1.DataSource = lstHalls.Select(x => new { x.ID, x.Name }).ToList();
             FillTables();
         }
 
@@ -47,7 +48,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
         void FillTables()
         {
             HallsBLL hall = lstHalls.Find(x => x.ID == HallId());
-            radGridView2.DataSource = hall == null || hall.HallTables == null ? new List<HallTablesBLL>() : hall.HallTables;
+            radGridView2.DataSource = (hall == null || hall.HallTables == null ? new List<HallTablesBLL>() : hall.HallTables).Select(x => new { x.ID, x.Name }).ToList();
         }
 
         void Message(string message)

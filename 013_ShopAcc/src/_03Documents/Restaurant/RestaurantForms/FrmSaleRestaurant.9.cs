@@ -15,6 +15,7 @@ using ShopAcc._03Documents.DocumentsBLL;
 using ShopAcc._03Documents.DocumentsForms;
 using ShopAcc._00Settings.SettingsBLL;
 using ShopAcc._00Settings.SettingForms;
+using SettingForms = ShopAcc._00Settings.SettingForms;
 using System.Data.Common;
 using System.Runtime.Remoting.Messaging;
 using AxWMPLib;

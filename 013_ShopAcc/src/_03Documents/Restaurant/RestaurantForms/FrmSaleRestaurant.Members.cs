@@ -1,0 +1,369 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using ShopAcc._00Constant;
+using ShopAcc._00Settings.SettingForms;
+using ShopAcc._00Settings.SettingsBLL;
+using ShopAcc._02Definition.DefinitionBLL;
+using ShopAcc._03Documents.DocumentsBLL;
+using ShopAcc._03Documents.DocumentsForms;
+using ShopAcc._03Documents.Restaurant.RestaurantBLL;
+using ShopAcc._04Scales.CasScale;
+using ShopAcc._05PcPos.Behpardakht;
+using Telerik.WinControls.UI;
+
+namespace ShopAcc._03Documents.Restaurant.RestaurantForms
+{
+    /// <summary>The restaurant sale screen: the members its other pieces share, and the save, settlement and slips.</summary>
+    public partial class FrmSaleRestaurant : RadForm
+    {
+        public FrmSaleRestaurant()
+        {
+            InitializeComponent();
+        }
+
+        #region Variable
+        public string ConnectionString = "";
+        public bool IsAdmin = false;
+        public bool isMain = false;
+        public int UserId = 5;
+        public string SalMali = "";
+        public bool IsBorder = false;
+        public Color iconColor, iconHoverColor, enterBackColor, leaveBackColor, enterForeColor, leaveForeColor;
+        public Color FormBackColor, btnCloseColor, btnPaintColor, btnPrevewColor, btnPrintColor, btnSearchComColor, cmbBackColor;
+        public List<UserAllowBLL> lstUserAllow = new List<UserAllowBLL>();
+
+        DocRefrenceBLL docRef = new DocRefrenceBLL();
+        FactorBLL factorBLL = new FactorBLL { FactorDetail = new List<FactorDetailBLL>() };
+        FactorDetailBLL factorDetailBLL = new FactorDetailBLL();
+        RestaurantModel settingModel = new RestaurantModel();
+        FishPrinterModel fishPrinterSetting = new FishPrinterModel();
+        FontColorSettingModel fontColor = new FontColorSettingModel();
+        MoeinConst moein = new MoeinConst();
+        DocType docType = new DocType();
+        int detailId = 0;
+        int OrderYear = 0;
+        int OrderDay = 0;
+        int CurrentComId = 0;
+        int deliveryTafsiliID = 0;
+        string now = CommonSetting.GetPersianDate(DateTime.Now);
+        bool EditMode = false;
+        bool IsOn = false;
+        bool IsPrinterOn = false;
+        bool IsMovaghat = false;
+        bool IsScaleMovaghat = false;
+        List<FactorBLL> lstMovaghat = new List<FactorBLL>();
+        List<FactorBLL> lstScaleMovaghat = new List<FactorBLL>();
+        List<CasTotalBarcode> lstCasBarcode = new List<CasTotalBarcode>();
+        List<PersonsBLL> persons = new List<PersonsBLL>();
+        List<ControlsTableBLL> lstButtons = new List<ControlsTableBLL>();
+
+        // the quick-sale buttons
+        List<SaleCashGroupBLL> buttonList = new List<SaleCashGroupBLL>();
+        SaleCashGroupBLL buttonBll = new SaleCashGroupBLL();
+        List<RadButton> GroupButtons = new List<RadButton>();
+        List<RadButton> SubGroupButtons = new List<RadButton>();
+        int groupId = 0;
+        int subGroupId = 0;
+        int columnCount = 4;
+
+        // halls, tables and their reservations
+        List<HallsBLL> lstHalls = new List<HallsBLL>();
+        List<RadButton> HallsButtons = new List<RadButton>();
+        List<RadButton> HallTablesButtons = new List<RadButton>();
+        List<Panel> lstBasePanel = new List<Panel>();
+        List<Label> lstPersonsName = new List<Label>();
+        List<ReservasionBLL> lstReserve = new List<ReservasionBLL>();
+        List<ReservasionBLL> lstNewReserve = new List<ReservasionBLL>();
+        int hallsId = 0;
+        int hallTablesId = 0;
+        int hallTablesColumnCount = 4;
+        Timer reservasionTimer = new Timer();
+
+        // card terminals
+        BehpardakhtPay BehpardakhtResult = new BehpardakhtPay();
+        Intek.PcPosLibrary.PCPOS pcpos = new Intek.PcPosLibrary.PCPOS();
+        Sadad.PcPos.Core.PcPosBusiness SadadPcPos;
+        PcPosClassLibrary.PCPOS pasarghadPos;
+        string NovinAmount = "", novinPayKind = "", novinCashPrice = "";
+        int NovinPosId = 0, novinCashTafsiliID = 0;
+        string ParsianAmount = "", ParsianPayKind = "", ParsianCashPrice = "";
+        int ParsianPosId = 0, ParsianCashTafsiliID = 0;
+        string PasarghadAmount = "", PasarghadPayKind = "", PasarghadCashPrice = "";
+        int PasarghadPosId = 0, PasarghadCashTafsiliID = 0;
+        string SadadAmount = "", SadadPayKind = "", SadadCashPrice = "";
+        int SadadPosId = 0, SadadCashTafsiliID = 0;
+
+        int labelHeigth = FontColorSettingModel.IconLabelHeigth();
+        Font softFont = FontColorSettingModel.SoftFont();
+        Font iconFont = FontColorSettingModel.IconFont();
+        Font textFont = FontColorSettingModel.IconTextFont();
+        Font textFontSmall = FontColorSettingModel.IconTextFont();
+        Font gridFont = FontColorSettingModel.SoftFont();
+        Font captionFont = FontColorSettingModel.SoftFont();
+        Font bigFont = FontColorSettingModel.SoftFont();
+        #endregion
+
+        #region Save, settlement, slips
+        /// <summary>Saves the order of the screen as one document: header, invoice, stock, receipt, accounting entry and the
+        /// tables it reserves; the document is read back so the slips print what was stored.</summary>
+        bool Save()
+        {
+            if (factorBLL == null || factorBLL.FactorDetail == null || factorBLL.FactorDetail.Count == 0)
+                return false;
+            SaveDocReference();
+            SaveFactor();
+            SaveKardex();
+            SaveResid();
+            SaveDocument();
+            SaveReservation();
+            lstNewReserve = new List<ReservasionBLL>();
+            docRef = DocRefrenceBLL.Retrieve(ConnectionString, refId);
+            factorBLL = docRef.Factor[0];
+            lstReserve = ReservasionBLL.GetList(ConnectionString, txtReserveDate.Text, cmbReserveMeal.SelectedIndex);
+            return true;
+        }
+
+        /// <summary>Settles the loaded order: what remains of it is paid in cash to the default cash box; the table is
+        /// freed when the setting says so.</summary>
+        void SetTasvie()
+        {
+            long docRefId = docRef.ID;
+            SetCash(settingModel.CashTafsiliId, Convert.ToDecimal(txtMande.Text));
+            if (settingModel.IsFreeWithTasvie)
+                SetTableFree(docRefId);
+        }
+
+        /// <summary>One slip per kitchen of the saved order, through 008's PrintBLL.</summary>
+        void PrintKitchenFish()
+        {
+            CynoNix.Models.PrintBLL.PrintKitchenFish(ConnectionString, refId, EditMode, Application.StartupPath);
+        }
+        #endregion
+
+        #region Buttons of groups and items
+        void FillGroupButtons()
+        {
+            buttonList = SaleCashGroupBLL.Get();
+            foreach (RadButton btn in GroupButtons)
+                pnlGroup.Controls.Remove(btn);
+            GroupButtons = new List<RadButton>();
+            foreach (SaleCashGroupBLL item in buttonList)
+            {
+                RadButton button = new RadButton { Height = 80, Text = item.Name, Name = item.Id.ToString(), TabStop = false, Font = softFont };
+                button.Click += btnGroup_Click;
+                button.MouseHover += btnGroup_MouseHover;
+                button.ContextMenuStrip = cmsGroup;
+                GroupButtons.Add(button);
+                pnlGroup.Controls.Add(button);
+            }
+            SetGroupButtonWidth();
+            if (buttonList.Count != 0 && groupId != 0)
+                FillSubGroup(Color.Empty);
+        }
+
+        void FillSubGroup(Color groupColor)
+        {
+            foreach (RadButton btn in SubGroupButtons)
+                pnlSubGroup.Controls.Remove(btn);
+            SubGroupButtons = new List<RadButton>();
+            foreach (SaleCashSubGroupBLL item in buttonList.Find(x => x.Id == groupId).SaleCashSubGroup)
+            {
+                RadButton button = new RadButton { Height = 80, Name = item.Id.ToString(), TabStop = false };
+                if (!groupColor.IsEmpty) button.BackColor = groupColor;
+                button.Click += btnSubGroup_Click;
+                button.MouseHover += btnSubGroup_MouseHover;
+                button.ContextMenuStrip = cmsSubGroup;
+                SubGroupButtons.Add(button);
+                pnlSubGroup.Controls.Add(button);
+            }
+            SetSubGroupButtonName();
+            SetSubGroupButtonWidth();
+        }
+        #endregion
+
+        #region Others
+        /// <summary>The chosen row's price, discount and quantity in the boxes under the grid.</summary>
+        void FillDetail()
+        {
+            if (radGridView1.CurrentRow == null || radGridView1.RowCount == 0) return;
+            txtSalePrice.Text = Convert.ToDecimal(radGridView1.CurrentRow.Cells["SalePrice"].Value).ToString("N0");
+            txtRowDiscount.Text = Convert.ToDecimal(radGridView1.CurrentRow.Cells["RowDiscount"].Value).ToString("N0");
+            txtQnt.Text = radGridView1.CurrentRow.Cells["Quantity"].Value.ToString();
+        }
+
+        void DateEvents()
+        {
+            txtRecordDate.Enter += text_Enter;
+            txtRecordDate.Leave += text_Leave;
+            txtReserveDate.Enter += text_Enter;
+            txtReserveDate.Leave += text_Leave;
+        }
+
+        DialogResult CloseMessage()
+        {
+            FrmMessageYesNoCancel msg = new FrmMessageYesNoCancel
+            {
+                message = "آیا مایل به ذخیره تغییرات می باشید؟",
+                YesDesc = "ذخیره سند و خروج",
+                NoDesc = "انصراف و خروج",
+                CancelDesc = "بستن پیام و ادامه",
+                caption = "اخطار ذخیره تغییرات",
+                font = softFont,
+                iconText = "info-circle",
+                iconColor = Color.DodgerBlue,
+                Width = 480,
+                Height = 300
+            };
+            CommonSetting.FormSetting(msg);
+            msg.ShowDialog();
+            return msg.DialogResult;
+        }
+
+        void FactorNotFountMessage()
+        {
+            FrmMessageOk frm = new FrmMessageOk { message = "فاکتوری با این شماره یافت نشد", caption = "خطا", font = softFont, iconText = "info-circle", iconColor = Color.Blue, Width = 480, Height = 200 };
+            CommonSetting.FormSetting(frm);
+            frm.ShowDialog();
+        }
+
+        void PrintAfterSave()
+        {
+            if (!IsPrinterOn) return;
+            bool tasvie = factorBLL.PayablePrice == factorBLL.PayedPrice;
+            if (tasvie ? settingModel.IsPrintFishTasvie : settingModel.IsPrintFishSave) PrintFish();
+            if (tasvie ? settingModel.IsPrintKitchenFishTasvie : settingModel.IsPrintKitchenFishSave) PrintKitchenFish();
+            if (tasvie ? settingModel.IsOtherFishTasvie : settingModel.IsOtherFishSave) PrintOtherFish();
+        }
+        #endregion
+
+        #region Events
+        private void btnOk_Click(object sender, EventArgs e)
+        {
+            if (Save())
+            {
+                PrintAfterSave();
+                NewFactor(false);
+            }
+        }
+        private void btnInsert_Click(object sender, EventArgs e) { NewFactor(true); }
+        private void btnClose_Click(object sender, EventArgs e) { Close(); }
+        private void btnEdit_Click(object sender, EventArgs e) { UnLockForm(); }
+        private void btnSaveTemp_Click(object sender, EventArgs e) { SaveMovaghat(); }
+        private void btnPrintFish_Click(object sender, EventArgs e) { if (docRef.ID != 0) PrintFish(); }
+        private void btnPrintFactor_Click(object sender, EventArgs e) { if (docRef.ID != 0) PrintOtherFish(); }
+        private void btnNextFactor_Click(object sender, EventArgs e) { GetNextFactor(); }
+        private void btnPrivFactor_Click(object sender, EventArgs e) { GetPrevFactor(); }
+        private void btnHiddenButtons_Click(object sender, EventArgs e) { pnlInsertButton.Visible = !pnlInsertButton.Visible; }
+        private void btnInsertRow_Click(object sender, EventArgs e) { ComSearch(txtBarcode.Text); }
+        private void btnScale_Click(object sender, EventArgs e) { GetScaleBarcode(); }
+
+        private void btnPrinterPower_Click(object sender, EventArgs e)
+        {
+            IsPrinterOn = !IsPrinterOn;
+            btnPrinterPower.ForeColor = IsPrinterOn ? Color.GreenYellow : Color.Red;
+        }
+
+        private void btnDeleteRow_Click(object sender, EventArgs e)
+        {
+            if (radGridView1.CurrentRow == null) return;
+            int id = Convert.ToInt32(radGridView1.CurrentRow.Cells["DetailID"].Value);
+            factorBLL.FactorDetail.Remove(factorBLL.FactorDetail.Find(x => x.DetailID == id));
+            FillDataGrid();
+            CalSum();
+        }
+
+        /// <summary>The parked invoices (SaveMovaghat) are walked one slot at a time; the slot is shown 1-based.</summary>
+        void ShowMovaghat(int step)
+        {
+            lstMovaghat = FactorBLL.GetMovaghat();
+            if (lstMovaghat == null || lstMovaghat.Count == 0) return;
+            int i = (txtMovaghatNo.Text == "" ? 0 : Convert.ToInt32(txtMovaghatNo.Text)) + step;
+            if (i < 1 || i > lstMovaghat.Count) return;
+            txtMovaghatNo.Text = i.ToString();
+            factorBLL = lstMovaghat[i - 1];
+            IsMovaghat = true;
+            cmbPersons.SelectedValue = factorBLL.TarafTafsiliID;
+            FillDataGrid();
+            CalSum();
+        }
+        private void btnMovaghatNext_Click(object sender, EventArgs e) { ShowMovaghat(1); }
+        private void btnMovaghatPrev_Click(object sender, EventArgs e) { ShowMovaghat(-1); }
+
+        private void tsGroupAdd_Click(object sender, EventArgs e)
+        {
+            FrmSaleCashGroup frm = new FrmSaleCashGroup();
+            CommonSetting.FormSetting(frm, frm.contextMenuStrip1);
+            frm.IsAdmin = true;
+            frm.ConnectionString = ConnectionString;
+            frm.groupId = groupId;
+            frm.ShowDialog();
+            if (frm.DialogResult == DialogResult.OK)
+                SetGroupButtonName();
+        }
+
+        private void tsGroupDelete_Click(object sender, EventArgs e)
+        {
+            buttonList = SaleCashGroupBLL.Get();
+            SaleCashGroupBLL group = buttonList.Find(x => x.Id == groupId);
+            foreach (var item in group.SaleCashSubGroup)
+            {
+                item.ItemId = 0;
+                item.ItemName = "";
+            }
+            group.Name = group.Id.ToString();
+            SaleCashGroupBLL.Set(buttonList);
+            SetGroupButtonName();
+        }
+
+        void SearchSmall(string itemType)
+        {
+            FrmSearchSmall frm = new FrmSearchSmall();
+            CommonSetting.FormSetting(frm);
+            frm.ConnectionString = ConnectionString;
+            frm.groupId = groupId;
+            frm.subGroupId = subGroupId;
+            frm.ItemType = itemType;
+            frm.ShowDialog();
+            if (frm.DialogResult == DialogResult.OK)
+                SetSubGroupButtonName();
+        }
+        private void tsCommodityAdd_Click(object sender, EventArgs e) { SearchSmall("Commodity"); }
+        private void tsPosAdd_Click(object sender, EventArgs e) { SearchSmall("Pos"); }
+
+        private void btnPayment_Click(object sender, EventArgs e)
+        {
+            if (txtPayablePrice.Text != "")
+                SetTotalPayed(settingModel.PosId, Convert.ToDecimal(txtPayablePrice.Text));
+        }
+        #endregion
+
+        #region Looks
+        private void btn_MouseHover(object sender, EventArgs e) { ((Control)sender).ForeColor = iconHoverColor; }
+        private void btn_MouseLeave(object sender, EventArgs e) { ((Control)sender).ForeColor = iconColor; }
+        private void btnSmall_MouseHover(object sender, EventArgs e) { ((Control)sender).ForeColor = iconHoverColor; }
+        void Next(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+                SelectNextControl((Control)sender, true, true, true, true);
+        }
+        private void text_Enter(object sender, EventArgs e) { ((Control)sender).BackColor = enterBackColor; ((Control)sender).ForeColor = enterForeColor; }
+        private void text_Leave(object sender, EventArgs e) { ((Control)sender).BackColor = leaveBackColor; ((Control)sender).ForeColor = leaveForeColor; }
+        private void text_KeyDown(object sender, KeyEventArgs e) { Next(sender, e); }
+        private void cmb_Enter(object sender, EventArgs e) { text_Enter(sender, e); }
+        private void cmb_Leave(object sender, EventArgs e) { text_Leave(sender, e); }
+        private void cmb_KeyDown(object sender, KeyEventArgs e) { Next(sender, e); }
+        private void chk_Enter(object sender, EventArgs e) { text_Enter(sender, e); }
+        private void chk_Leave(object sender, EventArgs e) { text_Leave(sender, e); }
+        private void chk_KeyDown(object sender, KeyEventArgs e) { Next(sender, e); }
+        private void Currency_Format(object sender, EventArgs e)
+        {
+            RadTextBox rad = (RadTextBox)sender;
+            decimal value;
+            if (decimal.TryParse(rad.Text.Replace(",", ""), out value))
+                rad.Text = value.ToString("N0");
+        }
+        #endregion
+    }
+}
