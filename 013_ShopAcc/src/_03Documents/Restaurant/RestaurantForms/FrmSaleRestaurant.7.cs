@@ -28,7 +28,6 @@ using System.Net.Http;
 using PcPosClassLibrary;
 using ShopAcc._05PcPos.Behpardakht;
 using Sadad.PcPos.Core ;
-using static ShopAcc._05PcPos.Pasargad.PasargadModel;
 
 namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 {

@@ -16,6 +16,7 @@ using ShopAcc._02Definition.DefinitionBLL;
 using ShopAcc._03Documents.DocumentsBLL;
 using POS_PC_v3;
 using Sadad.PcPos.Core;
+using Intek.PcPosLibrary;
 using ShopAcc._05PcPos.IranKish;
 using ShopAcc._05PcPos.Behpardakht;
 using ShopAcc._05PcPos.Sepehr;

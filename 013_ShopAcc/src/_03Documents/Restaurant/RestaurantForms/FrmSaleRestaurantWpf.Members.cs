@@ -1,0 +1,650 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using ShopAcc._00Constant;
+using ShopAcc._00Settings.SettingForms;
+using ShopAcc._00Settings.SettingsBLL;
+using ShopAcc._02Definition.DefinitionBLL;
+using ShopAcc._03Documents.DocumentsBLL;
+using ShopAcc._03Documents.DocumentsForms;
+using ShopAcc._03Documents.Restaurant.RestaurantBLL;
+using ShopAcc._04Scales.CasScale;
+using ShopAcc._05PcPos.Behpardakht;
+using Telerik.WinControls.UI;
+
+namespace ShopAcc._03Documents.Restaurant.RestaurantForms
+{
+    /// <summary>The restaurant sale screen with the WPF touch buttons: the members its other pieces share, and the save,
+    /// settlement and slips, as FrmSaleRestaurant has them.</summary>
+    public partial class FrmSaleRestaurantWpf : RadForm
+    {
+        public FrmSaleRestaurantWpf()
+        {
+            InitializeComponent();
+        }
+
+        #region Variable
+        public string ConnectionString = "";
+        public bool IsAdmin = false;
+        public bool isMain = false;
+        public int UserId = 5;
+        public string SalMali = "";
+        public bool IsBorder = false;
+        public Color iconColor, iconHoverColor, enterBackColor, leaveBackColor, enterForeColor, leaveForeColor;
+        public Color FormBackColor, btnCloseColor, btnPaintColor, btnPrevewColor, btnPrintColor, btnSearchComColor, cmbBackColor;
+        public List<UserAllowBLL> lstUserAllow = new List<UserAllowBLL>();
+
+        DocRefrenceBLL docRef = new DocRefrenceBLL();
+        FactorBLL factorBLL = new FactorBLL { FactorDetail = new List<FactorDetailBLL>() };
+        FactorDetailBLL factorDetailBLL = new FactorDetailBLL();
+        RestaurantModel settingModel = new RestaurantModel();
+        FishPrinterModel fishPrinterSetting = new FishPrinterModel();
+        FontColorSettingModel fontColor = new FontColorSettingModel();
+        MoeinConst moein = new MoeinConst();
+        DocType docType = new DocType();
+        long refId = 0;
+        int detailId = 0;
+        int OrderYear = 0;
+        int OrderDay = 0;
+        int CurrentComId = 0;
+        int deliveryTafsiliID = 0;
+        string now = CommonSetting.GetPersianDate(DateTime.Now);
+        bool EditMode = false;
+        bool IsOn = false;
+        bool IsPrinterOn = false;
+        bool IsMovaghat = false;
+        bool IsScaleMovaghat = false;
+        List<FactorBLL> lstMovaghat = new List<FactorBLL>();
+        List<FactorBLL> lstScaleMovaghat = new List<FactorBLL>();
+        List<CasTotalBarcode> lstCasBarcode = new List<CasTotalBarcode>();
+        List<PersonsBLL> persons = new List<PersonsBLL>();
+        List<ControlsTableBLL> lstButtons = new List<ControlsTableBLL>();
+
+        // the quick-sale buttons
+        List<SaleCashGroupBLL> buttonList = new List<SaleCashGroupBLL>();
+        SaleCashGroupBLL buttonBll = new SaleCashGroupBLL();
+        List<RadButton> GroupButtons = new List<RadButton>();
+        List<RadButton> SubGroupButtons = new List<RadButton>();
+        int groupId = 0;
+        int _GroupId = 0, _ItemId = 0;
+        string _RClick = "";
+        int subGroupId = 0;
+        int columnCount = 4;
+
+        // halls, tables and their reservations
+        List<HallsBLL> lstHalls = new List<HallsBLL>();
+        List<RadButton> HallsButtons = new List<RadButton>();
+        List<RadButton> HallTablesButtons = new List<RadButton>();
+        List<Panel> lstBasePanel = new List<Panel>();
+        List<Label> lstPersonsName = new List<Label>();
+        List<ReservasionBLL> lstReserve = new List<ReservasionBLL>();
+        List<ReservasionBLL> lstNewReserve = new List<ReservasionBLL>();
+        int hallsId = 0;
+        int hallTablesId = 0;
+        int hallTablesColumnCount = 4;
+        Timer reservasionTimer = new Timer();
+
+        // card terminals
+        BehpardakhtPay BehpardakhtResult = new BehpardakhtPay();
+        Intek.PcPosLibrary.PCPOS pcpos = new Intek.PcPosLibrary.PCPOS();
+        Sadad.PcPos.Core.PcPosBusiness SadadPcPos;
+        PcPosClassLibrary.PCPOS pasarghadPos;
+        string NovinAmount = "", novinPayKind = "", novinCashPrice = "";
+        int NovinPosId = 0, novinCashTafsiliID = 0;
+        string ParsianAmount = "", ParsianPayKind = "", ParsianCashPrice = "";
+        int ParsianPosId = 0, ParsianCashTafsiliID = 0;
+        string PasarghadAmount = "", PasarghadPayKind = "", PasarghadCashPrice = "";
+        int PasarghadPosId = 0, PasarghadCashTafsiliID = 0;
+        string SadadAmount = "", SadadPayKind = "", SadadCashPrice = "";
+        int SadadPosId = 0, SadadCashTafsiliID = 0;
+
+        int labelHeigth = FontColorSettingModel.IconLabelHeigth();
+        Font softFont = FontColorSettingModel.SoftFont();
+        Font iconFont = FontColorSettingModel.IconFont();
+        Font textFont = FontColorSettingModel.IconTextFont();
+        Font textFontSmall = FontColorSettingModel.IconTextFont();
+        Font gridFont = FontColorSettingModel.SoftFont();
+        Font captionFont = FontColorSettingModel.SoftFont();
+        Font bigFont = FontColorSettingModel.SoftFont();
+        #endregion
+
+        #region Save, settlement, slips
+        /// <summary>Saves the order as FrmSaleRestaurant does: header, invoice, stock, receipt, accounting entry and the
+        /// tables it reserves; the document is read back so the slips print what was stored.</summary>
+        bool Save()
+        {
+            if (factorBLL == null || factorBLL.FactorDetail == null || factorBLL.FactorDetail.Count == 0)
+                return false;
+            if (docRef == null) docRef = new DocRefrenceBLL();
+            int saleType = docType._RestaurantSale;
+            bool isReturn = chkIsReturn.Checked;
+            string no = docRef.OrderYear.ToString();
+            // the header: a new one takes today and both order numbers; an old one a new daily number when its date moved
+            if (refId == 0)
+            {
+                txtRecordDate.Text = now;
+                docRef.OrderDay = DocRefrenceBLL.GetOrderNo(ConnectionString, txtRecordDate.Text, SalMali, saleType);
+                docRef.OrderYear = DocRefrenceBLL.GetOrderNo(ConnectionString, "", SalMali, saleType);
+            }
+            else if (docRef.RecordDate != txtRecordDate.Text)
+                docRef.OrderDay = DocRefrenceBLL.GetOrderNo(ConnectionString, txtRecordDate.Text, SalMali, saleType);
+            docRef.ID = refId;
+            docRef.DocTypeID = saleType;
+            docRef.SalMali = SalMali;
+            docRef.RecordDate = txtRecordDate.Text;
+            docRef.RecordTime = DateTime.Now.TimeOfDay;
+            docRef.RecordDateTime = DateTime.Now;
+            docRef.Sharh = isReturn ? "فاکتور برگشت از فروش کافه و رستوران" : "فاکتور فروش کافه و رستوران";
+            docRef.UserID = UserId;
+            refId = docRef.ID = DocRefrenceBLL.Insert(ConnectionString, docRef);
+            OrderYear = docRef.OrderYear;
+            no = docRef.OrderYear.ToString();
+
+            // the invoice and its lines
+            FillFactor();
+            if (docRef.Factor != null) factorBLL.ID = docRef.Factor[0].ID;
+            factorBLL.DocRefrenceID = refId;
+            factorBLL.DocTypeID = saleType;
+            factorBLL.FactorNo = "";
+            factorBLL.DeliveryTafsiliID = deliveryTafsiliID;
+            factorBLL.MealID = cmbMeal.SelectedIndex;
+            factorBLL.OutGo = chkOutGo.Checked;
+            if (docRef.Resid != null) factorBLL.PayedPrice = docRef.Resid[0].PriceSum;
+            long id = FactorBLL.Insert(ConnectionString, factorBLL);
+            factorBLL.FactorDetail.ForEach(x => x.FactorID = id);
+            FactorDetailBLL.Delete(ConnectionString, id);
+            FactorDetailBLL.InsertList(ConnectionString, factorBLL.FactorDetail);
+            foreach (var item in lstCasBarcode)
+                _04Scales.CasScale.TakinFactorBLL.AcceptToGetSale(ConnectionString, item.barcode);
+            lstCasBarcode = new List<CasTotalBarcode>();
+
+            // the stock: a sale goes out at its discounted price, a return comes in at the first purchase price
+            KardexBLL kardex = new KardexBLL { KardexDetail = new List<KardexDetailBLL>() };
+            if (docRef.Kardex != null) kardex.ID = docRef.Kardex[0].ID;
+            kardex.DocRefrenceID = refId;
+            kardex.DocTypeID = saleType;
+            kardex.Sharh = "سند انبار فاکتور فروش کافه و رستوران شماره " + no;
+            id = KardexBLL.Insert(ConnectionString, kardex);
+            foreach (FactorDetailBLL item in factorBLL.FactorDetail)
+            {
+                KardexDetailBLL row = new KardexDetailBLL { KardexID = id, DetailID = item.DetailID, CommodityID = item.CommodityID, Quantity = item.Quantity,
+                    AnbarTafsiliID = factorBLL.AnbarTafsiliID, TarafTafsiliID = factorBLL.TarafTafsiliID, SizeID = item.SizeID, ColorID = item.ColorID,
+                    IsAnbarIn = isReturn, Price = item.SalePrice - item.RowDiscount, TotalPrice = item.RowPayablePrice };
+                if (isReturn)
+                {
+                    CommodityBLL c = CommodityBLL.GetList(ConnectionString).Find(x => x.ID == row.CommodityID);
+                    row.Price = c.KharidTable != null ? c.KharidTable[0].Price : 0;
+                    row.TotalPrice = row.Price * (decimal)row.Quantity;
+                }
+                kardex.KardexDetail.Add(row);
+            }
+            KardexDetailBLL.Delete(ConnectionString, id);
+            KardexDetailBLL.InsertList(ConnectionString, kardex.KardexDetail);
+
+            // the first receipt: a payment on a return, a receipt on a sale
+            ResidBLL resid = docRef.Resid != null ? docRef.Resid[0] : null;
+            if (resid != null)
+            {
+                resid.DocRefrenceID = refId;
+                resid.Sharh = (isReturn ? "رسید پرداخت بابت فاکتور برگشت از فروش کافه و رستوران شماره " : "رسید دریافت بابت فاکتور فروش کافه و رستوران شماره ") + no;
+                resid.DocTypeID = isReturn ? docType._Pardakht : docType._Daryaft;
+                id = ResidBLL.Insert(ConnectionString, resid);
+                foreach (var item in resid.ResidDetail) { item.ResidID = id; item.TarafTafsiliID = resid.TafsiliID; }
+                ResidDetailBLL.Delete(ConnectionString, id);
+                ResidDetailBLL.InsertList(ConnectionString, resid.ResidDetail);
+            }
+
+            // the accounting entry; a return takes the other side of every line
+            DocumentBLL document = new DocumentBLL { DocumentDetail = new List<DocumentDetailBLL>() };
+            if (docRef.Document != null) document.ID = docRef.Document[0].ID;
+            document.DocRefrenceID = refId;
+            document.DocTypeID = saleType;
+            document.IsReturnDoc = factorBLL.IsReturnFactor;
+            document.Sharh = (isReturn ? "سند حسابداری فاکتور برگشت از فروش کافه و رستوران شماره " : "سند حسابداری فاکتور فروش کافه و رستوران شماره ") + no;
+            long docId = DocumentBLL.Insert(ConnectionString, document);
+            // side: the amount goes to the debit on a sale when saleDebit, and to the other side on a return
+            Action<int, int, decimal, bool, string> side = (moeinId, tafsili, amount, saleDebit, sharh) =>
+                document.DocumentDetail.Add(new DocumentDetailBLL { DocID = docId, DetailID = document.DocumentDetail.Count + 1, MoeinID = moeinId, TafsiliID = tafsili,
+                    DebitPrice = saleDebit != isReturn ? amount : 0, CreditPrice = saleDebit != isReturn ? 0 : amount, Sharh = sharh });
+            string title = isReturn ? "برگشت از فروش کافه و رستوران شماره " : "فروش کافه و رستوران شماره ";
+            side(isReturn ? moein._HesabPardakhtani : moein._HesabDaryaftani, factorBLL.TarafTafsiliID, factorBLL.PayablePrice, true, title + no);
+            if (factorBLL.TotalDiscount != 0) side(isReturn ? moein._Foroosh : moein._ForooshReturn, 1, factorBLL.TotalDiscount, !isReturn, null);
+            side(isReturn ? moein._ForooshReturn : moein._Foroosh, 1, factorBLL.TotalPrice, false, null);
+            if (factorBLL.TotalTax != 0)
+            {
+                side(moein._MaliatForoosh, 1, Math.Round(factorBLL.TotalTax * 6 / 9m), false, null);
+                side(moein._AvarezForoosh, 1, Math.Round(factorBLL.TotalTax * 3 / 9m), false, null);
+            }
+            if (resid != null)
+            {
+                side(resid.MoeinID, resid.TafsiliID, resid.PriceSum - resid.Karmozd, false, (isReturn ? "پرداخت بابت " : "دریافت بابت ") + title + no);
+                if (resid.Karmozd != 0) side(moein._BankKharmozd, 1, resid.Karmozd, false, null);
+                foreach (var item in resid.ResidDetail)
+                    side(item.MoeinID, item.TafsiliID, Math.Abs(item.Price), item.Price > 0, null);
+            }
+            DocumentDetailBLL.Delete(ConnectionString, docId);
+            DocumentDetailBLL.InsertList(ConnectionString, document.DocumentDetail);
+
+            // the tables the order reserves
+            foreach (var item in lstNewReserve)
+            {
+                item.DocRefrenceID = refId;
+                item.PersonsID = Convert.ToInt32(cmbPersons.SelectedValue);
+                item.MealID = cmbReserveMeal.SelectedIndex;
+                item.ReserveDate = txtReserveDate.Text;
+            }
+            ReservasionBLL.Delete(ConnectionString, refId);
+            ReservasionBLL.InsertList(ConnectionString, lstNewReserve);
+            lstNewReserve = new List<ReservasionBLL>();
+
+            docRef = DocRefrenceBLL.Retrieve(ConnectionString, refId);
+            factorBLL = docRef.Factor[0];
+            lstReserve = ReservasionBLL.GetList(ConnectionString, txtReserveDate.Text, cmbReserveMeal.SelectedIndex);
+            return true;
+        }
+
+        /// <summary>The invoice's header values from the boxes of the screen, for a save or a parked invoice.</summary>
+        void FillFactor()
+        {
+            factorBLL.FactorDate = txtRecordDate.Text;
+            factorBLL.IsReturnFactor = chkIsReturn.Checked;
+            factorBLL.AnbarTafsiliID = settingModel.AnbarTafsiliId;
+            factorBLL.TarafTafsiliID = Convert.ToInt32(cmbPersons.SelectedValue);
+            if (txtFactorDiscount.Text != "")
+                factorBLL.FactorDiscount = Convert.ToDecimal(txtFactorDiscount.Text);
+            factorBLL.TotalDiscount = Convert.ToDecimal(txtTotalDiscount.Text);
+            factorBLL.DiscountTax = Convert.ToDecimal(txtDiscountTax.Text);
+            factorBLL.TotalTax = Convert.ToDecimal(txtTotalTax.Text);
+            factorBLL.TotalPrice = Convert.ToDecimal(txtTotalPrice.Text);
+            factorBLL.PayablePrice = Convert.ToDecimal(txtPayablePrice.Text);
+            if (lstCasBarcode.Count != 0)
+            {
+                string join(Func<CasTotalBarcode, string> f) => lstCasBarcode.Count > 1 ? string.Concat(lstCasBarcode.ConvertAll(x => "-" + f(x))) : f(lstCasBarcode[0]);
+                factorBLL.receiptNumber = join(x => x.receiptNumber.ToString());
+                factorBLL.ScaleId = join(x => x.scaleId.ToString());
+            }
+        }
+
+        /// <summary>Parks the invoice among the unfinished ones (the slot shown when one was taken out).</summary>
+        void SaveMovaghat()
+        {
+            if (factorBLL == null) return;
+            FillFactor();
+            factorBLL.Sharh = "";
+            lstMovaghat = FactorBLL.GetMovaghat() ?? new List<FactorBLL>();
+            if (!IsMovaghat) lstMovaghat.Add(factorBLL);
+            else lstMovaghat[Convert.ToInt32(txtMovaghatNo.Text) - 1] = factorBLL;
+            FactorBLL.SetMovaghat(lstMovaghat);
+            txtMovaghatNo.Text = lstMovaghat.Count.ToString();
+            NewFactor(true);
+            if (lstMovaghat.Count != 0) pnlMovaghat.Visible = true;
+        }
+
+        void SetTasvie()
+        {
+            long docRefId = docRef.ID;
+            SetCash(settingModel.CashTafsiliId, Convert.ToDecimal(txtMande.Text));
+            if (settingModel.IsFreeWithTasvie)
+                SetTableFree(docRefId);
+        }
+
+        void PrintKitchenFish()
+        {
+            CynoNix.Models.PrintBLL.PrintKitchenFish(ConnectionString, refId, EditMode, Application.StartupPath);
+        }
+
+        void PrintAfterSave()
+        {
+            if (!IsPrinterOn) return;
+            bool tasvie = factorBLL.PayablePrice == factorBLL.PayedPrice;
+            if (tasvie ? settingModel.IsPrintFishTasvie : settingModel.IsPrintFishSave) PrintFish();
+            if (tasvie ? settingModel.IsPrintKitchenFishTasvie : settingModel.IsPrintKitchenFishSave) PrintKitchenFish();
+            if (tasvie ? settingModel.IsOtherFishTasvie : settingModel.IsOtherFishSave) PrintOtherFish();
+        }
+        #endregion
+
+        #region Card terminals (Novin, Parsian): the answer becomes the receipt of the order
+        private void NovinResponse(string raw_response) { CardResponse(NovinAmount, NovinPosId, novinPayKind, novinCashTafsiliID, novinCashPrice); }
+        private void ParsianResponse(string raw_response) { CardResponse(ParsianAmount, ParsianPosId, ParsianPayKind, ParsianCashTafsiliID, ParsianCashPrice); }
+
+        static readonly Dictionary<string, string> cardErrors = new Dictionary<string, string> {
+            { "12", "تراکنش نامعتبر است" }, { "50", "عدم برقراری ارتباط با مرکز" }, { "51", "موجودی کافی نمی باشد" }, { "54", "تاریخ انقضای کارت سپری شده است" },
+            { "55", "رمز کارت اشتباه است" }, { "56", "کارت نامعتبر است" }, { "58", "پایانه غیر مجاز است" }, { "61", "مبلغ تراکنش بیش از حد مجاز می باشد" },
+            { "65", "تعداد دفعات ورود رمز غلط بیش از حد مجاز است" }, { "81", "عدم برقراری ارتباط" }, { "99", "لغو درخواست" } };
+
+        void CardResponse(string amount, int posId, string payKind, int cashTafsiliId, string cashPrice)
+        {
+            // each field of the answer comes after a five-character prefix
+            string resp = pcpos.Response.GetTrxnResp().Substring(5);
+            if (resp != "00")
+            {
+                string message;
+                cardErrors.TryGetValue(resp, out message);
+                FrmMessageOk msg = new FrmMessageOk { message = message ?? "", caption = "خطای پرداخت", font = softFont, iconText = "times-circle", iconColor = Color.Red, Width = 480, Height = 200 };
+                CommonSetting.FormSetting(msg);
+                msg.ShowDialog();
+                return;
+            }
+            PayKind kind = new PayKind();
+            ResidBLL resid = new ResidBLL { MoeinID = chkIsReturn.Checked ? moein._HesabPardakhtani : moein._HesabDaryaftani, TafsiliID = Convert.ToInt32(cmbPersons.SelectedValue),
+                BankSum = Convert.ToDecimal(amount), ResidDetail = new List<ResidDetailBLL>() };
+            resid.PriceSum = resid.BankSum;
+            resid.ResidDetail.Add(new ResidDetailBLL { DetailID = 1, MoeinID = moein._BankRial, TafsiliID = posId, PayKind = kind.BankPayed, Price = resid.BankSum,
+                CheckNo = pcpos.Response.GetTraceNo().Substring(5) });
+            if (payKind == "Total")
+                resid.ResidDetail.Add(new ResidDetailBLL { DetailID = 2, MoeinID = moein._CashRial, TafsiliID = cashTafsiliId, PayKind = kind.CashPayed, Price = Convert.ToDecimal(cashPrice) });
+            if (docRef.Resid == null) docRef.Resid = new List<ResidBLL>();
+            docRef.Resid.Add(resid);
+            if (Save())
+            {
+                PrintAfterSave();
+                NewFactor(false);
+            }
+        }
+        #endregion
+
+        #region Halls and tables, as FrmSaleRestaurant has them
+        /// <summary>The tables of the chosen hall: red reserved, orange chosen for this order, green free; the name under each.</summary>
+        private void FillHallTablesBtn()
+        {
+            HallsBLL hall = lstHalls.Find(x => x.ID == hallsId);
+            pnlHallTables.Controls.Clear();
+            lstBasePanel = new List<Panel>();
+            HallTablesButtons = new List<RadButton>();
+            lstPersonsName = new List<Label>();
+            if (hall != null)
+                foreach (HallTablesBLL item in hall.HallTables)
+                {
+                    ReservasionBLL reserve = lstReserve.Find(x => x.HallTableID == item.ID);
+                    bool chosen = lstNewReserve.Find(x => x.HallTableID == item.ID) != null;
+                    RadButton button = new RadButton { Dock = DockStyle.Fill, Name = item.ID.ToString(), Text = item.Name, Font = softFont, ContextMenuStrip = cmsHalls,
+                        BackColor = reserve != null ? Color.Red : chosen ? Color.Orange : Color.Green };
+                    button.MouseClick += BtnHallTables_MouseClick;
+                    button.Click += btnHallTables_Click;
+                    HallTablesButtons.Add(button);
+                    Label label = new Label { Name = "lbl" + item.ID, Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter, Font = softFont, ForeColor = Color.Red,
+                        Text = reserve != null ? reserve.Persons[0].Name : chosen ? cmbPersons.Text : "خالی" };
+                    lstPersonsName.Add(label);
+                    Panel panelBorder = new Panel { Dock = DockStyle.Top, Height = 70 }, panelLabel = new Panel { Dock = DockStyle.Fill };
+                    panelBorder.Controls.Add(button);
+                    panelLabel.Controls.Add(label);
+                    Panel panel = new Panel { Height = 100, BorderStyle = BorderStyle.FixedSingle };
+                    panel.Controls.Add(panelLabel);
+                    panel.Controls.Add(panelBorder);
+                    lstBasePanel.Add(panel);
+                    pnlHallTables.Controls.Add(panel);
+                }
+            // the tables in rows of the set column count
+            hallTablesColumnCount = settingModel.HallTablesColumnCount;
+            int width = pnlHallTables.Width - (pnlHallTables.VerticalScroll.Visible ? 20 : 5);
+            for (int j = 0; j < lstBasePanel.Count; j++)
+            {
+                lstBasePanel[j].Width = width / hallTablesColumnCount - 5;
+                lstBasePanel[j].Location = new Point(j % hallTablesColumnCount * (width / hallTablesColumnCount), j / hallTablesColumnCount * 103);
+            }
+        }
+
+        private void BtnHallTables_MouseClick(object sender, MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Right)
+                hallTablesId = Convert.ToInt32(((RadButton)sender).Name);
+        }
+
+        /// <summary>One button a hall, in five colours in turn.</summary>
+        private void FillHallsButtons()
+        {
+            Color[] colors = { Color.PeachPuff, Color.Aqua, Color.BlueViolet, Color.CadetBlue, Color.PaleVioletRed };
+            lstHalls = HallsBLL.GetList(ConnectionString);
+            foreach (RadButton btn in HallsButtons)
+                pnlHalls.Controls.Remove(btn);
+            HallsButtons = new List<RadButton>();
+            int width = pnlHalls.Width - (pnlHalls.VerticalScroll.Visible ? 20 : 5);
+            foreach (HallsBLL item in lstHalls)
+            {
+                int i = HallsButtons.Count;
+                RadButton button = new RadButton { Height = 80, Width = width, Text = item.Name, Name = item.ID.ToString(), Location = new Point(0, i * 83),
+                    TabStop = false, Font = softFont, BackColor = colors[i % 5] };
+                button.Click += btnHalls_Click;
+                HallsButtons.Add(button);
+                pnlHalls.Controls.Add(button);
+            }
+        }
+
+        private void btnHalls_Click(object sender, EventArgs e)
+        {
+            RadButton btn = (RadButton)sender;
+            hallsId = Convert.ToInt32(btn.Name);
+            foreach (RadButton item in HallsButtons)
+                item.Font = softFont;
+            btn.Font = gridFont;
+            FillHallTablesBtn();
+        }
+
+        /// <summary>A free table becomes chosen for this order and back; a reserved one offers its order.</summary>
+        private void btnHallTables_Click(object sender, EventArgs e)
+        {
+            RadButton btn = (RadButton)sender;
+            int tableId = Convert.ToInt32(btn.Name);
+            if (btn.BackColor == Color.Red)
+            {
+                FrmMessageYesNo msg = new FrmMessageYesNo { message = "میز انتخابی رزرو شده است" + Environment.NewLine + "آیا میخواهید سند ثبت شده را مشاهده نمایید؟",
+                    caption = "خطای دسترسی", font = softFont, iconText = "info-circle", Width = 480, Height = 300, iconColor = iconColor, iconHoverColor = iconHoverColor,
+                    YesDesc = "مشاهده سند", NoDesc = "انصراف و خروج" };
+                CommonSetting.FormSetting(msg);
+                msg.ShowDialog();
+                if (msg.DialogResult == DialogResult.OK)
+                    ShowFactor(lstReserve.Find(x => x.HallTableID == tableId).DocRefrenceID, false);
+            }
+            else if (btn.BackColor == Color.Green)
+            {
+                btn.BackColor = Color.Orange;
+                lstNewReserve.Add(new ReservasionBLL { HallTableID = tableId, ReserveDate = txtReserveDate.Text, PersonsID = Convert.ToInt32(cmbPersons.SelectedValue), MealID = cmbReserveMeal.SelectedIndex });
+                lstPersonsName.Find(x => x.Name == "lbl" + btn.Name).Text = cmbPersons.Text;
+            }
+            else if (btn.BackColor == Color.Orange)
+            {
+                btn.BackColor = Color.Green;
+                lstNewReserve.Remove(lstNewReserve.Find(x => x.HallTableID == tableId));
+                lstPersonsName.Find(x => x.Name == "lbl" + btn.Name).Text = "خالی";
+            }
+        }
+
+        void ShowFactor(long id, bool unlock)
+        {
+            docRef = DocRefrenceBLL.Retrieve(ConnectionString, id);
+            if (docRef == null) return;
+            FillBox(docRef);
+            txtOrderYear.ReadOnly = true;
+            txtOrderYear.BackColor = leaveBackColor;
+            if (unlock) UnLockForm();
+        }
+
+        private void SetTableFree(long docRefId)
+        {
+            ReservasionBLL.Delete(ConnectionString, docRefId);
+            lstReserve = ReservasionBLL.GetList(ConnectionString, txtReserveDate.Text, cmbReserveMeal.SelectedIndex);
+            FillHallTablesBtn();
+        }
+
+        void EmptyTableMessage()
+        {
+            FrmMessageOk frm = new FrmMessageOk { message = "میز انتخابی خالی است", caption = "خطا", font = softFont, iconText = "info-circle", iconColor = Color.Blue, Width = 480, Height = 240 };
+            CommonSetting.FormSetting(frm);
+            frm.ShowDialog();
+        }
+
+        private void tsFreeTable_Click(object sender, EventArgs e)
+        {
+            ReservasionBLL reserve = lstReserve.Find(x => x.HallTableID == hallTablesId);
+            if (reserve == null) EmptyTableMessage();
+            else SetTableFree(reserve.DocRefrenceID);
+        }
+
+        private void tsShowFactor_Click(object sender, EventArgs e)
+        {
+            ReservasionBLL reserve = lstReserve.Find(x => x.HallTableID == hallTablesId);
+            if (reserve == null) EmptyTableMessage();
+            else ShowFactor(reserve.DocRefrenceID, true);
+        }
+
+        /// <summary>The edited row of the grid: its total, discount, 9% tax where the setting and the item take tax, and payable.</summary>
+        void FillRow()
+        {
+            if (radGridView1.Rows.Count == 0) return;
+            int index = radGridView1.CurrentRow.Index;
+            int id = Convert.ToInt32(radGridView1.CurrentRow.Cells["DetailID"].Value);
+            float qty = float.Parse(radGridView1.Rows[index].Cells["Quantity"].Value.ToString());
+            decimal price = Convert.ToDecimal(radGridView1.Rows[index].Cells["SalePrice"].Value);
+            decimal discount = (decimal)qty * Convert.ToDecimal(radGridView1.Rows[index].Cells["RowDiscount"].Value);
+            FactorDetailBLL row = factorBLL.FactorDetail.Find(x => x.DetailID == id);
+            row.Quantity = qty;
+            row.SalePrice = price;
+            row.RowTotalPrice = (decimal)qty * price;
+            row.RowPayablePrice = row.RowTotalPrice - discount;
+            if (settingModel.IsTax && row.IsTax)
+            {
+                row.RowTax = (row.RowTotalPrice - discount) * 9 / 100;
+                row.RowPayablePrice += row.RowTax;
+            }
+            FillDataGrid();
+            radGridView1.CurrentRow = radGridView1.Rows[index];
+            CalSum();
+        }
+        #endregion
+
+        #region Others
+        /// <summary>The chosen row's price, discount and quantity in the boxes under the grid.</summary>
+        void FillDetail()
+        {
+            if (radGridView1.CurrentRow == null || radGridView1.RowCount == 0) return;
+            txtSalePrice.Text = Convert.ToDecimal(radGridView1.CurrentRow.Cells["SalePrice"].Value).ToString("N0");
+            txtRowDiscount.Text = Convert.ToDecimal(radGridView1.CurrentRow.Cells["RowDiscount"].Value).ToString("N0");
+            txtQnt.Text = radGridView1.CurrentRow.Cells["Quantity"].Value.ToString();
+        }
+
+        void DateEvents()
+        {
+            txtRecordDate.Enter += text_Enter;
+            txtRecordDate.Leave += text_Leave;
+            txtReserveDate.Enter += text_Enter;
+            txtReserveDate.Leave += text_Leave;
+        }
+
+        DialogResult CloseMessage()
+        {
+            FrmMessageYesNoCancel msg = new FrmMessageYesNoCancel
+            {
+                message = "آیا مایل به ذخیره تغییرات می باشید؟",
+                YesDesc = "ذخیره سند و خروج",
+                NoDesc = "انصراف و خروج",
+                CancelDesc = "بستن پیام و ادامه",
+                caption = "اخطار ذخیره تغییرات",
+                font = softFont,
+                iconText = "info-circle",
+                iconColor = Color.DodgerBlue,
+                Width = 480,
+                Height = 300
+            };
+            CommonSetting.FormSetting(msg);
+            msg.ShowDialog();
+            return msg.DialogResult;
+        }
+
+        void FactorNotFountMessage()
+        {
+            FrmMessageOk frm = new FrmMessageOk { message = "فاکتوری با این شماره یافت نشد", caption = "خطا", font = softFont, iconText = "info-circle", iconColor = Color.Blue, Width = 480, Height = 200 };
+            CommonSetting.FormSetting(frm);
+            frm.ShowDialog();
+        }
+
+        #endregion
+
+        #region Events
+        private void btnOk_Click(object sender, EventArgs e)
+        {
+            if (Save())
+            {
+                PrintAfterSave();
+                NewFactor(false);
+            }
+        }
+        private void btnInsert_Click(object sender, EventArgs e) { NewFactor(true); }
+        private void btnClose_Click(object sender, EventArgs e) { Close(); }
+        private void btnEdit_Click(object sender, EventArgs e) { UnLockForm(); }
+        private void btnSaveTemp_Click(object sender, EventArgs e) { SaveMovaghat(); }
+        private void btnPrintFish_Click(object sender, EventArgs e) { if (docRef.ID != 0) PrintFish(); }
+        private void btnPrintFactor_Click(object sender, EventArgs e) { if (docRef.ID != 0) PrintOtherFish(); }
+        private void btnNextFactor_Click(object sender, EventArgs e) { GetNextFactor(); }
+        private void btnPrivFactor_Click(object sender, EventArgs e) { GetPrevFactor(); }
+        private void btnHiddenButtons_Click(object sender, EventArgs e) { pnlInsertButton.Visible = !pnlInsertButton.Visible; }
+        private void btnInsertRow_Click(object sender, EventArgs e) { ComSearch(txtBarcode.Text); }
+        private void btnScale_Click(object sender, EventArgs e) { GetScaleBarcode(); }
+
+        private void btnPrinterPower_Click(object sender, EventArgs e)
+        {
+            IsPrinterOn = !IsPrinterOn;
+            btnPrinterPower.ForeColor = IsPrinterOn ? Color.GreenYellow : Color.Red;
+        }
+
+        private void btnDeleteRow_Click(object sender, EventArgs e)
+        {
+            if (radGridView1.CurrentRow == null) return;
+            int id = Convert.ToInt32(radGridView1.CurrentRow.Cells["DetailID"].Value);
+            factorBLL.FactorDetail.Remove(factorBLL.FactorDetail.Find(x => x.DetailID == id));
+            FillDataGrid();
+            CalSum();
+        }
+
+        /// <summary>The parked invoices (SaveMovaghat) are walked one slot at a time; the slot is shown 1-based.</summary>
+        void ShowMovaghat(int step)
+        {
+            lstMovaghat = FactorBLL.GetMovaghat();
+            if (lstMovaghat == null || lstMovaghat.Count == 0) return;
+            int i = (txtMovaghatNo.Text == "" ? 0 : Convert.ToInt32(txtMovaghatNo.Text)) + step;
+            if (i < 1 || i > lstMovaghat.Count) return;
+            txtMovaghatNo.Text = i.ToString();
+            factorBLL = lstMovaghat[i - 1];
+            IsMovaghat = true;
+            cmbPersons.SelectedValue = factorBLL.TarafTafsiliID;
+            FillDataGrid();
+            CalSum();
+        }
+        private void btnMovaghatNext_Click(object sender, EventArgs e) { ShowMovaghat(1); }
+        private void btnMovaghatPrev_Click(object sender, EventArgs e) { ShowMovaghat(-1); }
+
+        private void btnPayment_Click(object sender, EventArgs e)
+        {
+            if (txtPayablePrice.Text != "")
+                SetTotalPayed(settingModel.PosId, Convert.ToDecimal(txtPayablePrice.Text));
+        }
+        #endregion
+
+        #region Looks
+        private void btn_MouseHover(object sender, EventArgs e) { ((Control)sender).ForeColor = iconHoverColor; }
+        private void btn_MouseLeave(object sender, EventArgs e) { ((Control)sender).ForeColor = iconColor; }
+        private void btnSmall_MouseHover(object sender, EventArgs e) { ((Control)sender).ForeColor = iconHoverColor; }
+        void Next(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+                SelectNextControl((Control)sender, true, true, true, true);
+        }
+        private void text_Enter(object sender, EventArgs e) { ((Control)sender).BackColor = enterBackColor; ((Control)sender).ForeColor = enterForeColor; }
+        private void text_Leave(object sender, EventArgs e) { ((Control)sender).BackColor = leaveBackColor; ((Control)sender).ForeColor = leaveForeColor; }
+        private void text_KeyDown(object sender, KeyEventArgs e) { Next(sender, e); }
+        private void cmb_Enter(object sender, EventArgs e) { text_Enter(sender, e); }
+        private void cmb_Leave(object sender, EventArgs e) { text_Leave(sender, e); }
+        private void cmb_KeyDown(object sender, KeyEventArgs e) { Next(sender, e); }
+        private void chk_Enter(object sender, EventArgs e) { text_Enter(sender, e); }
+        private void chk_Leave(object sender, EventArgs e) { text_Leave(sender, e); }
+        private void chk_KeyDown(object sender, KeyEventArgs e) { Next(sender, e); }
+        private void Currency_Format(object sender, EventArgs e)
+        {
+            RadTextBox rad = (RadTextBox)sender;
+            decimal value;
+            if (decimal.TryParse(rad.Text.Replace(",", ""), out value))
+                rad.Text = value.ToString("N0");
+        }
+        #endregion
+    }
+}
