@@ -1,0 +1,112 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using AlriLio.RegData;
+using ShopAcc._00Settings.SettingForms;
+using ShopAcc._00Settings.SettingsBLL;
+using ShopAcc._02Definition.DefinitionBLL;
+using ShopAcc._03Documents.DocumentsBLL;
+using ShopAcc._03Documents.Restaurant.RestaurantBLL;
+using ShopAcc._03Documents.Restaurant.RestaurantForms;
+using Telerik.WinControls.UI;
+using Xunit;
+
+namespace ShopAcc.Tests.Restaurant
+{
+    /// <summary>The restaurant sale screen: an order for a table, its kitchen slip, its settlement.</summary>
+    public class SaleRestaurantTests : IDisposable
+    {
+        const int RestaurantSale = 202;
+        readonly string cs = ShopDb.New();
+        readonly string slips = Path.Combine(Path.GetTempPath(), "StiReport");
+        readonly int cashTafsili = 3101, customer, table;
+
+        public SaleRestaurantTests()
+        {
+            int kitchen = KitchensBLL.Insert(cs, new KitchensBLL { Name = "کباب", PrinterName = "GrillPrinter" });
+            Commodity("کباب کوبیده", "6260000000011", 300000m, kitchen);
+            Commodity("دوغ", "6260000000028", 40000m, kitchen);
+            customer = PersonsBLL.Insert(cs, new PersonsBLL { Name = "آقای رضایی", IsActive = true });
+            customer = PersonsBLL.GetList(cs).Single().TafsiliID;
+            int hall = HallsBLL.Insert(cs, new HallsBLL { Name = "سالن اصلی" });
+            table = HallTablesBLL.Insert(cs, new HallTablesBLL { HallID = hall, Name = "میز ۴" });
+            RestaurantModel.Set(new RestaurantModel { ColumnCount = 4, HallTablesColumnCount = 4, CashTafsiliId = cashTafsili, PersonsTafsiliId = customer,
+                IsPrinterOn = true, IsPrintKitchenFishSave = true, IsFreeWithTasvie = true });
+            CustomersBLL.Set(new CustomersBLL { StoreName = "رستوران نمونه" });
+            ShortcutModel.SetDefaultShortcut(cs);
+        }
+
+        public void Dispose()
+        {
+            File.Delete(Path.Combine(Application.StartupPath, "Reg.dll"));
+            File.Delete(Path.Combine(Application.StartupPath, "GartaRix", "Restaurant.stn"));
+        }
+
+        void Commodity(string name, string barcode, decimal price, int kitchen)
+        {
+            int group = CommodityGroupBLL.Insert(cs, new CommodityGroupBLL { Name = "غذا" });
+            int sub = CommoditySubGroupBLL.Insert(cs, new CommoditySubGroupBLL { CommodityGroupID = group, Name = name, KitchenID = kitchen });
+            var com = CommodityBLL.Insert(cs, new CommodityBLL { CommoditySubGroupID = sub, Name = name, FastCode = barcode.Substring(10), IsActive = true, UnitKind = 3 });
+            BarcodeBLL.Insert(cs, new BarcodeBLL { CommodityID = com.ID, Name = barcode, DefaultQnt = 1 });
+            ComPriceBLL.InsertList(cs, new List<ComPriceBLL> { new ComPriceBLL { CommodityID = com.ID, DocTypeID = 100, PType = 2, Price = price, ChangeDate = "1405/02/01" } });
+        }
+
+        static T Find<T>(Control frm, string name) where T : Control => (T)frm.Controls.Find(name, true)[0];
+
+        static void Call(Form frm, string handler, params object[] args) =>
+            frm.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, args);
+
+        [Fact]
+        public void OrderForATableIsSavedWithItsKitchenSlipThenSettledInCash()
+        {
+            // a dialog would stop the test: it is closed and fails the test
+            string message = null;
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) => { foreach (var m in Application.OpenForms.Cast<Form>().Where(f => !(f is FrmSaleRestaurant)).ToList()) { message = m.GetType().Name + " " + (m as FrmMessageOk)?.message; m.Close(); } };
+            timer.Start();
+            var before = Directory.Exists(slips) ? Directory.GetFiles(slips, "KitchenFish_*") : new string[0];
+            var frm = new FrmSaleRestaurant { SalMali = "1405", IsAdmin = true, UserId = 1, ConnectionString = cs, isMain = true };
+            frm.Show();
+            Application.DoEvents();
+            foreach (string barcode in new[] { "6260000000011", "6260000000028", "6260000000028" })
+            {
+                Find<RadTextBox>(frm, "txtBarcode").Text = barcode;
+                Call(frm, "txtBarcode_KeyDown", frm, new KeyEventArgs(Keys.Return));
+            }
+            // the hall, then its table
+            Find<RadPageView>(frm, "radPageView1").SelectedPage = (RadPageViewPage)Find<Control>(frm, "pgHalls");
+            Find<RadButton>(Find<Panel>(frm, "pnlHalls"), HallsBLL.GetList(cs).Single().ID.ToString()).PerformClick();
+            RadButton tableBtn = Find<RadButton>(Find<Panel>(frm, "pnlHallTables"), table.ToString());
+            tableBtn.PerformClick();
+            Call(frm, "btnOk_Click", frm, EventArgs.Empty);
+            Assert.Null(message);
+
+            DocRefrenceBLL doc = DocRefrenceBLL.RetrieveLastDoc(cs, RestaurantSale, "1405");
+            FactorBLL factor = doc.Factor.Single();
+            Assert.Equal(new[] { 1f, 2f }, factor.FactorDetail.OrderBy(x => x.DetailID).Select(x => x.Quantity));
+            Assert.Equal(380000m, factor.PayablePrice);
+            Assert.Equal(table, ReservasionBLL.GetList(cs).Single(x => x.DocRefrenceID == doc.ID).HallTableID);
+            string slip = File.ReadAllText(Directory.GetFiles(slips, "KitchenFish_*").Except(before).Single());
+            Assert.Contains("کباب کوبیده", slip);
+            Assert.Contains("سالن اصلی - میز ۴", slip);
+
+            // settled from the table's menu: the rest is paid in cash and the table freed
+            tableBtn = Find<RadButton>(Find<Panel>(frm, "pnlHallTables"), table.ToString());
+            Call(frm, "BtnHallTables_MouseClick", tableBtn, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0));
+            Call(frm, "tsSetTasvie_Click", frm, EventArgs.Empty);
+            timer.Dispose();
+            frm.Dispose();
+            Assert.Null(message);
+            doc = DocRefrenceBLL.RetrieveLastDoc(cs, RestaurantSale, "1405");
+            Assert.Equal(380000m, doc.Resid.Single().CashSum);
+            Assert.Equal(cashTafsili, doc.Resid[0].ResidDetail.Single().TafsiliID);
+            Assert.Equal(380000m, doc.Factor.Single().PayedPrice);
+            var lines = doc.Document.Single().DocumentDetail;
+            Assert.Equal(lines.Sum(x => x.DebitPrice), lines.Sum(x => x.CreditPrice));
+            Assert.Empty(ReservasionBLL.GetList(cs));
+        }
+    }
+}
