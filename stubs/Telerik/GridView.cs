@@ -239,12 +239,14 @@ namespace Telerik.WinControls.UI
             set { base.SelectionMode = value == GridViewSelectionMode.FullRowSelect ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.CellSelect; }
         }
 
-        /// <summary>Binding generates columns only when none were added by name.</summary>
+        /// <summary>Binding generates columns only when none were added by name before the first binding (a later
+        /// binding finds the generated ones, which DataGridView drops and makes again).</summary>
         public new object DataSource
         {
             get { return base.DataSource; }
-            set { AutoGenerateColumns = base.Columns.Count == 0; base.DataSource = value; }
+            set { if (!bound) AutoGenerateColumns = base.Columns.Count == 0; bound = true; base.DataSource = value; }
         }
+        bool bound;
 
         public new GridViewRowInfo CurrentRow
         {

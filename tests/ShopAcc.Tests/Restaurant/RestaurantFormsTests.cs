@@ -15,6 +15,23 @@ namespace ShopAcc.Tests.Restaurant
         static T Find<T>(Form frm, string name) where T : Control => (T)frm.Controls.Find(name, true)[0];
 
         [Fact]
+        public void HallAndItsTableAreSavedOnFrmHallTables()
+        {
+            string cs = ShopDb.New();
+            using (var frm = new FrmHallTables { ConnectionString = cs, IsAdmin = true })
+            {
+                frm.Show();
+                Find<RadTextBox>(frm, "txtHallName").Text = "سالن اصلی";
+                Find<RadButton>(frm, "btnHallSave").PerformClick();
+                Find<RadTextBox>(frm, "txtTableName").Text = "میز ۱";
+                Find<RadButton>(frm, "btnTableSave").PerformClick();
+            }
+            HallsBLL hall = HallsBLL.GetList(cs).Single();
+            Assert.Equal("سالن اصلی", hall.Name);
+            Assert.Equal("میز ۱", hall.HallTables.Single().Name);
+        }
+
+        [Fact]
         public void ReservationIsListedOnRptReservationByDateAndMeal()
         {
             string cs = ShopDb.New();
