@@ -64,7 +64,8 @@ namespace Telerik.WinControls.UI
             Base.Add(column);
             return new GridViewDataColumn(column);
         }
-        public void Clear() { Base.Clear(); }
+        // Mono's DataGridView leaves the old current cell while the columns go, reading a row it no longer has.
+        public void Clear() { ((DataGridView)grid).CurrentCell = null; Base.Clear(); }
         public IEnumerator<GridViewDataColumn> GetEnumerator() =>
             Base.Cast<DataGridViewColumn>().Select(c => new GridViewDataColumn(c)).GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
@@ -135,7 +136,8 @@ namespace Telerik.WinControls.UI
         public int Count => Base.Count;
         public GridViewRowInfo this[int index] => GridViewRowInfo.Of(Base[index]);
         public GridViewRowInfo Add(params object[] values) => this[Base.Add(values)];
-        public void Clear() { Base.Clear(); }
+        // Mono's DataGridView leaves the old current cell while the columns go, reading a row it no longer has.
+        public void Clear() { ((DataGridView)grid).CurrentCell = null; Base.Clear(); }
         public void RemoveAt(int index) { Base.RemoveAt(index); }
         public void Remove(GridViewRowInfo row) { Base.Remove(row.Row); }
         public IEnumerator<GridViewRowInfo> GetEnumerator() =>

@@ -5,10 +5,12 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using AlriLio.RegData;
+using ShopAcc._00Settings.KioskDesign;
 using ShopAcc._00Settings.SettingForms;
 using ShopAcc._00Settings.SettingsBLL;
 using ShopAcc._02Definition.DefinitionBLL;
 using ShopAcc._03Documents.DocumentsBLL;
+using ShopAcc._03Documents.DocumentsForms;
 using ShopAcc._03Documents.Restaurant.RestaurantBLL;
 using ShopAcc._03Documents.Restaurant.RestaurantForms;
 using Telerik.WinControls.UI;
@@ -23,6 +25,7 @@ namespace ShopAcc.Tests.Restaurant
         readonly string cs = ShopDb.New();
         readonly string slips = Path.Combine(Path.GetTempPath(), "StiReport");
         readonly int cashTafsili = 3101, customer, table;
+        readonly List<int> commodities = new List<int>();
 
         public SaleRestaurantTests()
         {
@@ -42,7 +45,8 @@ namespace ShopAcc.Tests.Restaurant
         public void Dispose()
         {
             File.Delete(Path.Combine(Application.StartupPath, "Reg.dll"));
-            File.Delete(Path.Combine(Application.StartupPath, "GartaRix", "Restaurant.stn"));
+            foreach (string f in new[] { "Restaurant.stn", "KioskSetting.stn", "Kiosk.stn" })
+                File.Delete(Path.Combine(Application.StartupPath, "GartaRix", f));
         }
 
         void Commodity(string name, string barcode, decimal price, int kitchen)
@@ -50,6 +54,7 @@ namespace ShopAcc.Tests.Restaurant
             int group = CommodityGroupBLL.Insert(cs, new CommodityGroupBLL { Name = "غذا" });
             int sub = CommoditySubGroupBLL.Insert(cs, new CommoditySubGroupBLL { CommodityGroupID = group, Name = name, KitchenID = kitchen });
             var com = CommodityBLL.Insert(cs, new CommodityBLL { CommoditySubGroupID = sub, Name = name, FastCode = barcode.Substring(10), IsActive = true, UnitKind = 3 });
+            commodities.Add(com.ID);
             BarcodeBLL.Insert(cs, new BarcodeBLL { CommodityID = com.ID, Name = barcode, DefaultQnt = 1 });
             ComPriceBLL.InsertList(cs, new List<ComPriceBLL> { new ComPriceBLL { CommodityID = com.ID, DocTypeID = 100, PType = 2, Price = price, ChangeDate = "1405/02/01" } });
         }
@@ -65,7 +70,7 @@ namespace ShopAcc.Tests.Restaurant
             // a dialog would stop the test: it is closed and fails the test
             string message = null;
             var timer = new Timer { Interval = 200 };
-            timer.Tick += (s, e) => { foreach (var m in Application.OpenForms.Cast<Form>().Where(f => !(f is FrmSaleRestaurant)).ToList()) { message = m.GetType().Name + " " + (m as FrmMessageOk)?.message; m.Close(); } };
+            timer.Tick += (s, e) => { foreach (var m in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) { message = m.GetType().Name + " " + (m as FrmMessageOk)?.message; m.Close(); } };
             timer.Start();
             var before = Directory.Exists(slips) ? Directory.GetFiles(slips, "KitchenFish_*") : new string[0];
             var frm = new FrmSaleRestaurant { SalMali = "1405", IsAdmin = true, UserId = 1, ConnectionString = cs, isMain = true };
@@ -107,6 +112,43 @@ namespace ShopAcc.Tests.Restaurant
             var lines = doc.Document.Single().DocumentDetail;
             Assert.Equal(lines.Sum(x => x.DebitPrice), lines.Sum(x => x.CreditPrice));
             Assert.Empty(ReservasionBLL.GetList(cs));
+        }
+    
+        [Fact]
+        public void KioskOrderOfTwoItemsPaidByCardIsSavedAsAFactor()
+        {
+            int pos = PosBLL.Insert(cs, new PosBLL { Name = "ملت", BankTafsiliID = 3201, PosCompany = 0, SendProtocol = 0, IPAddress = "127.0.0.1", LanPortNo = 1024, IsActive = true });
+            // the setting is written, then sent to the setting server, which does not run here
+            try
+            {
+                KioskSettingModel.Set(new KioskSettingModel { GroupItemsCount = 1, SubGroupItemsCount = 2, ColumnCount = 2, btnIncSize = "12", btnDecSize = "12",
+                    PosId = pos, TarafTafsiliId = customer }, new RadProgressBar());
+            }
+            catch (System.Net.WebException) { }
+            GroupControlModel.SetDefault();
+            var groups = GroupControlModel.Get();
+            // no pictures: the default ones (KioskImage/*/Default.png) are not in the repository
+            groups[0].ImagePath = "";
+            for (int i = 0; i < 2; i++) { groups[0].SubGroupControls[i].ItemId = commodities[i]; groups[0].SubGroupControls[i].ImagePath = ""; }
+            GroupControlModel.Set(groups);
+            string message = null;
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) => { foreach (var m in Application.OpenForms.OfType<FrmMessageOk>().ToList()) { message = m.message; m.Close(); } };
+            timer.Start();
+            var frm = new FrmKiosk { IsAdmin = true, UserId = 1, ConnectionString = cs };
+            CommonSetting.FormSetting(frm);
+            frm.Show();
+            Find<TextBox>(frm, "Qnt1").Text = "1";
+            Find<TextBox>(frm, "Qnt2").Text = "2";
+            Find<Button>(frm, "btnPayment").PerformClick();
+            timer.Dispose();
+            frm.Dispose();
+
+            Assert.StartsWith("ذخیره موفق", message);
+            DocRefrenceBLL doc = DocRefrenceBLL.RetrieveLastDoc(cs, 204, "");
+            Assert.Equal(new[] { 1f, 2f }, doc.Factor.Single().FactorDetail.OrderBy(x => x.DetailID).Select(x => x.Quantity));
+            Assert.Equal(380000m, doc.Factor[0].PayablePrice);
+            Assert.Equal(380000m, doc.Resid.Single().BankSum);
         }
     }
 }

@@ -347,6 +347,7 @@ namespace ShopAcc._03Documents.DocumentsForms
             this.lblTax.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(192)))));
             this.lblTax.Location = new System.Drawing.Point(8, 0);
             this.lblTax.Name = "lblTax";
+            this.lblTax.Text = "0";
             this.lblTax.Size = new System.Drawing.Size(125, 49);
             this.lblTax.TabIndex = 3;
             this.lblTax.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -369,6 +370,7 @@ namespace ShopAcc._03Documents.DocumentsForms
             this.lblDiscount.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(192)))));
             this.lblDiscount.Location = new System.Drawing.Point(248, 0);
             this.lblDiscount.Name = "lblDiscount";
+            this.lblDiscount.Text = "0";
             this.lblDiscount.Size = new System.Drawing.Size(119, 49);
             this.lblDiscount.TabIndex = 1;
             this.lblDiscount.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
