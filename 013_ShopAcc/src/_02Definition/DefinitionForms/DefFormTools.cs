@@ -1,6 +1,8 @@
 using ShopAcc._00Settings.SettingForms;
 using ShopAcc._00Settings.SettingsBLL;
+using ShopAcc._02Definition.DefinitionBLL;
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -25,6 +27,35 @@ namespace ShopAcc._02Definition.DefinitionForms
             frm.Height = 200;
             CommonSetting.FormSetting(frm);
             frm.ShowDialog();
+        }
+
+        /// <summary>
+        /// Captions, shortcuts and icons of the big buttons (insert, edit, delete, refresh, close, ok,
+        /// cancel: each a label in its panel with its caption and shortcut labels); for a user who is
+        /// not admin only the buttons of lstUserAllow (1 insert ... 7 cancel) are enabled, cancel always.
+        /// </summary>
+        public static void SetButtons(string ConnectionString, bool IsAdmin, List<UserAllowBLL> lstUserAllow, Color iconColor,
+            Label[] buttons, ToolStripMenuItem[] items)
+        {
+            List<ControlsTableBLL> lstButtons = ControlsTableBLL.GetList(ConnectionString);
+            List<ShortcutModel> lstShortcut = ShortcutModel.GetShortcut();
+            string[] icons = { IconText.icPlus, IconText.icEdit, IconText.icDelete, IconText.icRefresh, IconText.icClose, IconText.icOk, IconText.icClose };
+            for (int i = 0; i < buttons.Length; i++)
+            {
+                string name = buttons[i].Name;
+                Control pnl = buttons[i].Parent;
+                pnl.Controls[name.Replace("btn", "lbl")].Text = lstButtons.Find(x => x.Name == name).Caption;
+                pnl.Controls[name.Replace("btn", "lbl") + "Shortcut"].Text = lstShortcut.Find(x => x.Name == name).ShortcutCaption;
+                items[i].ShortcutKeys = lstShortcut.Find(x => x.Name == name).Shortcut;
+                buttons[i].Text = icons[i];
+                buttons[i].Font = FontColorSettingModel.IconFont();
+                buttons[i].ForeColor = iconColor;
+                foreach (Control lbl in pnl.Controls)
+                    if (lbl != buttons[i]) { lbl.Font = FontColorSettingModel.IconTextFont(); lbl.Height = FontColorSettingModel.IconLabelHeigth(); }
+                pnl.Width = buttons[i].Width;
+                if (!IsAdmin)
+                    buttons[i].Enabled = items[i].Enabled = i == 6 || lstUserAllow.Exists(x => x.ButtonsId == i + 1);
+            }
         }
 
         /// <summary>True when the user answers Yes to the delete question.</summary>
@@ -52,14 +83,12 @@ namespace ShopAcc._02Definition.DefinitionForms
         }
 
         /// <summary>
-        /// Opens a definition dialog of this namespace by name with the caller's connection and
-        /// colours; true when it closed with OK. A form that is not part of the program opens nothing.
+        /// Opens a definition dialog with the caller's connection (lookup mode, with the row Id to
+        /// edit, where the dialog has them); true when it closed with OK.
         /// </summary>
-        public static bool OpenDefinition(string formName, string ConnectionString, int Id)
+        public static bool OpenDefinition(Form frm, string ConnectionString, int Id)
         {
-            Type type = typeof(DefFormTools).Assembly.GetType("ShopAcc._02Definition.DefinitionForms." + formName);
-            if (type == null) return false;
-            Form frm = (Form)Activator.CreateInstance(type);
+            Type type = frm.GetType();
             foreach (string name in new[] { "ConnectionString", "IsAdmin", "IsFast", "Id" })
             {
                 var field = type.GetField(name);

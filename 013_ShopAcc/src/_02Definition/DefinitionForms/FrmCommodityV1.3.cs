@@ -53,7 +53,7 @@ namespace ShopAcc._02Definition.DefinitionForms
             radBarcode.ReadOnly = true;
         }
 
-        static void FillCombo(ComboBox cmb, object list, string display, string value)
+        internal static void FillCombo(ComboBox cmb, object list, string display, string value)
         {
             cmb.DataSource = null;
             cmb.DisplayMember = display;
@@ -109,11 +109,7 @@ namespace ShopAcc._02Definition.DefinitionForms
             if (barcode == "") return false;
             if (commodityBLL.Barcode == null) commodityBLL.Barcode = new List<BarcodeBLL>();
             if (kind == "Main" && mainBarcode != null && mainBarcode.Name == barcode) return true;
-            if (commodityBLL.Barcode.Exists(x => x.Name == barcode) || CommodityBLL.GetList(ConnectionString, barcode).Exists(x => x.ID != commodityBLL.ID))
-            {
-                DefFormTools.Message("بارکد تکراری است", "خطای بارکد تکراری", true);
-                return false;
-            }
+            if (BarcodeRefused(ConnectionString, commodityBLL, barcode)) return false;
             if (kind == "Main" && mainBarcode != null)
                 mainBarcode.Name = barcode;
             else if (kind == "Main")
@@ -122,6 +118,15 @@ namespace ShopAcc._02Definition.DefinitionForms
                 commodityBLL.Barcode.Add(new BarcodeBLL { Name = barcode, DefaultQnt = (float)numDefaultQnt.Value });
             radBarcode.DataSource = null;
             radBarcode.DataSource = commodityBLL.Barcode;
+            return true;
+        }
+
+        /// <summary>True, after saying so, when the commodity already has the barcode or another commodity holds it.</summary>
+        internal static bool BarcodeRefused(string ConnectionString, CommodityBLL commodity, string barcode)
+        {
+            if (!commodity.Barcode.Exists(x => x.Name == barcode) && !CommodityBLL.GetList(ConnectionString, barcode).Exists(x => x.ID != commodity.ID))
+                return false;
+            DefFormTools.Message("بارکد تکراری است", "خطای بارکد تکراری", true);
             return true;
         }
 
@@ -135,12 +140,12 @@ namespace ShopAcc._02Definition.DefinitionForms
             return mainPrice == 0 ? 0 : Math.Round((mainPrice - discountPrice) * 100 / mainPrice, 2);
         }
 
-        static string ImageFolder(string code)
+        internal static string ImageFolder(string code)
         {
             return Path.Combine(Application.StartupPath, "Images", code ?? "");
         }
 
-        void DeleteImage(string code, string imageName)
+        internal static void DeleteImage(string code, string imageName)
         {
             if (imageName != null && File.Exists(Path.Combine(ImageFolder(code), imageName)))
                 File.Delete(Path.Combine(ImageFolder(code), imageName));
@@ -159,7 +164,7 @@ namespace ShopAcc._02Definition.DefinitionForms
             else btnEdit_Click(this, EventArgs.Empty);
         }
 
-        static decimal Money(string text)
+        internal static decimal Money(string text)
         {
             decimal value;
             return decimal.TryParse(text.Replace(",", ""), out value) ? value : 0;
@@ -197,16 +202,57 @@ namespace ShopAcc._02Definition.DefinitionForms
             txtMainBarcode.Text = mainBarcode == null ? "" : mainBarcode.Name;
             radBarcode.DataSource = null;
             radBarcode.DataSource = commodityBLL.Barcode;
-            if (commodityBLL.CommodityImage == null) commodityBLL.CommodityImage = new List<CommodityImageBLL>();
-            foreach (CommodityImageBLL img in commodityBLL.CommodityImage)
-                if (File.Exists(img.ImagePath ?? ""))
-                    using (Image file = Image.FromFile(img.ImagePath)) img.image = new Bitmap(file);
-            commodityBLL.CommodityImage.RemoveAll(x => x.image == null);
+            LoadImages(commodityBLL);
             imageNo = commodityBLL.CommodityImage.Count > 0 ? 1 : 0;
             imgCommodity.Image = imageNo == 0 ? null : commodityBLL.CommodityImage[0].image;
             lblImageNo.Text = commodityBLL.CommodityImage.Count + " / " + imageNo;
             btnImgLeft.Enabled = false;
             btnImgRight.Enabled = commodityBLL.CommodityImage.Count > 1;
+        }
+
+        /// <summary>The commodity's pictures read from their files.</summary>
+        internal static void LoadImages(CommodityBLL commodity)
+        {
+            if (commodity.CommodityImage == null) commodity.CommodityImage = new List<CommodityImageBLL>();
+            foreach (CommodityImageBLL img in commodity.CommodityImage)
+                if (File.Exists(img.ImagePath ?? ""))
+                    using (Image file = Image.FromFile(img.ImagePath)) img.image = new Bitmap(file);
+            commodity.CommodityImage.RemoveAll(x => x.image == null);
+        }
+
+        /// <summary>Replaces the saved commodity's barcodes with those it holds.</summary>
+        internal static void SaveBarcodes(string ConnectionString, CommodityBLL commodity)
+        {
+            BarcodeBLL.DeleteAll(ConnectionString, commodity.ID);
+            foreach (BarcodeBLL barcode in commodity.Barcode ?? new List<BarcodeBLL>())
+            {
+                barcode.ID = 0;
+                barcode.CommodityID = commodity.ID;
+                barcode.ID = (int)BarcodeBLL.Insert(ConnectionString, barcode);
+            }
+        }
+
+        /// <summary>Replaces the saved commodity's pictures with those it holds, each written under Images\code.</summary>
+        internal static void SaveImages(string ConnectionString, CommodityBLL commodity)
+        {
+            CommodityImageBLL.Delete(ConnectionString, commodity.ID);
+            foreach (CommodityImageBLL img in commodity.CommodityImage ?? new List<CommodityImageBLL>())
+            {
+                Directory.CreateDirectory(ImageFolder(commodity.Code));
+                img.CommodityID = commodity.ID;
+                img.ImageName = img.ImageNo + ".jpg";
+                img.ImagePath = Path.Combine(ImageFolder(commodity.Code), img.ImageName);
+                using (Bitmap copy = new Bitmap(img.image)) copy.Save(img.ImagePath, System.Drawing.Imaging.ImageFormat.Jpeg);
+                CommodityImageBLL.Insert(ConnectionString, img);
+            }
+        }
+
+        /// <summary>Deletes the commodity with its pictures, first stock and the rows CommodityBLL.Delete removes.</summary>
+        internal static void DeleteCommodity(string ConnectionString, int id)
+        {
+            CommodityImageBLL.Delete(ConnectionString, id);
+            FirstMojudiBLL.DeleteAll(ConnectionString, id);
+            CommodityBLL.Delete(ConnectionString, id);
         }
 
         /// <summary>
@@ -242,13 +288,7 @@ namespace ShopAcc._02Definition.DefinitionForms
             CommodityBLL.Insert(ConnectionString, commodityBLL);
             Id = commodityBLL.ID;
 
-            BarcodeBLL.DeleteAll(ConnectionString, Id);
-            foreach (BarcodeBLL barcode in commodityBLL.Barcode ?? new List<BarcodeBLL>())
-            {
-                barcode.ID = 0;
-                barcode.CommodityID = Id;
-                barcode.ID = (int)BarcodeBLL.Insert(ConnectionString, barcode);
-            }
+            SaveBarcodes(ConnectionString, commodityBLL);
 
             int docType = new ShopAcc._00Constant.DocType()._ComPrice;
             string today = CommonSetting.GetPersianDate(DateTime.Now);
@@ -263,16 +303,7 @@ namespace ShopAcc._02Definition.DefinitionForms
             if (numQuantity.Value != 0)
                 FirstMojudiBLL.Insert(ConnectionString, new FirstMojudiBLL { CommodityID = Id, Quantity = (float)numQuantity.Value, SalMali = SalMali });
 
-            CommodityImageBLL.Delete(ConnectionString, Id);
-            foreach (CommodityImageBLL img in commodityBLL.CommodityImage ?? new List<CommodityImageBLL>())
-            {
-                Directory.CreateDirectory(ImageFolder(commodityBLL.Code));
-                img.CommodityID = Id;
-                img.ImageName = img.ImageNo + ".jpg";
-                img.ImagePath = Path.Combine(ImageFolder(commodityBLL.Code), img.ImageName);
-                using (Bitmap copy = new Bitmap(img.image)) copy.Save(img.ImagePath, System.Drawing.Imaging.ImageFormat.Jpeg);
-                CommodityImageBLL.Insert(ConnectionString, img);
-            }
+            SaveImages(ConnectionString, commodityBLL);
             return Id;
         }
 
@@ -297,9 +328,7 @@ namespace ShopAcc._02Definition.DefinitionForms
         {
             GetRowID();
             if (Id == 0 || !DefFormTools.AskDelete()) return;
-            CommodityImageBLL.Delete(ConnectionString, Id);
-            FirstMojudiBLL.DeleteAll(ConnectionString, Id);
-            CommodityBLL.Delete(ConnectionString, Id);
+            DeleteCommodity(ConnectionString, Id);
             FillDataGrid(Convert.ToInt32(cmbCommoditySubGroup.SelectedValue));
         }
 
@@ -388,12 +417,12 @@ namespace ShopAcc._02Definition.DefinitionForms
 
         private void btnGroupInsert_Click(object sender, EventArgs e)
         {
-            if (DefFormTools.OpenDefinition("FrmComGroup", ConnectionString, 0)) FillGroup();
+            if (DefFormTools.OpenDefinition(new FrmComGroup(), ConnectionString, 0)) FillGroup();
         }
 
         private void btnGroupEdit_Click(object sender, EventArgs e)
         {
-            if (DefFormTools.OpenDefinition("FrmComGroup", ConnectionString, Convert.ToInt32(cmbCommodityGroup.SelectedValue))) FillGroup();
+            if (DefFormTools.OpenDefinition(new FrmComGroup(), ConnectionString, Convert.ToInt32(cmbCommodityGroup.SelectedValue))) FillGroup();
         }
 
         private void btnGroupDelete_Click(object sender, EventArgs e)
@@ -450,7 +479,7 @@ namespace ShopAcc._02Definition.DefinitionForms
 
         private void btnUnitAdd_Click(object sender, EventArgs e)
         {
-            if (DefFormTools.OpenDefinition("FrmCommodityUnit", ConnectionString, 0)) btnUnitRefresh_Click(sender, e);
+            if (DefFormTools.OpenDefinition(new FrmCommodityUnit(), ConnectionString, 0)) btnUnitRefresh_Click(sender, e);
         }
 
         private void btnUnitRefresh_Click(object sender, EventArgs e)
@@ -460,7 +489,7 @@ namespace ShopAcc._02Definition.DefinitionForms
 
         private void btnSubUnitAdd_Click(object sender, EventArgs e)
         {
-            if (DefFormTools.OpenDefinition("FrmCommodityUnit", ConnectionString, 0)) btnSubUnitRefresh_Click(sender, e);
+            if (DefFormTools.OpenDefinition(new FrmCommodityUnit(), ConnectionString, 0)) btnSubUnitRefresh_Click(sender, e);
         }
 
         private void btnSubUnitRefresh_Click(object sender, EventArgs e)

@@ -27,7 +27,6 @@ namespace ShopAcc._02Definition.DefinitionForms
         List<PersonsBLL> lst = new List<PersonsBLL>();
         PersonsBLL personsBLL = new PersonsBLL();
         FontColorSettingModel fontColor = new FontColorSettingModel();
-        int labelHeigth = FontColorSettingModel.IconLabelHeigth();
         Font gridFont = FontColorSettingModel.GridHeaderFont();
         Font softFont = FontColorSettingModel.SoftFont();
         Font iconFont = FontColorSettingModel.IconFont();
@@ -72,29 +71,8 @@ namespace ShopAcc._02Definition.DefinitionForms
         /// </summary>
         void SetButtons()
         {
-            List<ControlsTableBLL> lstButtons = ControlsTableBLL.GetList(ConnectionString);
-            List<ShortcutModel> lstShortcut = ShortcutModel.GetShortcut();
-            Label[] buttons = { btnInsert, btnEdit, btnDelete, btnRefresh, btnClose, btnOk, btnCancel };
-            ToolStripMenuItem[] items = { tsInsert, tsEdit, tsDelete, tsRefresh, tsClose, tsOk, tsCancel };
-            string[] icons = { IconText.icPlus, IconText.icEdit, IconText.icDelete, IconText.icRefresh, IconText.icClose, IconText.icOk, IconText.icClose };
-            for (int i = 0; i < buttons.Length; i++)
-            {
-                string name = buttons[i].Name;
-                Control pnl = buttons[i].Parent;
-                pnl.Controls[name.Replace("btn", "lbl")].Text = lstButtons.Find(x => x.Name == name).Caption;
-                pnl.Controls[name.Replace("btn", "lbl") + "Shortcut"].Text = lstShortcut.Find(x => x.Name == name).ShortcutCaption;
-                items[i].ShortcutKeys = lstShortcut.Find(x => x.Name == name).Shortcut;
-                buttons[i].Text = icons[i];
-                buttons[i].Font = iconFont;
-                buttons[i].ForeColor = iconColor;
-                foreach (Control lbl in pnl.Controls)
-                    if (lbl != buttons[i]) { lbl.Font = textFont; lbl.Height = labelHeigth; }
-                pnl.Width = buttons[i].Width;
-                if (!IsAdmin)
-                {
-                    buttons[i].Enabled = items[i].Enabled = i == 6 || lstUserAllow.Exists(x => x.ButtonsId == i + 1);
-                }
-            }
+            DefFormTools.SetButtons(ConnectionString, IsAdmin, lstUserAllow, iconColor, new[] { btnInsert, btnEdit, btnDelete, btnRefresh, btnClose, btnOk, btnCancel },
+                new[] { tsInsert, tsEdit, tsDelete, tsRefresh, tsClose, tsOk, tsCancel });
             btnChangeGroup.Font = iconFont;
             lblChangeGroup1.Font = lblChangeGroup2.Font = textFont;
             pnlInsertButton.Height = btnInsert.Height + lblInsert.Height + lblInsertShortcut.Height;
@@ -360,13 +338,13 @@ namespace ShopAcc._02Definition.DefinitionForms
 
         private void btnDiscountPatternAdd_Click(object sender, EventArgs e)
         {
-            if (DefFormTools.OpenDefinition("FrmDiscountPattern", ConnectionString, 0))
+            if (DefFormTools.OpenDefinition(new FrmDiscountPattern(), ConnectionString, 0))
                 FillCombo(cmbDiscountPattern, DiscountPatternBLL.GetList(ConnectionString), "Name", "Id");
         }
 
         private void btnDiscountPatternEdit_Click(object sender, EventArgs e)
         {
-            if (DefFormTools.OpenDefinition("FrmDiscountPattern", ConnectionString, Convert.ToInt32(cmbDiscountPattern.SelectedValue)))
+            if (DefFormTools.OpenDefinition(new FrmDiscountPattern(), ConnectionString, Convert.ToInt32(cmbDiscountPattern.SelectedValue)))
                 FillCombo(cmbDiscountPattern, DiscountPatternBLL.GetList(ConnectionString), "Name", "Id");
         }
 
@@ -379,13 +357,13 @@ namespace ShopAcc._02Definition.DefinitionForms
 
         private void btnAddSemat_Click(object sender, EventArgs e)
         {
-            if (DefFormTools.OpenDefinition("FrmSemat", ConnectionString, 0))
+            if (DefFormTools.OpenDefinition(new FrmSemat(), ConnectionString, 0))
                 FillCombo(cmbSemat, SematBLL.GetList(ConnectionString), "Name", "ID");
         }
 
         private void btnEditSemat_Click(object sender, EventArgs e)
         {
-            if (DefFormTools.OpenDefinition("FrmSemat", ConnectionString, Convert.ToInt32(cmbSemat.SelectedValue)))
+            if (DefFormTools.OpenDefinition(new FrmSemat(), ConnectionString, Convert.ToInt32(cmbSemat.SelectedValue)))
                 FillCombo(cmbSemat, SematBLL.GetList(ConnectionString), "Name", "ID");
         }
 
