@@ -32,19 +32,19 @@ namespace ShopAcc.Tests.Commodity
             return frm;
         }
 
-        static FrmCommodityV1 CommodityForm(out string cs)
+        static T CommodityForm<T>(out string cs) where T : Form, new()
         {
             cs = ShopDb.New();
             int groupId = CommodityGroupBLL.Insert(cs, new CommodityGroupBLL { Name = "لبنیات" });
             CommoditySubGroupBLL.Insert(cs, new CommoditySubGroupBLL { Name = "شیر", CommodityGroupID = groupId });
-            return Open<FrmCommodityV1>(cs);
+            return Open<T>(cs);
         }
 
         [Fact]
         public void CommodityWithTwoBarcodesAndSalePriceIsSavedFoundByBarcodeAndEdited()
         {
             string cs;
-            using (FrmCommodityV1 frm = CommodityForm(out cs))
+            using (FrmCommodityV1 frm = CommodityForm<FrmCommodityV1>(out cs))
             {
                 Click(frm, "btnInsert");
                 Set(frm, "txtName", "شیر کم چرب");
@@ -73,7 +73,7 @@ namespace ShopAcc.Tests.Commodity
         public void BarcodeOfAnotherCommodityIsRefused()
         {
             string cs;
-            using (FrmCommodityV1 frm = CommodityForm(out cs))
+            using (FrmCommodityV1 frm = CommodityForm<FrmCommodityV1>(out cs))
             {
                 Click(frm, "btnInsert");
                 Set(frm, "txtName", "ماست");
@@ -100,6 +100,41 @@ namespace ShopAcc.Tests.Commodity
                 Assert.Equal("بارکد تکراری است", shown);
                 Assert.Equal(0, ((Telerik.WinControls.UI.RadGridView)frm.Controls.Find("radBarcode", true)[0]).RowCount);
             }
+        }
+
+        [Fact]
+        public void CommoditySavedThroughFrmCommodityWithBarcodeAndSalePriceIsFoundByBarcode()
+        {
+            string cs;
+            using (FrmCommodity frm = CommodityForm<FrmCommodity>(out cs))
+            {
+                Click(frm, "btnInsert");
+                Set(frm, "txtName", "پنیر");
+                Set(frm, "txtBarcode", "6260010");
+                Click(frm, "btnBarcodeAdd");
+                Set(frm, "txtSalePrice", "42,000");
+                Click(frm, "btnPriceAdd");
+                Click(frm, "btnOk");
+
+                CommodityBLL saved = CommodityBLL.GetList(cs, "6260010").Single();
+                Assert.Equal("پنیر", saved.Name);
+                Assert.Equal(42000m, saved.SaleTable.Single().Price);
+            }
+        }
+
+        [Fact]
+        public void GroupAddedThroughFrmComGroupTakesTheNextCode()
+        {
+            string cs = ShopDb.New();
+            CommodityGroupBLL.Insert(cs, new CommodityGroupBLL { Name = "لبنیات" });
+            using (FrmComGroup frm = Open<FrmComGroup>(cs))
+            {
+                Set(frm, "txtName", "نوشیدنی");
+                Click(frm, "btnOk");
+                Assert.Equal(DialogResult.OK, frm.DialogResult);
+            }
+            Assert.Equal(new[] { "01", "02" }, CommodityGroupBLL.GetList(cs).OrderBy(x => x.Code).Select(x => x.Code));
+            Assert.Equal("نوشیدنی", CommodityGroupBLL.GetList(cs).Single(x => x.Code == "02").Name);
         }
 
         [Fact]
