@@ -32,7 +32,7 @@ namespace ShopAcc._00Settings.SettingForms
         protected Label lblOk = new Label(), lblOkShortcut = new Label(), lblCancel = new Label(), lblCancelShortcut = new Label();
         protected Panel pnlEditButton = new Panel(), pnlOk = new Panel(), pnlCancel = new Panel();
         protected ToolStripMenuItem tsOk = new ToolStripMenuItem("ذخیره"), tsCancel = new ToolStripMenuItem("انصراف");
-        protected GroupBox gbSetting = new GroupBox();
+        protected Panel gbSetting = new Panel { AutoScroll = true };
         protected Font softFont = FontColorSettingModel.SoftFont();
         protected Font iconFont = FontColorSettingModel.IconFont();
         protected Font textFont = FontColorSettingModel.IconTextFont();

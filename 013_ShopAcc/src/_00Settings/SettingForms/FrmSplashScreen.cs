@@ -10,7 +10,7 @@ namespace ShopAcc._00Settings.SettingForms
         private Timer tmr;
         private Timer textTimer;
         private int colorCount = 0;
-        private PictureBox imgLogo = new PictureBox();
+        private SplashLogo imgLogo = new SplashLogo();
 
         public FrmSplashScreen()
         {
@@ -247,6 +247,18 @@ namespace ShopAcc._00Settings.SettingForms
                 }
                 catch { }
             }
+        }
+    }
+
+    /// <summary>
+    /// The logo box; it loads the frame files by a path with this system's separator, since the picture
+    /// library of Mono takes the Windows backslashes literally (the program's other file access maps them).
+    /// </summary>
+    class SplashLogo : PictureBox
+    {
+        public new void Load(string url)
+        {
+            base.Load(url.Replace('\\', System.IO.Path.DirectorySeparatorChar));
         }
     }
 }
