@@ -69,6 +69,49 @@ namespace ShopAcc.Tests.Settings
             File.Delete(file);
         }
 
+        static FrmSetting OpenSetting(string cs)
+        {
+            var frm = new FrmSetting { ConnectionString = cs, IsAdmin = true, pageName = "gbCashSale" };
+            CommonSetting.FormSetting(frm, frm.contextMenuStrip1);
+            frm.Show();
+            Application.DoEvents();
+            return frm;
+        }
+
+        [Fact]
+        public void CashSaleSettingSavedOnFrmSettingIsReadBackByItsModel()
+        {
+            // FrmSetting saves every page; the setting files it writes are put back as they were.
+            string dir = Path.Combine(Application.StartupPath, "GartaRix");
+            Directory.CreateDirectory(dir);
+            var before = Directory.GetFiles(dir).ToDictionary(f => f, File.ReadAllBytes);
+            try
+            {
+                string cs = ShopDb.New();
+                ShortcutModel.SetDefaultShortcut(cs);
+                var frm = OpenSetting(cs);
+                Find<CheckBox>(frm, "chkIsLeftHand").Checked = true;
+                Find<NumericUpDown>(frm, "numLockTimeCashSale").Value = 20;
+                Assert.True(ClosingMessage(() => frm.contextMenuStrip1.Items[0].PerformClick()));
+                frm.Close();
+
+                var model = CashSaleModel.Get();
+                Assert.True(model.IsLeftHand);
+                Assert.Equal(20, model.LockTime);
+                frm = OpenSetting(cs);
+                Assert.True(Find<CheckBox>(frm, "chkIsLeftHand").Checked);
+                Assert.Equal(20, Find<NumericUpDown>(frm, "numLockTimeCashSale").Value);
+                frm.Close();
+            }
+            finally
+            {
+                foreach (string f in Directory.GetFiles(dir).Where(f => !before.ContainsKey(f)))
+                    File.Delete(f);
+                foreach (var f in before)
+                    File.WriteAllBytes(f.Key, f.Value);
+            }
+        }
+
         static FrmLogin Login(string userName, string pass, out bool refused)
         {
             var frm = new FrmLogin();
