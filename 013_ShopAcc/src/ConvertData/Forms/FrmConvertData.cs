@@ -68,7 +68,7 @@ namespace ShopAcc.ConvertData.Forms
             ShopAcc._00Settings.SettingsBLL.ConnectionBLL x = new ShopAcc._00Settings.SettingsBLL.ConnectionBLL();
             x = ShopAcc._00Settings.SettingsBLL.ConnectionBLL.Get();
             ConnectionString = x.ConnectionString;
-            OldConnectionString = "Data Source=" + x.ServerName + ";Network Library=DBMSSOCN;Initial Catalog=CalsatoShopConv;User ID=sa;Password=YOUR_PASSWORD";
+            OldConnectionString = "Data Source=tcp:" + x.ServerName + ";Initial Catalog=CalsatoShopConv;User ID=sa;Password=YOUR_PASSWORD";
         }
 
         /// <summary>
