@@ -22,16 +22,16 @@ namespace ShopAcc.Tests.Kharid
         {
             // Tafsili 1 is the general account the documents post their own side to.
             AccountTafsiliBLL.Insert(Cs, new AccountTafsiliBLL { Name = "عمومی", Code = "1" });
-            Person = AccountTafsiliBLL.Insert(Cs, new AccountTafsiliBLL { Name = "پخش البرز", Code = "2001" });
+            Person = AccountTafsiliBLL.Insert(Cs, new AccountTafsiliBLL { Name = "پخش البرز", Code = "2001", TafsiliLevel1ID = 7 });
             using (var c = new SqlConnection(Cs))
             {
                 c.Open();
                 new SqlCommand("INSERT INTO Persons (TafsiliID, GroupID, Code, Name, IsActive) VALUES (@t, 0, N'2001', N'پخش البرز', 1)", c)
                 { Parameters = { new SqlParameter("@t", Person) } }.ExecuteNonQuery();
             }
-            Bank = AccountTafsiliBLL.Insert(Cs, new AccountTafsiliBLL { Name = "بانک ملی", Code = "3001" });
+            Bank = AccountTafsiliBLL.Insert(Cs, new AccountTafsiliBLL { Name = "بانک ملی", Code = "3001", TafsiliLevel1ID = 1 });
             BankBLL.Insert(Cs, new BankBLL { TafsiliID = Bank, Name = "بانک ملی", IsActive = true });
-            Anbar = AccountTafsiliBLL.Insert(Cs, new AccountTafsiliBLL { Name = "انبار مرکزی", Code = "4001" });
+            Anbar = AccountTafsiliBLL.Insert(Cs, new AccountTafsiliBLL { Name = "انبار مرکزی", Code = "4001", TafsiliLevel1ID = 8 });
             AnbarBLL.Insert(Cs, new AnbarBLL { TafsiliID = Anbar, Name = "انبار مرکزی", IsActive = true });
             int group = CommodityGroupBLL.Insert(Cs, new CommodityGroupBLL { Name = "لبنیات" });
             int sub = CommoditySubGroupBLL.Insert(Cs, new CommoditySubGroupBLL { CommodityGroupID = group, Name = "شیر" });
