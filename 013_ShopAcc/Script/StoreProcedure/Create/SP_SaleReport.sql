@@ -4,7 +4,7 @@ CREATE PROCEDURE [dbo].[SP_SaleReport]
 AS
 BEGIN
     -- 1/11/12/13: cash sale totals per user (1: one user and type, 11: one user, 12: one type, 13: neither);
-    -- 2: the same without users; 3: per invoice. 4/41: per commodity (41: all types); 5/51: per person; 6/61: per day.
+    -- 2: the same without users; 3: per invoice. 4/41: per commodity (41: all sale types); 5/51: per person; 6/61: per day.
     IF @GetType IN (1, 11, 12, 13, 2)
         SELECT SUM(x.PayablePrice) AS SumSale, SUM(x.CashSum) AS CashPayed, SUM(x.BankSum) AS BankPayed,
             (SELECT u.* FROM UserTable u WHERE @GetType <> 2 AND u.ID = x.UserID FOR JSON PATH) AS UserTable
@@ -40,7 +40,7 @@ BEGIN
         FROM FactorDetail d JOIN Factor f ON f.ID = d.FactorID JOIN DocRefrence h ON h.ID = f.DocRefrenceID
             LEFT JOIN Commodity c ON c.ID = d.CommodityID LEFT JOIN AccountTafsili t ON t.ID = f.TarafTafsiliID
         WHERE h.SalMali = @SalMali AND ISNULL(h.IsDeleted, 0) = 0 AND h.RecordDate >= @FromDateS AND h.RecordDate <= @ToDateS
-          AND (@GetType IN (41, 51, 61) OR f.DocTypeID = @DocTypeID)
+          AND ((@GetType IN (41, 51, 61) AND (f.DocTypeID = 3 OR f.DocTypeID >= 200)) OR f.DocTypeID = @DocTypeID)
         GROUP BY CASE WHEN @GetType IN (4, 41) THEN d.CommodityID WHEN @GetType IN (5, 51) THEN f.TarafTafsiliID ELSE 0 END,
             CASE WHEN @GetType IN (6, 61) THEN h.RecordDate END
         ORDER BY 1 FOR JSON PATH

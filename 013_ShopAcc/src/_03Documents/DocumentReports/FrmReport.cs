@@ -78,6 +78,20 @@ namespace ShopAcc._03Documents.DocumentReports
             set { chosen = value; if (cmbFilter.DataSource != null) cmbFilter.SelectedValue = value; }
         }
 
+        /// <summary>The period as typed, Persian dates "yyyy/MM/dd".</summary>
+        protected string FromDateS { get { return txtFromDate.Text; } }
+        protected string ToDateS { get { return txtToDate.Text; } }
+
+        /// <summary>Each item's values of the properties the columns name.</summary>
+        protected IEnumerable<object[]> Values<T>(IEnumerable<T> items)
+        {
+            var properties = new List<System.Reflection.PropertyInfo>();
+            for (int i = 0; i < columns.Length; i += 2)
+                properties.Add(typeof(T).GetProperty(columns[i].TrimStart('+')));
+            foreach (T item in items ?? new List<T>())
+                yield return properties.ConvertAll(p => p.GetValue(item, null)).ToArray();
+        }
+
         /// <summary>A Persian date "yyyy/MM/dd" at the given time of day.</summary>
         protected static DateTime Miladi(string date, TimeSpan time)
         {
