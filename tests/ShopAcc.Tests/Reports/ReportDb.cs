@@ -26,6 +26,13 @@ namespace ShopAcc.Tests.Reports
         public int Account(string name, int level) =>
             AccountTafsiliBLL.Insert(Cs, new AccountTafsiliBLL { Name = name, Code = name, TafsiliLevel1ID = level });
 
+        public int Commodity(string name, string fastCode)
+        {
+            int group = CommodityGroupBLL.Insert(Cs, new CommodityGroupBLL { Name = name });
+            int sub = CommoditySubGroupBLL.Insert(Cs, new CommoditySubGroupBLL { CommodityGroupID = group, Name = name });
+            return CommodityBLL.Insert(Cs, new CommodityBLL { CommoditySubGroupID = sub, Name = name, FastCode = fastCode, IsActive = true, UnitKind = 3 }).ID;
+        }
+
         /// <summary>A receipt, payment or expense of price to (or from) an account, paid in cash.</summary>
         public void Resid(int docType, string date, int account, int moein, int cash, decimal price)
         {
