@@ -51,6 +51,23 @@ namespace ShopAcc.Tests.Reports
                 Quantity = quantity, SalePrice = price, RowTotalPrice = price * (decimal)quantity, RowPayablePrice = price * (decimal)quantity } });
         }
 
+        /// <summary>A stock document of one row into or out of a warehouse, as the invoice forms store it.</summary>
+        public void Kardex(int docType, string date, int anbar, int commodity, float quantity, decimal price, bool isIn)
+        {
+            var docRef = FrmDocBase.SaveDocRefrence(Cs, SalMali, 1, docType, 0, date, isIn ? "خرید" : "فروش");
+            long id = KardexBLL.Insert(Cs, new KardexBLL { DocRefrenceID = docRef.ID, DocTypeID = docType, Sharh = docRef.Sharh });
+            KardexDetailBLL.InsertList(Cs, new List<KardexDetailBLL> { new KardexDetailBLL { KardexID = id, DetailID = 1, CommodityID = commodity,
+                Quantity = quantity, AnbarTafsiliID = anbar, IsAnbarIn = isIn, Price = price, TotalPrice = price * (decimal)quantity } });
+        }
+
+        public static T Open<T>(T frm, string cs) where T : Form
+        {
+            foreach (var field in new[] { "ConnectionString", "SalMali", "IsAdmin", "UserId" })
+                typeof(T).GetField(field).SetValue(frm, field == "IsAdmin" ? (object)true : field == "UserId" ? (object)1 : field == "SalMali" ? SalMali : cs);
+            frm.Show();
+            return frm;
+        }
+
         public T Open<T>(T frm) where T : FrmReport
         {
             frm.ConnectionString = Cs;
@@ -70,7 +87,7 @@ namespace ShopAcc.Tests.Reports
             Find<Control>(frm, "txtFromDate").Text = from;
             Find<Control>(frm, "txtToDate").Text = to;
             if (filter != null) Find<ComboBox>(frm, "cmbFilter").SelectedValue = filter;
-            ((Telerik.WinControls.UI.RadButton)Find<Control>(frm, "btnRefresh")).PerformClick();
+            Find<Button>(frm, "btnRefresh").PerformClick();
             return (DataTable)frm.radGridView1.DataSource;
         }
 
@@ -80,12 +97,12 @@ namespace ShopAcc.Tests.Reports
         /// Prints, for a registered store, through the report stand-in (no printer here: it writes the text file) and
         /// returns that text.
         /// </summary>
-        public static string Print(FrmReport frm, string template)
+        public static string Print(Form frm, string template)
         {
             string dir = Path.Combine(Path.GetTempPath(), "StiReport");
             var before = Directory.Exists(dir) ? Directory.GetFiles(dir, template + "_*") : new string[0];
             AlriLio.RegData.CustomersBLL.Set(new AlriLio.RegData.CustomersBLL { StoreName = "فروشگاه نمونه" });
-            try { ((Telerik.WinControls.UI.RadButton)Find<Control>(frm, "btnPrint")).PerformClick(); }
+            try { Find<Button>(frm, "btnPrint").PerformClick(); }
             finally { File.Delete(Path.Combine(Application.StartupPath, "Reg.dll")); }
             string text = File.ReadAllText(Directory.GetFiles(dir, template + "_*").Except(before).Single());
             Assert.Contains("فروشگاه نمونه", text);

@@ -1,0 +1,44 @@
+using System.Collections.Generic;
+using System.Linq;
+using ShopAcc._00Constant;
+using ShopAcc._02Definition.DefinitionBLL;
+using ShopAcc._03Documents.DocumentReports.AnbarReports;
+using ShopAcc._03Documents.DocumentReports.ReportBLL;
+using ShopAcc._03Documents.DocumentReports.SaleReports;
+using Xunit;
+
+namespace ShopAcc.Tests.Reports
+{
+    public class StockReportsTests
+    {
+        [Fact]
+        public void CommodityTurnoverStockAndProfit()
+        {
+            var db = new ReportDb();
+            int anbar = db.Account("انبار مرکزی", new TafsiliLevel1Const()._Anbar);
+            AnbarBLL.Insert(db.Cs, new AnbarBLL { TafsiliID = anbar, Name = "انبار مرکزی", IsActive = true });
+            int milk = db.Commodity("شیر", "11");
+            db.Kardex(ReportDb.Type._Kharid, ReportDb.SalMali + "/02/10", anbar, milk, 10, 40000, true);
+            db.Kardex(ReportDb.Type._Sale, ReportDb.SalMali + "/02/11", anbar, milk, 4, 50000, false);
+
+            // opened on one commodity, as the sale forms open it
+            var gardesh = ReportDb.Open(new RptCommodityGardesh { CommodityID = milk }, db.Cs);
+            var rows = (List<AnbarReportBLL>)gardesh.radGridView1.DataSource;
+            Assert.Equal(new[] { 10.0, 6.0 }, rows.Select(x => x.Mande));
+            Assert.Equal("انبار مرکزی", gardesh.radGridView1.Rows[0].Cells["AnbarName"].Value);
+            Assert.Contains("انبار مرکزی", ReportDb.Print(gardesh, "CommodityGardesh"));
+            gardesh.Dispose();
+
+            var sood = ReportDb.Open(new rptCommoditySood { CommodityID = milk }, db.Cs);
+            rows = (List<AnbarReportBLL>)sood.radGridView1.DataSource;
+            Assert.Equal(40000m, rows.Last().Sood);
+            sood.Dispose();
+
+            var mojudi = ReportDb.Open(new RptMojudi(), db.Cs);
+            ReportDb.Find<System.Windows.Forms.Button>(mojudi, "btnPreview").PerformClick();
+            rows = (List<AnbarReportBLL>)mojudi.radGridView1.DataSource;
+            Assert.Equal(6.0, rows.Single().Mande);
+            mojudi.Dispose();
+        }
+    }
+}
