@@ -34,6 +34,11 @@ namespace ShopAcc.Tests.Reports
             Assert.Equal(40000m, rows.Last().Sood);
             sood.Dispose();
 
+            var total = ReportDb.Open(new rptCommoditySoodTotal(), db.Cs);
+            ReportDb.Find<System.Windows.Forms.Button>(total, "btnRefresh").PerformClick();
+            Assert.Equal(40000m, ((List<AnbarReportBLL>)total.radGridView1.DataSource).Single().Sood);
+            total.Dispose();
+
             var mojudi = ReportDb.Open(new RptMojudi(), db.Cs);
             ReportDb.Find<System.Windows.Forms.Button>(mojudi, "btnPreview").PerformClick();
             rows = (List<AnbarReportBLL>)mojudi.radGridView1.DataSource;
