@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using AlriLio.RegData;
 using ShopAcc._00Settings.SettingsBLL;
 using ShopAcc._02Definition.DefinitionBLL;
 using ShopAcc._03Documents.DocumentsBLL;
@@ -25,18 +26,22 @@ namespace ShopAcc.Tests.SaleCash
             Commodity("نان", "6260000000028", 20000m);
             CashBLL.Insert(cs, new CashBLL { TafsiliID = cashTafsili, Name = "صندوق 1", IsActive = true });
             posId = PosBLL.Insert(cs, new PosBLL { Name = "ملت", BankTafsiliID = 3201, PosCompany = 0, SendProtocol = 0, IPAddress = "127.0.0.1", LanPortNo = 1024, IsActive = true });
-            CashSaleModel.Set(new CashSaleModel { ColumnCount = 4, IsPrinterOn = true, IsPrintFish = true });
+            CashSaleModel.Set(new CashSaleModel { ColumnCount = 4, IsPrinterOn = true, IsPrintFish = true, AutoNewFactor = true });
             // The first group holds a cash button and a terminal button, as the screen's menus set them.
             SaleCashGroupBLL.SetDefault();
             var groups = SaleCashGroupBLL.Get();
             groups[0].SaleCashSubGroup[0].ItemType = "Cash"; groups[0].SaleCashSubGroup[0].ItemId = cashTafsili; groups[0].SaleCashSubGroup[0].ItemName = "نقد";
             groups[0].SaleCashSubGroup[1].ItemType = "Pos"; groups[0].SaleCashSubGroup[1].ItemId = posId; groups[0].SaleCashSubGroup[1].ItemName = "کارت";
             SaleCashGroupBLL.Set(groups);
+            CustomersBLL.Set(new CustomersBLL { StoreName = "فروشگاه نمونه" }); // the licensed store, as the program starts with
+            ShortcutModel.SetDefaultShortcut(cs);
+            FontColorSettingModel.FontColorDefault();
         }
 
         public void Dispose()
         {
             File.Delete(Path.Combine(Application.StartupPath, "SaleCash.dll"));
+            File.Delete(Path.Combine(Application.StartupPath, "Reg.dll"));
             File.Delete(Path.Combine(Application.StartupPath, "GartaRix", "CashSale.stn"));
         }
 
