@@ -41,8 +41,8 @@ namespace ShopAcc.Tests.Scales21
 
                 // Only the first receipt reaches the cash desk.
                 string today = CommonSetting.GetPersianDate(DateTime.Now);
-                var docRef = FrmDocBase.SaveDocRefrence(cs, today.Substring(0, 4), 1, 2, 0, today, "فاکتور فروش");
-                long factorId = FactorBLL.Insert(cs, new FactorBLL { DocRefrenceID = docRef.ID, DocTypeID = 2, FactorDate = today, PayablePrice = 50000m, ScaleId = "1", receiptNumber = "1" });
+                var docRef = FrmDocBase.SaveDocRefrence(cs, today.Substring(0, 4), 1, 201, 0, today, "فاکتور فروش");
+                long factorId = FactorBLL.Insert(cs, new FactorBLL { DocRefrenceID = docRef.ID, DocTypeID = 201, FactorDate = today, PayablePrice = 50000m, ScaleId = "1", receiptNumber = "1" });
                 FactorDetailBLL.InsertList(cs, new List<FactorDetailBLL> { new FactorDetailBLL { FactorID = factorId, DetailID = 1, CommodityID = com.ID, Quantity = 1.25f, SalePrice = 40000m, RowTotalPrice = 50000m, RowPayablePrice = 50000m } });
 
                 var frm = new FrmCasComparisonReport { ConnectionString = cs, IsAdmin = true, UserId = 1 };
