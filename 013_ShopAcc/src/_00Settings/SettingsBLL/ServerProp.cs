@@ -7,7 +7,8 @@ namespace ShopAcc._00Settings.SettingsBLL
     /// </summary>
     public class ServerProp
     {
-        public static string WebDataSource = "203.0.113.10";
+        // The web server is this machine unless SHOPACC_LICENCE_SERVER names another ("host" or "host,port").
+        public static string WebDataSource = System.Environment.GetEnvironmentVariable("SHOPACC_LICENCE_SERVER") ?? "127.0.0.1";
         public static string WebInitialCatalog = "vendor_accounting";
         public static string WebUserId = "<web-user-id>";
         public static string WebPassword = "<web-password>";

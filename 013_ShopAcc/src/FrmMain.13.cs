@@ -1,0 +1,203 @@
+using ShopAcc._00Settings.SettingForms;
+using ShopAcc._00Settings.SettingsBLL;
+using ShopAcc._01System.SystemBLL;
+using ShopAcc._02Definition.DefinitionBLL;
+using System;
+using System.Data.SqlClient;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using Telerik.WinControls.UI;
+
+namespace ShopAcc
+{
+    /// <summary>
+    /// The main window's start-up helpers: the connection, the settings it reads, the look, and the
+    /// database update.
+    /// </summary>
+    public partial class FrmMain
+    {
+        /// <summary>
+        /// Reads the stored connection (a new installation names the database on this machine) and the
+        /// year and user the login chose. A database that does not exist yet is created by the program's
+        /// own path and marked for the update. True when the database answers.
+        /// </summary>
+        bool GetConnection()
+        {
+            ConnectionBLL conn = ConnectionBLL.Get();
+            ConnectionString = conn.ConnectionString;
+            WebConnectionString = "Data Source=tcp:" + ServerProp.WebDataSource + ";Initial Catalog=" + ServerProp.WebInitialCatalog + ";User ID=" + ServerProp.WebUserId + ";Password=" + ServerProp.WebPassword;
+            SiteConnectionString = new SqlConnectionStringBuilder(ConnectionString) { InitialCatalog = conn.SiteDatabaseName }.ConnectionString;
+            systemSettingModel = SystemSettingModel.Get() ?? new SystemSettingModel();
+            SalMali = systemSettingModel.SalMali.ToString();
+            if (systemSettingModel.UserId != 0) UserId = systemSettingModel.UserId;
+            try
+            {
+                if (!DatabaseExists(conn.DatabaseName))
+                {
+                    UpdateDataBase.CreateDatabase(new SqlConnectionStringBuilder(ConnectionString) { InitialCatalog = "master" }.ConnectionString, conn.DatabaseName);
+                    SoftwareUpdateBLL.Set(new SoftwareUpdateBLL { IsDatabaseUpdated = false });
+                }
+                UserTableBLL user = UserTableBLL.GetList(ConnectionString).Find(x => x.ID == UserId);
+                if (user != null) IsAdmin = user.IsAdmin;
+                return true;
+            }
+            catch
+            {
+                return false;
+            }
+        }
+
+        bool DatabaseExists(string databaseName)
+        {
+            using (SqlConnection conn = new SqlConnection(new SqlConnectionStringBuilder(ConnectionString) { InitialCatalog = "master" }.ConnectionString))
+            {
+                conn.Open();
+                SqlCommand cmd = new SqlCommand("SELECT COUNT(*) FROM sys.databases WHERE name = @name", conn);
+                cmd.Parameters.AddWithValue("@name", databaseName);
+                return Convert.ToInt32(cmd.ExecuteScalar()) > 0;
+            }
+        }
+
+        /// <summary>
+        /// Brings the database up to this version: tables and columns, the site database, and the
+        /// screens, controls and their designs the permission lists name.
+        /// </summary>
+        void UpdateDBase()
+        {
+            UpdateDataBase.UpdateDB(ConnectionString);
+            UpdateDataBase.UpdateSiteDB(SiteConnectionString);
+            FormsTableBLL.AddForms(ConnectionString);
+            ControlsTableBLL.AddControls(ConnectionString);
+            FormDesignBLL.FormControlsAdd(ConnectionString);
+            systemBll.IsDatabaseUpdated = true;
+            SoftwareUpdateBLL.Set(systemBll);
+        }
+
+        /// <summary>The system settings and the cheque alert periods they give.</summary>
+        void GetSystemSetting()
+        {
+            systemSettingModel = SystemSettingModel.Get() ?? new SystemSettingModel();
+            LimitDayIn = systemSettingModel.CheckAlertInDay;
+            LimitDayOut = systemSettingModel.CheckAlertOutDay;
+        }
+
+        void GetScreenRes()
+        {
+            Rectangle area = Screen.PrimaryScreen.WorkingArea;
+            deskWidth = area.Width;
+            deskHeight = area.Height;
+        }
+
+        /// <summary>Who is signed in, the year and the date, and the shop's phone, in the top bar.</summary>
+        void SetUpInfo()
+        {
+            UserTableBLL user = UserTableBLL.GetList(ConnectionString).Find(x => x.ID == UserId);
+            lblUserName.Text = user != null ? user.Name : "";
+            lblSalMali.Text = SalMali;
+            lblDate.Text = now;
+            lblTime.Text = DateTime.Now.ToString("HH:mm");
+            try
+            {
+                customersBLL = AlriLio.RegData.CustomersBLL.Get();
+                lblCompanyPhone.Text = customersBLL.Phone;
+            }
+            catch
+            {
+                lblCompanyPhone.Text = "";
+            }
+        }
+
+        /// <summary>The screens' button designs, stored with the screens when the table is still empty.</summary>
+        void SetReportFormDesign()
+        {
+            try
+            {
+                if (FormDesignBLL.GetList(ConnectionString).Count == 0) FormDesignBLL.FormControlsAdd(ConnectionString);
+            }
+            catch
+            {
+            }
+        }
+
+        /// <summary>The layout files and shortcuts the sale screens read, written where none are stored yet.</summary>
+        void SetModels()
+        {
+            _03Documents.DocumentsBLL.SaleCashGroupBLL.SetDefault();
+            _03Documents.DocumentsBLL.SaleCashGroupBLL.SetDefaultKiosk();
+            try
+            {
+                ShortcutModel.SetDefaultShortcut(ConnectionString);
+            }
+            catch
+            {
+            }
+        }
+
+        /// <summary>Day or night theme and the colours the opened forms are given.</summary>
+        void SetMode()
+        {
+            FontColorSettingModel fontColor = FontColorSettingModel.GetFontColor() ?? new FontColorSettingModel();
+            IsNightMode = fontColor.IsNightMode;
+            ThemeName = IsNightMode ? FontColorSettingModel.NightModeTheme : FontColorSettingModel.DayModeTheme;
+            iconColor = FontColorSettingModel.GetIconColor();
+            iconHoverColor = FontColorSettingModel.GetIconHoverColor();
+            enterBackColor = IsNightMode ? Color.FromArgb(70, 70, 70) : Color.LightYellow;
+            leaveBackColor = IsNightMode ? Color.FromArgb(45, 45, 48) : Color.White;
+            enterForeColor = IsNightMode ? Color.White : Color.Black;
+            leaveForeColor = IsNightMode ? Color.Gainsboro : Color.Black;
+            FormBackColor = IsNightMode ? Color.FromArgb(37, 37, 38) : Color.WhiteSmoke;
+            cmbBackColor = leaveBackColor;
+            btnPaintColor = btnPrevewColor = btnPrintColor = btnSearchComColor = iconColor;
+            btnCloseColor = Color.IndianRed;
+            IsBorder = !IsNightMode;
+        }
+
+        /// <summary>Background picture "01".."08" from the Background folder beside the program.</summary>
+        void SetBackground(string code)
+        {
+            string file = Path.Combine(Application.StartupPath, "Background", code + ".png");
+            if (File.Exists(file)) BackgroundImage = Image.FromFile(file);
+        }
+
+        void SetMenuFont()
+        {
+            menuStrip1.Font = menuFont;
+            foreach (RadMenuItem item in menuStrip1.Items) item.Font = menuFont;
+        }
+
+        /// <summary>Received and issued cheques due within the alert periods, shown in the desktop alert.</summary>
+        void ShowAlert()
+        {
+            string today = CommonSetting.GetPersianDate(DateTime.Now);
+            string lastIn = CommonSetting.GetPersianDate(DateTime.Now.AddDays(LimitDayIn));
+            string lastOut = CommonSetting.GetPersianDate(DateTime.Now.AddDays(LimitDayOut));
+            checkListIn = checkListIn.FindAll(x => !x.IsVosul && string.CompareOrdinal(x.CheckDate, today) >= 0 && string.CompareOrdinal(x.CheckDate, lastIn) <= 0);
+            checkListOut = checkListOut.FindAll(x => !x.IsVosul && string.CompareOrdinal(x.CheckDate, today) >= 0 && string.CompareOrdinal(x.CheckDate, lastOut) <= 0);
+            if (checkListIn.Count == 0 && checkListOut.Count == 0) return;
+            radDesktopAlert1.CaptionText = "سررسید چک";
+            radDesktopAlert1.ContentText = "چک های دریافتی: " + checkListIn.Count + "\nچک های پرداختی: " + checkListOut.Count;
+            radDesktopAlert1.Show();
+        }
+
+        /// <summary>Restores a backup file the user picks over the current database; the program closes after it.</summary>
+        void Restore()
+        {
+            OpenFileDialog dialog = new OpenFileDialog { Filter = "Backup (*.bak)|*.bak|All files (*.*)|*.*" };
+            if (dialog.ShowDialog() != DialogResult.OK) return;
+            ConnectionBLL conn = ConnectionBLL.Get();
+            UpdateDataBase.RestoreBackup(conn.ServerName, conn.DatabaseName, dialog.FileName);
+            FrmMessageOk frmMessage = new FrmMessageOk();
+            frmMessage.message = "بازیابی اطلاعات با موفقیت انجام شد؛ برنامه بسته می شود";
+            frmMessage.caption = "بازیابی";
+            frmMessage.font = softFont;
+            frmMessage.iconText = "info-circle";
+            frmMessage.iconColor = iconColor;
+            frmMessage.iconHoverColor = iconHoverColor;
+            CommonSetting.FormSetting(frmMessage);
+            frmMessage.ShowDialog();
+            IsUpdate = true;
+            Application.Exit();
+        }
+    }
+}
