@@ -92,7 +92,7 @@ namespace ShopAcc {
         /// permissions for the chosen user and year. Any other result exits the application.
         /// </summary>
         private void btnUserChange_Click(object sender,EventArgs e) {
-            FrmLogin frmLogin = new FrmLogin();
+            _01System.SystemForms.FrmLogin frmLogin = new _01System.SystemForms.FrmLogin();
             frmLogin.HowOpen = "Edit";
             frmLogin.ShowDialog();
             if(frmLogin.DialogResult == System.Windows.Forms.DialogResult.OK) {
