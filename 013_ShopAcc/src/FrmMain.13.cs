@@ -2,6 +2,7 @@ using ShopAcc._00Settings.SettingForms;
 using ShopAcc._00Settings.SettingsBLL;
 using ShopAcc._01System.SystemBLL;
 using ShopAcc._02Definition.DefinitionBLL;
+using ShopAcc._03Documents.DocumentsBLL;
 using System;
 using System.Data.SqlClient;
 using System.Drawing;
@@ -74,12 +75,16 @@ namespace ShopAcc
             SoftwareUpdateBLL.Set(systemBll);
         }
 
-        /// <summary>The system settings and the cheque alert periods they give.</summary>
+        /// <summary>The system settings with the cheque alert periods they give, and the cheques still open:
+        /// received ones not collected, issued ones not cleared.</summary>
         void GetSystemSetting()
         {
             systemSettingModel = SystemSettingModel.Get() ?? new SystemSettingModel();
             LimitDayIn = systemSettingModel.CheckAlertInDay;
             LimitDayOut = systemSettingModel.CheckAlertOutDay;
+            checkListIn = CheckBLL.Current(CheckBLL.GetList(ConnectionString, false))
+                .FindAll(x => x.State == 0 || x.State == 54 || x.State == 55 || x.State == 57).ConvertAll<ResidDetailBLL>(x => x);
+            checkListOut = CheckBLL.Current(CheckBLL.GetList(ConnectionString, true)).FindAll(x => x.State == 0).ConvertAll<ResidDetailBLL>(x => x);
         }
 
         void GetScreenRes()
@@ -166,17 +171,17 @@ namespace ShopAcc
             foreach (RadMenuItem item in menuStrip1.Items) item.Font = menuFont;
         }
 
-        /// <summary>Received and issued cheques due within the alert periods, shown in the desktop alert.</summary>
+        /// <summary>The open cheques due within the alert periods, counted in the desktop alert.</summary>
         void ShowAlert()
         {
             string today = CommonSetting.GetPersianDate(DateTime.Now);
             string lastIn = CommonSetting.GetPersianDate(DateTime.Now.AddDays(LimitDayIn));
             string lastOut = CommonSetting.GetPersianDate(DateTime.Now.AddDays(LimitDayOut));
-            checkListIn = checkListIn.FindAll(x => !x.IsVosul && string.CompareOrdinal(x.CheckDate, today) >= 0 && string.CompareOrdinal(x.CheckDate, lastIn) <= 0);
-            checkListOut = checkListOut.FindAll(x => !x.IsVosul && string.CompareOrdinal(x.CheckDate, today) >= 0 && string.CompareOrdinal(x.CheckDate, lastOut) <= 0);
-            if (checkListIn.Count == 0 && checkListOut.Count == 0) return;
+            int dueIn = checkListIn.FindAll(x => string.CompareOrdinal(x.CheckDate, today) >= 0 && string.CompareOrdinal(x.CheckDate, lastIn) <= 0).Count;
+            int dueOut = checkListOut.FindAll(x => string.CompareOrdinal(x.CheckDate, today) >= 0 && string.CompareOrdinal(x.CheckDate, lastOut) <= 0).Count;
+            if (dueIn == 0 && dueOut == 0) return;
             radDesktopAlert1.CaptionText = "سررسید چک";
-            radDesktopAlert1.ContentText = "چک های دریافتی: " + checkListIn.Count + "\nچک های پرداختی: " + checkListOut.Count;
+            radDesktopAlert1.ContentText = "چک های دریافتی: " + dueIn + "\nچک های پرداختی: " + dueOut;
             radDesktopAlert1.Show();
         }
 
