@@ -49,7 +49,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
         int deliveryTafsiliID = 0;
         string now = CommonSetting.GetPersianDate(DateTime.Now);
         bool EditMode = false;
-        bool IsOn = false;
+        public static bool IsOn = false;
         bool IsPrinterOn = false;
         bool IsMovaghat = false;
         bool IsScaleMovaghat = false;
