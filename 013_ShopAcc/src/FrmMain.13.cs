@@ -30,33 +30,29 @@ namespace ShopAcc
             WebConnectionString = "Data Source=tcp:" + ServerProp.WebDataSource + ";Initial Catalog=" + ServerProp.WebInitialCatalog + ";User ID=" + ServerProp.WebUserId + ";Password=" + ServerProp.WebPassword;
             SiteConnectionString = new SqlConnectionStringBuilder(ConnectionString) { InitialCatalog = conn.SiteDatabaseName }.ConnectionString;
             systemSettingModel = SystemSettingModel.Get() ?? new SystemSettingModel();
-            SalMali = systemSettingModel.SalMali.ToString();
             if (systemSettingModel.UserId != 0) UserId = systemSettingModel.UserId;
             try
             {
-                if (!DatabaseExists(conn.DatabaseName))
+                try
                 {
+                    using (SqlConnection db = new SqlConnection(ConnectionString)) db.Open();
+                }
+                catch (SqlException ex) when (ex.Number == 4060)
+                {
+                    // 4060: the server answers but has no such database.
                     UpdateDataBase.CreateDatabase(new SqlConnectionStringBuilder(ConnectionString) { InitialCatalog = "master" }.ConnectionString, conn.DatabaseName);
                     SoftwareUpdateBLL.Set(new SoftwareUpdateBLL { IsDatabaseUpdated = false });
                 }
                 UserTableBLL user = UserTableBLL.GetList(ConnectionString).Find(x => x.ID == UserId);
                 if (user != null) IsAdmin = user.IsAdmin;
+                // The login keeps the year's ID; the forms are given its text.
+                SalMaliBLL year = SalMaliBLL.GetList(ConnectionString).Find(x => x.ID == systemSettingModel.SalMali);
+                if (year != null) SalMali = year.SalMali;
                 return true;
             }
             catch
             {
                 return false;
-            }
-        }
-
-        bool DatabaseExists(string databaseName)
-        {
-            using (SqlConnection conn = new SqlConnection(new SqlConnectionStringBuilder(ConnectionString) { InitialCatalog = "master" }.ConnectionString))
-            {
-                conn.Open();
-                SqlCommand cmd = new SqlCommand("SELECT COUNT(*) FROM sys.databases WHERE name = @name", conn);
-                cmd.Parameters.AddWithValue("@name", databaseName);
-                return Convert.ToInt32(cmd.ExecuteScalar()) > 0;
             }
         }
 

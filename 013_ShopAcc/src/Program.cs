@@ -16,7 +16,6 @@ namespace ShopAcc
         static void Main()
         {
             Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
             new FrmSplashScreen().ShowDialog();
 
             string answer;
