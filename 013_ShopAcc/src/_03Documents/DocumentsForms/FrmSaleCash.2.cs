@@ -12,7 +12,7 @@ using ShopAcc._00Settings.SettingsBLL;
 
 namespace ShopAcc._03Documents.DocumentsForms
 {
-    public partial class FrmSaleCash : Telerik.WinControls.UI.RadForm
+    public partial class FrmSaleCash : FrmSaleScreen
     {
         /// <summary>
         /// The sizes below build on each other. Label heights must be set before the panel heights

@@ -18,7 +18,7 @@ using ShopAcc._04Scales.CasScale;
 
 namespace ShopAcc._03Documents.DocumentsForms
 {
-    public partial class FrmSaleCash : RadForm
+    public partial class FrmSaleCash : FrmSaleScreen
     {
         /// <summary>
         /// Handles the 24-character receipt barcode of a CAS scale. The scale's sale is looked up

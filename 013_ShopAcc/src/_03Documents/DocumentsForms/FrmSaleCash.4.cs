@@ -18,7 +18,7 @@ using Telerik.WinControls.Enumerations;
 
 namespace ShopAcc._03Documents.DocumentsForms
 {
-    public partial class FrmSaleCash : RadForm
+    public partial class FrmSaleCash : FrmSaleScreen
     {
         #region ToolStrip events
 

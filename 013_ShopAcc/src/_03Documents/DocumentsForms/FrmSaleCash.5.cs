@@ -17,7 +17,7 @@ using ShopAcc._05PcPos.Sepehr;
 
 namespace ShopAcc._03Documents.DocumentsForms
 {
-    public partial class FrmSaleCash : Telerik.WinControls.UI.RadForm
+    public partial class FrmSaleCash : FrmSaleScreen
     {
         #region safar
         /// <summary>

@@ -23,7 +23,7 @@ using PcPosClassLibrary;
 
 namespace ShopAcc._03Documents.DocumentsForms
 {
-    public partial class FrmSaleCash : RadForm
+    public partial class FrmSaleCash : FrmSaleScreen
     {
         /// <summary>
         /// Settles one sale across two tenders: posPrice goes to the terminal chosen by posID and

@@ -7,7 +7,7 @@ using ShopAcc._00Settings.SettingsBLL;
 
 namespace ShopAcc._03Documents.DocumentsForms
 {
-    public partial class FrmSaleCash : Telerik.WinControls.UI.RadForm
+    public partial class FrmSaleCash : FrmSaleScreen
     {
         /// <summary>
         /// Takes the combined cash-and-card payment for the current invoice. The card part goes to

@@ -24,7 +24,7 @@ using Sadad.PcPos.Core;
 
 namespace ShopAcc._03Documents.DocumentsForms
 {
-    public partial class FrmSaleCash : RadForm
+    public partial class FrmSaleCash : FrmSaleScreen
     {
         void SetDiscount(int itemId)
         {

@@ -22,7 +22,7 @@ namespace ShopAcc._03Documents.DocumentsForms
     /// The point-of-sale screen's state, its saving of the sale (factor, kardex, document and
     /// receipt under one DocRefrence), its button panels and the handlers its designer wires.
     /// </summary>
-    public partial class FrmSaleCash : RadForm
+    public partial class FrmSaleCash : FrmSaleScreen
     {
         #region Variable
         public string ConnectionString = "";

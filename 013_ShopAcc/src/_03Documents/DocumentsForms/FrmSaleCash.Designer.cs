@@ -1,6 +1,6 @@
 namespace ShopAcc._03Documents.DocumentsForms
 {
-    public partial class FrmSaleCash : Telerik.WinControls.UI.RadForm
+    public partial class FrmSaleCash : FrmSaleScreen
     {
         private void InitializeComponent()
         {

@@ -13,7 +13,7 @@ using PcPosClassLibrary;
 
 namespace ShopAcc._03Documents.DocumentsForms
 {
-    public partial class FrmSaleCash : RadForm
+    public partial class FrmSaleCash : FrmSaleScreen
     {
         #region پارسیان
         /// <summary>

@@ -5,7 +5,7 @@ using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;
 namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 {
-    public partial class FrmSaleRestaurant : RadForm
+    public partial class FrmSaleRestaurant : FrmSaleRestaurantBase
     {
         /// <summary>
         /// Opens the description dialog for the current invoice and, on OK, stores the edited text

@@ -15,7 +15,7 @@ using Telerik.WinControls.UI;
 
 namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 {
-    public partial class FrmSaleRestaurant : Telerik.WinControls.UI.RadForm
+    public partial class FrmSaleRestaurant : FrmSaleRestaurantBase
     {
         private void ComSearch(string searchText)
         {

@@ -13,7 +13,7 @@ using ShopAcc._03Documents.Restaurant.RestaurantBLL;
 
 namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 {
-    public partial class FrmSaleRestaurant : Telerik.WinControls.UI.RadForm
+    public partial class FrmSaleRestaurant : FrmSaleRestaurantBase
     {
         //Initial Method
         #region Control Icon

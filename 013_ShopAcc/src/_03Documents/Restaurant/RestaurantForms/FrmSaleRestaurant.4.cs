@@ -5,7 +5,7 @@ using ShopAcc._03Documents.DocumentsBLL;
 
 namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 {
-    public partial class FrmSaleRestaurant : Telerik.WinControls.UI.RadForm
+    public partial class FrmSaleRestaurant : FrmSaleRestaurantBase
     {
         void FillRow()
         {

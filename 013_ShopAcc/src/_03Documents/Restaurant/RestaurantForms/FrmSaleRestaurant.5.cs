@@ -14,7 +14,7 @@ using ShopAcc._03Documents.Restaurant.RestaurantBLL;
 
 namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 {
-    public partial class FrmSaleRestaurant : RadForm
+    public partial class FrmSaleRestaurant : FrmSaleRestaurantBase
     {
         /// <summary>
         /// The Persons, Bank, Cash and Anbar handlers differ only in ItemType. The button captions

@@ -13,7 +13,7 @@ using Telerik.WinControls.UI;
 
 namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 {
-    public partial class FrmSaleRestaurant : RadForm
+    public partial class FrmSaleRestaurant : FrmSaleRestaurantBase
     {
         #region Setting Methode
 

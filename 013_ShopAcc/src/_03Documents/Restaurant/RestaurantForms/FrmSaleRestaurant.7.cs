@@ -31,7 +31,7 @@ using Sadad.PcPos.Core ;
 
 namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 {
-    public partial class FrmSaleRestaurant : Telerik.WinControls.UI.RadForm
+    public partial class FrmSaleRestaurant : FrmSaleRestaurantBase
     {
         #region Methods
 

@@ -31,7 +31,7 @@ using ShopAcc._05PcPos.SamanKish;
 namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 {
     #region _00_New
-    public partial class FrmSaleRestaurant : RadForm
+    public partial class FrmSaleRestaurant : FrmSaleRestaurantBase
     {
         #region _01 Defualt
         #region __00 _SetTotalPayed

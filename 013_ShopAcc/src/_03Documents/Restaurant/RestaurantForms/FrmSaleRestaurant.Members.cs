@@ -16,7 +16,7 @@ using Telerik.WinControls.UI;
 namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 {
     /// <summary>The restaurant sale screen: the members its other pieces share, and the save, settlement and slips.</summary>
-    public partial class FrmSaleRestaurant : RadForm
+    public partial class FrmSaleRestaurant : FrmSaleRestaurantBase
     {
         public FrmSaleRestaurant()
         {
@@ -24,85 +24,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
         }
 
         #region Variable
-        public string ConnectionString = "";
-        public bool IsAdmin = false;
-        public bool isMain = false;
-        public int UserId = 5;
-        public string SalMali = "";
-        public bool IsBorder = false;
-        public Color iconColor, iconHoverColor, enterBackColor, leaveBackColor, enterForeColor, leaveForeColor;
-        public Color FormBackColor, btnCloseColor, btnPaintColor, btnPrevewColor, btnPrintColor, btnSearchComColor, cmbBackColor;
-        public List<UserAllowBLL> lstUserAllow = new List<UserAllowBLL>();
-
-        DocRefrenceBLL docRef = new DocRefrenceBLL();
-        FactorBLL factorBLL = new FactorBLL { FactorDetail = new List<FactorDetailBLL>() };
-        FactorDetailBLL factorDetailBLL = new FactorDetailBLL();
-        RestaurantModel settingModel = new RestaurantModel();
-        FishPrinterModel fishPrinterSetting = new FishPrinterModel();
-        FontColorSettingModel fontColor = new FontColorSettingModel();
-        MoeinConst moein = new MoeinConst();
-        DocType docType = new DocType();
-        int detailId = 0;
-        int OrderYear = 0;
-        int OrderDay = 0;
-        int CurrentComId = 0;
-        int deliveryTafsiliID = 0;
-        string now = CommonSetting.GetPersianDate(DateTime.Now);
-        bool EditMode = false;
         public static bool IsOn = false;
-        bool IsPrinterOn = false;
-        bool IsMovaghat = false;
-        bool IsScaleMovaghat = false;
-        List<FactorBLL> lstMovaghat = new List<FactorBLL>();
-        List<FactorBLL> lstScaleMovaghat = new List<FactorBLL>();
-        List<CasTotalBarcode> lstCasBarcode = new List<CasTotalBarcode>();
-        List<PersonsBLL> persons = new List<PersonsBLL>();
-        List<ControlsTableBLL> lstButtons = new List<ControlsTableBLL>();
-
-        // the quick-sale buttons
-        List<SaleCashGroupBLL> buttonList = new List<SaleCashGroupBLL>();
-        SaleCashGroupBLL buttonBll = new SaleCashGroupBLL();
-        List<RadButton> GroupButtons = new List<RadButton>();
-        List<RadButton> SubGroupButtons = new List<RadButton>();
-        int groupId = 0;
-        int subGroupId = 0;
-        int columnCount = 4;
-
-        // halls, tables and their reservations
-        List<HallsBLL> lstHalls = new List<HallsBLL>();
-        List<RadButton> HallsButtons = new List<RadButton>();
-        List<RadButton> HallTablesButtons = new List<RadButton>();
-        List<Panel> lstBasePanel = new List<Panel>();
-        List<Label> lstPersonsName = new List<Label>();
-        List<ReservasionBLL> lstReserve = new List<ReservasionBLL>();
-        List<ReservasionBLL> lstNewReserve = new List<ReservasionBLL>();
-        int hallsId = 0;
-        int hallTablesId = 0;
-        int hallTablesColumnCount = 4;
-        Timer reservasionTimer = new Timer();
-
-        // card terminals
-        BehpardakhtPay BehpardakhtResult = new BehpardakhtPay();
-        Intek.PcPosLibrary.PCPOS pcpos = new Intek.PcPosLibrary.PCPOS();
-        Sadad.PcPos.Core.PcPosBusiness SadadPcPos;
-        PcPosClassLibrary.PCPOS pasarghadPos;
-        string NovinAmount = "", novinPayKind = "", novinCashPrice = "";
-        int NovinPosId = 0, novinCashTafsiliID = 0;
-        string ParsianAmount = "", ParsianPayKind = "", ParsianCashPrice = "";
-        int ParsianPosId = 0, ParsianCashTafsiliID = 0;
-        string PasarghadAmount = "", PasarghadPayKind = "", PasarghadCashPrice = "";
-        int PasarghadPosId = 0, PasarghadCashTafsiliID = 0;
-        string SadadAmount = "", SadadPayKind = "", SadadCashPrice = "";
-        int SadadPosId = 0, SadadCashTafsiliID = 0;
-
-        int labelHeigth = FontColorSettingModel.IconLabelHeigth();
-        Font softFont = FontColorSettingModel.SoftFont();
-        Font iconFont = FontColorSettingModel.IconFont();
-        Font textFont = FontColorSettingModel.IconTextFont();
-        Font textFontSmall = FontColorSettingModel.IconTextFont();
-        Font gridFont = FontColorSettingModel.SoftFont();
-        Font captionFont = FontColorSettingModel.SoftFont();
-        Font bigFont = FontColorSettingModel.SoftFont();
         #endregion
 
         #region Save, settlement, slips
@@ -184,49 +106,6 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
         #endregion
 
         #region Others
-        /// <summary>The chosen row's price, discount and quantity in the boxes under the grid.</summary>
-        void FillDetail()
-        {
-            if (radGridView1.CurrentRow == null || radGridView1.RowCount == 0) return;
-            txtSalePrice.Text = Convert.ToDecimal(radGridView1.CurrentRow.Cells["SalePrice"].Value).ToString("N0");
-            txtRowDiscount.Text = Convert.ToDecimal(radGridView1.CurrentRow.Cells["RowDiscount"].Value).ToString("N0");
-            txtQnt.Text = radGridView1.CurrentRow.Cells["Quantity"].Value.ToString();
-        }
-
-        void DateEvents()
-        {
-            txtRecordDate.Enter += text_Enter;
-            txtRecordDate.Leave += text_Leave;
-            txtReserveDate.Enter += text_Enter;
-            txtReserveDate.Leave += text_Leave;
-        }
-
-        DialogResult CloseMessage()
-        {
-            FrmMessageYesNoCancel msg = new FrmMessageYesNoCancel
-            {
-                message = "آیا مایل به ذخیره تغییرات می باشید؟",
-                YesDesc = "ذخیره سند و خروج",
-                NoDesc = "انصراف و خروج",
-                CancelDesc = "بستن پیام و ادامه",
-                caption = "اخطار ذخیره تغییرات",
-                font = softFont,
-                iconText = "info-circle",
-                iconColor = Color.DodgerBlue,
-                Width = 480,
-                Height = 300
-            };
-            CommonSetting.FormSetting(msg);
-            msg.ShowDialog();
-            return msg.DialogResult;
-        }
-
-        void FactorNotFountMessage()
-        {
-            FrmMessageOk frm = new FrmMessageOk { message = "فاکتوری با این شماره یافت نشد", caption = "خطا", font = softFont, iconText = "info-circle", iconColor = Color.Blue, Width = 480, Height = 200 };
-            CommonSetting.FormSetting(frm);
-            frm.ShowDialog();
-        }
 
         void PrintAfterSave()
         {
@@ -248,22 +127,14 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             }
         }
         private void btnInsert_Click(object sender, EventArgs e) { NewFactor(true); }
-        private void btnClose_Click(object sender, EventArgs e) { Close(); }
         private void btnEdit_Click(object sender, EventArgs e) { UnLockForm(); }
         private void btnSaveTemp_Click(object sender, EventArgs e) { SaveMovaghat(); }
         private void btnPrintFish_Click(object sender, EventArgs e) { if (docRef.ID != 0) PrintFish(); }
         private void btnPrintFactor_Click(object sender, EventArgs e) { if (docRef.ID != 0) PrintOtherFish(); }
         private void btnNextFactor_Click(object sender, EventArgs e) { GetNextFactor(); }
         private void btnPrivFactor_Click(object sender, EventArgs e) { GetPrevFactor(); }
-        private void btnHiddenButtons_Click(object sender, EventArgs e) { pnlInsertButton.Visible = !pnlInsertButton.Visible; }
         private void btnInsertRow_Click(object sender, EventArgs e) { ComSearch(txtBarcode.Text); }
         private void btnScale_Click(object sender, EventArgs e) { GetScaleBarcode(); }
-
-        private void btnPrinterPower_Click(object sender, EventArgs e)
-        {
-            IsPrinterOn = !IsPrinterOn;
-            btnPrinterPower.ForeColor = IsPrinterOn ? Color.GreenYellow : Color.Red;
-        }
 
         private void btnDeleteRow_Click(object sender, EventArgs e)
         {
@@ -336,33 +207,6 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
         {
             if (txtPayablePrice.Text != "")
                 SetTotalPayed(settingModel.PosId, Convert.ToDecimal(txtPayablePrice.Text));
-        }
-        #endregion
-
-        #region Looks
-        private void btn_MouseHover(object sender, EventArgs e) { ((Control)sender).ForeColor = iconHoverColor; }
-        private void btn_MouseLeave(object sender, EventArgs e) { ((Control)sender).ForeColor = iconColor; }
-        private void btnSmall_MouseHover(object sender, EventArgs e) { ((Control)sender).ForeColor = iconHoverColor; }
-        void Next(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Return)
-                SelectNextControl((Control)sender, true, true, true, true);
-        }
-        private void text_Enter(object sender, EventArgs e) { ((Control)sender).BackColor = enterBackColor; ((Control)sender).ForeColor = enterForeColor; }
-        private void text_Leave(object sender, EventArgs e) { ((Control)sender).BackColor = leaveBackColor; ((Control)sender).ForeColor = leaveForeColor; }
-        private void text_KeyDown(object sender, KeyEventArgs e) { Next(sender, e); }
-        private void cmb_Enter(object sender, EventArgs e) { text_Enter(sender, e); }
-        private void cmb_Leave(object sender, EventArgs e) { text_Leave(sender, e); }
-        private void cmb_KeyDown(object sender, KeyEventArgs e) { Next(sender, e); }
-        private void chk_Enter(object sender, EventArgs e) { text_Enter(sender, e); }
-        private void chk_Leave(object sender, EventArgs e) { text_Leave(sender, e); }
-        private void chk_KeyDown(object sender, KeyEventArgs e) { Next(sender, e); }
-        private void Currency_Format(object sender, EventArgs e)
-        {
-            RadTextBox rad = (RadTextBox)sender;
-            decimal value;
-            if (decimal.TryParse(rad.Text.Replace(",", ""), out value))
-                rad.Text = value.ToString("N0");
         }
         #endregion
     }

@@ -14,7 +14,7 @@ using Telerik.WinControls.UI;
 
 namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 {
-    public partial class FrmSaleRestaurant : RadForm
+    public partial class FrmSaleRestaurant : FrmSaleRestaurantBase
     {
         #region POS NOVIN
         private void NovinResponse(string raw_response)

@@ -1,6 +1,6 @@
 namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 {
-    public partial class FrmSaleRestaurantWpf : Telerik.WinControls.UI.RadForm
+    public partial class FrmSaleRestaurantWpf : FrmSaleRestaurantBase
     {
         private void InitializeComponent()
         {

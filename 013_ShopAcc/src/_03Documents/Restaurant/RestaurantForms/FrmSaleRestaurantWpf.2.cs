@@ -10,7 +10,7 @@ using System.Windows.Forms.Integration;
 
 namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 {
-    public partial class FrmSaleRestaurantWpf : RadForm
+    public partial class FrmSaleRestaurantWpf : FrmSaleRestaurantBase
     {
         /// <summary>
         /// Disables editing of the current invoice and clears EditMode. UnLockForm must restore the

@@ -23,7 +23,7 @@ using CasScale = ShopAcc._04Scales.CasScale;
 
 namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 {
-    public partial class FrmSaleRestaurantWpf : RadForm
+    public partial class FrmSaleRestaurantWpf : FrmSaleRestaurantBase
     {
         #region Methods
 

@@ -15,7 +15,7 @@ using Telerik.WinControls.UI;
 
 namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 {
-    public partial class FrmSaleRestaurantWpf : Telerik.WinControls.UI.RadForm
+    public partial class FrmSaleRestaurantWpf : FrmSaleRestaurantBase
     {
         private void CalbevanBarcode()
         {

@@ -13,7 +13,7 @@ using Telerik.WinControls.UI;
 
 namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 {
-    public partial class FrmSaleRestaurantWpf : RadForm
+    public partial class FrmSaleRestaurantWpf : FrmSaleRestaurantBase
     {
 
         private void tsSetTasvie_Click(object sender, EventArgs e)

@@ -27,7 +27,7 @@ using File = System.IO.File;
 
 namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 {
-    public partial class FrmSaleRestaurantWpf : RadForm
+    public partial class FrmSaleRestaurantWpf : FrmSaleRestaurantBase
     {
         private void SetPos(int itemId, decimal price)
         {

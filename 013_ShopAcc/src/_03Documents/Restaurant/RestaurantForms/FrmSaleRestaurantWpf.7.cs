@@ -24,7 +24,7 @@ using System.Diagnostics.SymbolStore;
 
 namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 {
-    public partial class FrmSaleRestaurantWpf : RadForm
+    public partial class FrmSaleRestaurantWpf : FrmSaleRestaurantBase
     {
         /// <summary>
         /// Settles one payment split between cash and a card terminal. The terminal is chosen by

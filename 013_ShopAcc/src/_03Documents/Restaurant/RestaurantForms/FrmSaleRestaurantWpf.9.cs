@@ -21,7 +21,7 @@ using TextBox = Telerik.WinControls.UI.RadTextBox;
 
 namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 {
-    public partial class FrmSaleRestaurantWpf : RadForm
+    public partial class FrmSaleRestaurantWpf : FrmSaleRestaurantBase
     {
         #region Fileds
         private void SetDiscount(int itemId)

@@ -12,7 +12,7 @@ using Telerik.WinControls.UI;
 
 namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 {
-    public partial class FrmSaleRestaurantWpf : RadForm
+    public partial class FrmSaleRestaurantWpf : FrmSaleRestaurantBase
     {
         /// <summary>
         /// The WPF panel does not raise events into this form. It leaves the clicked group id, item
