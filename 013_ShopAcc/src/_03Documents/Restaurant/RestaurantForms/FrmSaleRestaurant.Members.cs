@@ -2,15 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using ShopAcc._00Constant;
-using ShopAcc._00Settings.SettingForms;
 using ShopAcc._00Settings.SettingsBLL;
-using ShopAcc._02Definition.DefinitionBLL;
 using ShopAcc._03Documents.DocumentsBLL;
 using ShopAcc._03Documents.DocumentsForms;
 using ShopAcc._03Documents.Restaurant.RestaurantBLL;
-using ShopAcc._04Scales.CasScale;
-using ShopAcc._05PcPos.Behpardakht;
 using Telerik.WinControls.UI;
 
 namespace ShopAcc._03Documents.Restaurant.RestaurantForms
@@ -106,7 +101,6 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
         #endregion
 
         #region Others
-
         void PrintAfterSave()
         {
             if (!IsPrinterOn) return;

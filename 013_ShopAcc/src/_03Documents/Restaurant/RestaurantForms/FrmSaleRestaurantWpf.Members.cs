@@ -438,10 +438,6 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
         }
         #endregion
 
-        #region Others
-
-        #endregion
-
         #region Events
         private void btnOk_Click(object sender, EventArgs e)
         {
