@@ -12,7 +12,7 @@ namespace ShopAcc._02Definition.DefinitionForms
     /// Warehouses: the list; the fields above it saved as a new warehouse (Insert) or onto the warehouse double-clicked
     /// (Edit), each under its own tafsili account; with IsFast also a lookup: Ok returns the chosen warehouse.
     /// </summary>
-    public partial class FrmAnbar : RadForm
+    public partial class FrmAnbar : FrmDefinitionBase
     {
         public FrmAnbar()
         {
@@ -20,18 +20,9 @@ namespace ShopAcc._02Definition.DefinitionForms
         }
 
         #region Variable
-        public string ConnectionString = "";
-        public bool IsAdmin = false;
         public bool IsFast = false;
         public string AnbarName = "";
         public int TafsiliId = 0;
-        public Color iconColor;
-        public Color iconHoverColor;
-        public Color enterBackColor;
-        public Color leaveBackColor;
-        public Color enterForeColor;
-        public Color leaveForeColor;
-        public List<UserAllowBLL> lstUserAllow = new List<UserAllowBLL>();
         AnbarBLL OriginalBLL = new AnbarBLL();
         #endregion
 

@@ -12,7 +12,7 @@ namespace ShopAcc._02Definition.DefinitionForms
     /// location double-clicked; Delete
     /// removes the current row.
     /// </summary>
-    public partial class FrmAnbarLocations : RadForm
+    public partial class FrmAnbarLocations : FrmDefinitionBase
     {
         public FrmAnbarLocations()
         {
@@ -20,15 +20,6 @@ namespace ShopAcc._02Definition.DefinitionForms
         }
 
         #region Variable
-        public string ConnectionString = "";
-        public bool IsAdmin = false;
-        public Color iconColor;
-        public Color iconHoverColor;
-        public Color enterBackColor;
-        public Color leaveBackColor;
-        public Color enterForeColor;
-        public Color leaveForeColor;
-        public List<UserAllowBLL> lstUserAllow = new List<UserAllowBLL>();
         AnbarLocationsBLL OriginalBLL = new AnbarLocationsBLL();
         #endregion
 

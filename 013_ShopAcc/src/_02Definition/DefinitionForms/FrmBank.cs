@@ -12,7 +12,7 @@ namespace ShopAcc._02Definition.DefinitionForms
     /// Bank accounts: the list; the fields above it saved as a new account (Insert) or onto the account double-clicked
     /// (Edit), each under its own tafsili account; with IsFast also a lookup: Ok returns the chosen account.
     /// </summary>
-    public partial class FrmBank : RadForm
+    public partial class FrmBank : FrmDefinitionBase
     {
         public FrmBank()
         {
@@ -20,18 +20,9 @@ namespace ShopAcc._02Definition.DefinitionForms
         }
 
         #region Variable
-        public string ConnectionString = "";
-        public bool IsAdmin = false;
         public bool IsFast = false;
         public string BankName = "";
         public int TafsiliId = 0;
-        public Color iconColor;
-        public Color iconHoverColor;
-        public Color enterBackColor;
-        public Color leaveBackColor;
-        public Color enterForeColor;
-        public Color leaveForeColor;
-        public List<UserAllowBLL> lstUserAllow = new List<UserAllowBLL>();
         BankBLL OriginalBLL = new BankBLL();
         #endregion
 

@@ -12,7 +12,7 @@ namespace ShopAcc._02Definition.DefinitionForms
     /// Cash boxes: the list; the fields above it saved as a new box (Insert) or onto the box double-clicked
     /// (Edit), each under its own tafsili account; with IsFast also a lookup: Ok returns the chosen box.
     /// </summary>
-    public partial class FrmCash : RadForm
+    public partial class FrmCash : FrmDefinitionBase
     {
         public FrmCash()
         {
@@ -20,18 +20,9 @@ namespace ShopAcc._02Definition.DefinitionForms
         }
 
         #region Variable
-        public string ConnectionString = "";
-        public bool IsAdmin = false;
         public bool IsFast = false;
         public string CashName = "";
         public int TafsiliId = 0;
-        public Color iconColor;
-        public Color iconHoverColor;
-        public Color enterBackColor;
-        public Color leaveBackColor;
-        public Color enterForeColor;
-        public Color leaveForeColor;
-        public List<UserAllowBLL> lstUserAllow = new List<UserAllowBLL>();
         CashBLL OriginalBLL = new CashBLL();
         #endregion
 

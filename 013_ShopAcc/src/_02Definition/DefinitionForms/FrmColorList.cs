@@ -11,7 +11,7 @@ namespace ShopAcc._02Definition.DefinitionForms
     /// Colours: the list; Ok saves the field as a new colour, or onto the colour double-clicked; Delete
     /// removes the current row.
     /// </summary>
-    public partial class FrmColorList : RadForm
+    public partial class FrmColorList : FrmDefinitionBase
     {
         public FrmColorList()
         {
@@ -19,15 +19,6 @@ namespace ShopAcc._02Definition.DefinitionForms
         }
 
         #region Variable
-        public string ConnectionString = "";
-        public bool IsAdmin = false;
-        public Color iconColor;
-        public Color iconHoverColor;
-        public Color enterBackColor;
-        public Color leaveBackColor;
-        public Color enterForeColor;
-        public Color leaveForeColor;
-        public List<UserAllowBLL> lstUserAllow = new List<UserAllowBLL>();
         ColorListBLL OriginalBLL = new ColorListBLL();
         #endregion
 

@@ -11,7 +11,7 @@ namespace ShopAcc._02Definition.DefinitionForms
     /// A commodity group: a new one (its code the next group code, given by CommodityGroupBLL.Insert) or
     /// the group Id names, renamed with its code kept; closes with OK once saved.
     /// </summary>
-    public partial class FrmComGroup : RadForm
+    public partial class FrmComGroup : FrmDefinitionBase
     {
         public FrmComGroup()
         {
@@ -19,11 +19,7 @@ namespace ShopAcc._02Definition.DefinitionForms
         }
 
         #region Variable
-        public string ConnectionString = "";
-        public bool IsAdmin = false;
         public int Id = 0;
-        public Color iconColor, iconHoverColor, enterBackColor, leaveBackColor, enterForeColor, leaveForeColor;
-        public List<UserAllowBLL> lstUserAllow = new List<UserAllowBLL>();
         CommodityGroupBLL OriginalBLL = new CommodityGroupBLL();
         #endregion
 

@@ -11,7 +11,7 @@ namespace ShopAcc._02Definition.DefinitionForms
     /// Commodity counting units: the list; Ok saves the field as a new unit, or onto the unit double-clicked; Delete
     /// removes the current row.
     /// </summary>
-    public partial class FrmCommodityUnit : RadForm
+    public partial class FrmCommodityUnit : FrmDefinitionBase
     {
         public FrmCommodityUnit()
         {
@@ -19,15 +19,6 @@ namespace ShopAcc._02Definition.DefinitionForms
         }
 
         #region Variable
-        public string ConnectionString = "";
-        public bool IsAdmin = false;
-        public Color iconColor;
-        public Color iconHoverColor;
-        public Color enterBackColor;
-        public Color leaveBackColor;
-        public Color enterForeColor;
-        public Color leaveForeColor;
-        public List<UserAllowBLL> lstUserAllow = new List<UserAllowBLL>();
         CommodityUnitBLL OriginalBLL = new CommodityUnitBLL();
         #endregion
 

@@ -11,7 +11,7 @@ namespace ShopAcc._02Definition.DefinitionForms
     /// A discount pattern (name, percent, note) given to persons: a new one or the one Id names; closes
     /// with OK once saved.
     /// </summary>
-    public partial class FrmDiscountPattern : RadForm
+    public partial class FrmDiscountPattern : FrmDefinitionBase
     {
         public FrmDiscountPattern()
         {
@@ -19,11 +19,7 @@ namespace ShopAcc._02Definition.DefinitionForms
         }
 
         #region Variable
-        public string ConnectionString = "";
-        public bool IsAdmin = false;
         public int Id = 0;
-        public Color iconColor, iconHoverColor, enterBackColor, leaveBackColor, enterForeColor, leaveForeColor;
-        public List<UserAllowBLL> lstUserAllow = new List<UserAllowBLL>();
         DiscountPatternBLL OriginalBLL = new DiscountPatternBLL();
         #endregion
 

@@ -11,7 +11,7 @@ namespace ShopAcc._02Definition.DefinitionForms
     /// Card terminals (PC-POS): the list; the fields above it saved as a new terminal (Insert) or onto the
     /// terminal double-clicked (Edit); with IsFast also a lookup: Ok returns the chosen terminal.
     /// </summary>
-    public partial class FrmPos : RadForm
+    public partial class FrmPos : FrmDefinitionBase
     {
         public FrmPos()
         {
@@ -19,17 +19,8 @@ namespace ShopAcc._02Definition.DefinitionForms
         }
 
         #region Variable
-        public string ConnectionString = "";
-        public bool IsAdmin = false;
         public bool IsFast = false;
         public string PosName = "";
-        public Color iconColor;
-        public Color iconHoverColor;
-        public Color enterBackColor;
-        public Color leaveBackColor;
-        public Color enterForeColor;
-        public Color leaveForeColor;
-        public List<UserAllowBLL> lstUserAllow = new List<UserAllowBLL>();
         PosBLL OriginalBLL = new PosBLL();
         #endregion
 

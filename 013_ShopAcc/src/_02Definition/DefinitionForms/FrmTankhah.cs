@@ -12,7 +12,7 @@ namespace ShopAcc._02Definition.DefinitionForms
     /// Petty-cash holders: the list; the fields above it saved as a new holder (Insert) or onto the holder double-clicked
     /// (Edit), each under its own tafsili account; with IsFast also a lookup: Ok returns the chosen holder.
     /// </summary>
-    public partial class FrmTankhah : RadForm
+    public partial class FrmTankhah : FrmDefinitionBase
     {
         public FrmTankhah()
         {
@@ -20,18 +20,9 @@ namespace ShopAcc._02Definition.DefinitionForms
         }
 
         #region Variable
-        public string ConnectionString = "";
-        public bool IsAdmin = false;
         public bool IsFast = false;
         public string TankhahName = "";
         public int TafsiliId = 0;
-        public Color iconColor;
-        public Color iconHoverColor;
-        public Color enterBackColor;
-        public Color leaveBackColor;
-        public Color enterForeColor;
-        public Color leaveForeColor;
-        public List<UserAllowBLL> lstUserAllow = new List<UserAllowBLL>();
         TankhahBLL OriginalBLL = new TankhahBLL();
         #endregion
 

@@ -13,7 +13,7 @@ namespace ShopAcc._02Definition.DefinitionForms
     /// list, saved as a new user (Insert) or onto the user double-clicked (Edit). A checked form gives the
     /// user every button of that form (FormDesign), as UserAllow rows under the form's menu.
     /// </summary>
-    public partial class FrmUserTable : RadForm
+    public partial class FrmUserTable : FrmDefinitionBase
     {
         public FrmUserTable()
         {
@@ -21,17 +21,8 @@ namespace ShopAcc._02Definition.DefinitionForms
         }
 
         #region Variable
-        public string ConnectionString = "";
-        public bool IsAdmin = false;
         public bool IsFast = false;
         public string UserName = "";
-        public Color iconColor;
-        public Color iconHoverColor;
-        public Color enterBackColor;
-        public Color leaveBackColor;
-        public Color enterForeColor;
-        public Color leaveForeColor;
-        public List<UserAllowBLL> lstUserAllow = new List<UserAllowBLL>();
         UserTableBLL OriginalBLL = new UserTableBLL();
         #endregion
 

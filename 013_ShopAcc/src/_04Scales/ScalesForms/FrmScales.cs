@@ -13,7 +13,7 @@ namespace ShopAcc._04Scales.ScalesForms
     /// Scales: the list; the fields above it saved as a new scale (Insert) or onto the scale double-clicked
     /// (Edit).
     /// </summary>
-    public partial class FrmScales : RadForm
+    public partial class FrmScales : FrmDefinitionBase
     {
         public FrmScales()
         {
@@ -21,17 +21,8 @@ namespace ShopAcc._04Scales.ScalesForms
         }
 
         #region Variable
-        public string ConnectionString = "";
-        public bool IsAdmin = false;
         public bool IsFast = false;
         public string ScaleName = "";
-        public Color iconColor;
-        public Color iconHoverColor;
-        public Color enterBackColor;
-        public Color leaveBackColor;
-        public Color enterForeColor;
-        public Color leaveForeColor;
-        public List<UserAllowBLL> lstUserAllow = new List<UserAllowBLL>();
         ScalesModel OriginalBLL = new ScalesModel();
         #endregion
 

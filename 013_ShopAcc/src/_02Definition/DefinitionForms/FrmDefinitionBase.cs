@@ -1,0 +1,153 @@
+using ShopAcc._02Definition.DefinitionBLL;
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using Telerik.WinControls.UI;
+
+namespace ShopAcc._02Definition.DefinitionForms
+{
+    /// <summary>
+    /// What the small definition forms share: the opener's contract and their layout. A form's designer adds its
+    /// buttons at the bottom (panel, caption, icon label and context-menu item of each, named pnlX/lblX/btnX/tsX as
+    /// FormButtons looks them up), its field rows above (a caption and its control; listed bottom row first), the list
+    /// filling the rest, and ends with its name, title and size.
+    /// </summary>
+    public class FrmDefinitionBase : RadForm
+    {
+        public string ConnectionString = "";
+        public bool IsAdmin = false;
+        public System.Drawing.Color iconColor, iconHoverColor, enterBackColor, leaveBackColor, enterForeColor, leaveForeColor;
+        public List<UserAllowBLL> lstUserAllow = new List<UserAllowBLL>();
+
+        protected System.ComponentModel.IContainer components = new System.ComponentModel.Container();
+        public ContextMenuStrip contextMenuStrip1;
+        /// <summary>The list; none on the forms that edit one row.</summary>
+        public RadGridView radGridView1;
+        protected Panel pnlEditButton, pnlFields, pnlOk, pnlCancel;
+        protected ToolStripMenuItem tsOk, tsCancel;
+
+        static readonly Dictionary<string, KeyValuePair<string, Keys>> buttons = new Dictionary<string, KeyValuePair<string, Keys>>
+        {
+            { "Insert", new KeyValuePair<string, Keys>("جدید", Keys.F3) }, { "Edit", new KeyValuePair<string, Keys>("ویرایش", Keys.F4) },
+            { "Delete", new KeyValuePair<string, Keys>("حذف", Keys.Delete) }, { "Refresh", new KeyValuePair<string, Keys>("فراخوانی", Keys.F5) },
+            { "Close", new KeyValuePair<string, Keys>("خروج", Keys.F12) }, { "Ok", new KeyValuePair<string, Keys>("ذخیره", Keys.F2) },
+            { "Cancel", new KeyValuePair<string, Keys>("انصراف", Keys.F10) }
+        };
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        /// <summary>The context menu, the button bar and the field panel (above the list; filling a form without one).</summary>
+        public FrmDefinitionBase()
+        {
+            contextMenuStrip1 = new ContextMenuStrip(components) { RightToLeft = RightToLeft.Yes };
+            pnlEditButton = new Panel { Dock = DockStyle.Bottom, Height = 100, Name = "pnlEditButton" };
+            pnlFields = new Panel { Dock = DockStyle.Top, Name = "pnlFields", Height = 8, Padding = new Padding(0, 4, 0, 4) };
+        }
+
+        /// <summary>A button (Insert, Edit, Delete, Refresh, Close, Ok or Cancel), added left of those before it; its menu item
+        /// goes first in the context menu.</summary>
+        protected void AddButton(string key, EventHandler click, Keys shortcut = Keys.None)
+        {
+            Panel pnl = new Panel { Dock = DockStyle.Right, Name = "pnl" + key, Width = 90 };
+            Label lbl = new Label { Dock = DockStyle.Top, Name = "lbl" + key, Text = buttons[key].Key, TextAlign = System.Drawing.ContentAlignment.TopCenter };
+            Label btn = new Label { AutoSize = true, Dock = DockStyle.Top, Name = "btn" + key };
+            ToolStripMenuItem ts = new ToolStripMenuItem { Name = "ts" + key, Text = buttons[key].Key, ShortcutKeys = shortcut == Keys.None ? buttons[key].Value : shortcut };
+            btn.Click += click;
+            ts.Click += click;
+            pnl.Controls.Add(lbl);
+            pnl.Controls.Add(btn);
+            pnlEditButton.Controls.Add(pnl);
+            contextMenuStrip1.Items.Insert(0, ts);
+            if (key == "Ok") { pnlOk = pnl; tsOk = ts; }
+            if (key == "Cancel") { pnlCancel = pnl; tsCancel = ts; }
+        }
+
+        /// <summary>The seven buttons of a list form, Insert rightmost.</summary>
+        protected void AddListButtons(EventHandler insert, EventHandler edit, EventHandler delete, EventHandler refresh, EventHandler close, EventHandler ok, EventHandler cancel)
+        {
+            AddButton("Cancel", cancel);
+            AddButton("Ok", ok);
+            AddButton("Close", close);
+            AddButton("Refresh", refresh);
+            AddButton("Delete", delete);
+            AddButton("Edit", edit);
+            AddButton("Insert", insert);
+        }
+
+        /// <summary>The Ok, Delete and Close buttons of a list saved one row at a time, Ok rightmost.</summary>
+        protected void AddSaveButtons(EventHandler ok, EventHandler delete, EventHandler close)
+        {
+            AddButton("Close", close);
+            AddButton("Delete", delete);
+            AddButton("Ok", ok);
+        }
+
+        /// <summary>The layout of a list of names (colours, units): the name field and the list of names.</summary>
+        protected RadTextBox NameListLayout(string caption, EventHandler ok, EventHandler delete, EventHandler close, GridViewCellEventHandler doubleClick)
+        {
+            AddSaveButtons(ok, delete, close);
+            RadTextBox txtName = Row(caption, new RadTextBox(), "txtName");
+            AddGrid(doubleClick, "Name", "عنوان");
+            return txtName;
+        }
+
+        /// <summary>A field row above the ones added before it: the caption and the control, named.</summary>
+        protected T Row<T>(string caption, T control, string name) where T : Control
+        {
+            Panel pnlRow = new Panel { Dock = DockStyle.Top, Height = 34 };
+            Label label = new Label { Dock = DockStyle.Right, Width = 130, Text = caption };
+            control.Dock = DockStyle.Right;
+            control.Width = 320;
+            control.Name = name;
+            pnlRow.Controls.Add(control);
+            pnlRow.Controls.Add(label);
+            pnlFields.Controls.Add(pnlRow);
+            pnlFields.Height += 34;
+            return control;
+        }
+
+        /// <summary>A number field as the list forms take it (up to 1,000,000,000, two decimals).</summary>
+        protected static NumericUpDown Number()
+        {
+            return new NumericUpDown { Maximum = 1000000000, DecimalPlaces = 2 };
+        }
+
+        /// <summary>The list filling the form, read-only, whole rows selected; columns as field, header pairs.</summary>
+        protected void AddGrid(GridViewCellEventHandler doubleClick, params string[] columns)
+        {
+            radGridView1 = new RadGridView { Dock = DockStyle.Fill, Width = 420, Name = "radGridView1", ReadOnly = true, RightToLeft = RightToLeft.Yes };
+            radGridView1.AutoSizeColumnsMode = GridViewAutoSizeColumnsMode.Fill;
+            radGridView1.SelectionMode = GridViewSelectionMode.FullRowSelect;
+            for (int i = 0; i < columns.Length; i += 2)
+                radGridView1.Columns.Add("col" + columns[i], columns[i + 1], columns[i]);
+            radGridView1.CellDoubleClick += doubleClick;
+            Controls.Add(radGridView1);
+        }
+
+        /// <summary>The field panel and the button bar on the form; the form's name, title, size and Load handler.</summary>
+        protected void EndLayout(string name, string text, int width, int height, EventHandler load)
+        {
+            if (radGridView1 == null)
+            {
+                pnlFields.Dock = DockStyle.Fill;
+                pnlFields.Padding = new Padding(0, 8, 0, 4);
+            }
+            Controls.Add(pnlFields);
+            Controls.Add(pnlEditButton);
+            ClientSize = new System.Drawing.Size(width, height);
+            ContextMenuStrip = contextMenuStrip1;
+            Name = name;
+            RightToLeft = RightToLeft.Yes;
+            RightToLeftLayout = true;
+            Text = text;
+            Load += load;
+        }
+    }
+}
