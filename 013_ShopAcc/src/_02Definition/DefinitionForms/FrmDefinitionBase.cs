@@ -31,7 +31,7 @@ namespace ShopAcc._02Definition.DefinitionForms
             { "Insert", new KeyValuePair<string, Keys>("جدید", Keys.F3) }, { "Edit", new KeyValuePair<string, Keys>("ویرایش", Keys.F4) },
             { "Delete", new KeyValuePair<string, Keys>("حذف", Keys.Delete) }, { "Refresh", new KeyValuePair<string, Keys>("فراخوانی", Keys.F5) },
             { "Close", new KeyValuePair<string, Keys>("خروج", Keys.F12) }, { "Ok", new KeyValuePair<string, Keys>("ذخیره", Keys.F2) },
-            { "Cancel", new KeyValuePair<string, Keys>("انصراف", Keys.F10) }
+            { "Cancel", new KeyValuePair<string, Keys>("انصراف", Keys.F10) }, { "Print", new KeyValuePair<string, Keys>("چاپ", Keys.F6) }
         };
 
         protected override void Dispose(bool disposing)
@@ -51,7 +51,7 @@ namespace ShopAcc._02Definition.DefinitionForms
             pnlFields = new Panel { Dock = DockStyle.Top, Name = "pnlFields", Height = 8, Padding = new Padding(0, 4, 0, 4) };
         }
 
-        /// <summary>A button (Insert, Edit, Delete, Refresh, Close, Ok or Cancel), added left of those before it; its menu item
+        /// <summary>A button (Insert, Edit, Delete, Refresh, Close, Ok, Cancel or Print), added left of those before it; its menu item
         /// goes first in the context menu.</summary>
         protected void AddButton(string key, EventHandler click, Keys shortcut = Keys.None)
         {

@@ -11,7 +11,7 @@ namespace ShopAcc._02Definition.DefinitionForms
     /// Kitchens and the printer each one's orders go to: the list; Ok saves the fields as a new kitchen, or onto
     /// the kitchen double-clicked.
     /// </summary>
-    public partial class FrmKitchens : RadForm
+    public partial class FrmKitchens : FrmDefinitionBase
     {
         public FrmKitchens()
         {
@@ -19,15 +19,6 @@ namespace ShopAcc._02Definition.DefinitionForms
         }
 
         #region Variable
-        public string ConnectionString = "";
-        public bool IsAdmin = false;
-        public Color iconColor;
-        public Color iconHoverColor;
-        public Color enterBackColor;
-        public Color leaveBackColor;
-        public Color enterForeColor;
-        public Color leaveForeColor;
-        public List<UserAllowBLL> lstUserAllow = new List<UserAllowBLL>();
         KitchensBLL OriginalBLL = new KitchensBLL();
         #endregion
 

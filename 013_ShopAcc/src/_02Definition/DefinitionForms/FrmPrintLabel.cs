@@ -15,7 +15,7 @@ namespace ShopAcc._02Definition.DefinitionForms
     /// template of the label printer setting (LabelPrinterModel: columns, template, printer, variables) with
     /// one row per label, as FrmSetting's test label does, and prints it.
     /// </summary>
-    public partial class FrmPrintLabel : RadForm
+    public partial class FrmPrintLabel : FrmDefinitionBase
     {
         public FrmPrintLabel()
         {
@@ -23,8 +23,6 @@ namespace ShopAcc._02Definition.DefinitionForms
         }
 
         #region Variable
-        public string ConnectionString = "";
-        public bool IsAdmin = false;
         public int UserId = 0;
         public string SalMali = "";
         public bool IsBorder = false;
@@ -34,13 +32,6 @@ namespace ShopAcc._02Definition.DefinitionForms
         public Color btnPrevewColor;
         public Color btnPrintColor;
         public Color cmbBackColor;
-        public Color iconColor;
-        public Color iconHoverColor;
-        public Color enterBackColor;
-        public Color leaveBackColor;
-        public Color enterForeColor;
-        public Color leaveForeColor;
-        public List<UserAllowBLL> lstUserAllow = new List<UserAllowBLL>();
         DataTable dtLabels = new DataTable();
         #endregion
 

@@ -11,7 +11,7 @@ namespace ShopAcc._02Definition.DefinitionForms
     /// Project centres: the list; Ok saves the fields as a new centre, or onto the centre double-clicked; Delete
     /// removes the current row.
     /// </summary>
-    public partial class FrmProjectCenters : RadForm
+    public partial class FrmProjectCenters : FrmDefinitionBase
     {
         public FrmProjectCenters()
         {
@@ -19,15 +19,6 @@ namespace ShopAcc._02Definition.DefinitionForms
         }
 
         #region Variable
-        public string ConnectionString = "";
-        public bool IsAdmin = false;
-        public Color iconColor;
-        public Color iconHoverColor;
-        public Color enterBackColor;
-        public Color leaveBackColor;
-        public Color enterForeColor;
-        public Color leaveForeColor;
-        public List<UserAllowBLL> lstUserAllow = new List<UserAllowBLL>();
         ProjectCentersBLL OriginalBLL = new ProjectCentersBLL();
         #endregion
 

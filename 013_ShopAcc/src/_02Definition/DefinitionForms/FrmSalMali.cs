@@ -11,7 +11,7 @@ namespace ShopAcc._02Definition.DefinitionForms
     /// Fiscal years: the list; Ok saves the fields as a new year, or onto the year double-clicked; Delete
     /// removes the current row.
     /// </summary>
-    public partial class FrmSalMali : RadForm
+    public partial class FrmSalMali : FrmDefinitionBase
     {
         public FrmSalMali()
         {
@@ -19,15 +19,6 @@ namespace ShopAcc._02Definition.DefinitionForms
         }
 
         #region Variable
-        public string ConnectionString = "";
-        public bool IsAdmin = false;
-        public Color iconColor;
-        public Color iconHoverColor;
-        public Color enterBackColor;
-        public Color leaveBackColor;
-        public Color enterForeColor;
-        public Color leaveForeColor;
-        public List<UserAllowBLL> lstUserAllow = new List<UserAllowBLL>();
         SalMaliBLL OriginalBLL = new SalMaliBLL();
         #endregion
 

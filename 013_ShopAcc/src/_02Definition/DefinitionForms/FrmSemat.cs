@@ -10,7 +10,7 @@ namespace ShopAcc._02Definition.DefinitionForms
     /// <summary>
     /// A person's post (semat): a new one or the one Id names; closes with OK once saved.
     /// </summary>
-    public partial class FrmSemat : RadForm
+    public partial class FrmSemat : FrmDefinitionBase
     {
         public FrmSemat()
         {
@@ -18,11 +18,7 @@ namespace ShopAcc._02Definition.DefinitionForms
         }
 
         #region Variable
-        public string ConnectionString = "";
-        public bool IsAdmin = false;
         public int Id = 0;
-        public Color iconColor, iconHoverColor, enterBackColor, leaveBackColor, enterForeColor, leaveForeColor;
-        public List<UserAllowBLL> lstUserAllow = new List<UserAllowBLL>();
         SematBLL OriginalBLL = new SematBLL();
         #endregion
 

@@ -11,7 +11,7 @@ namespace ShopAcc._02Definition.DefinitionForms
     /// Sizes: the list; Ok saves the field as a new size, or onto the size double-clicked; Delete
     /// removes the current row.
     /// </summary>
-    public partial class FrmSizeList : RadForm
+    public partial class FrmSizeList : FrmDefinitionBase
     {
         public FrmSizeList()
         {
@@ -19,15 +19,6 @@ namespace ShopAcc._02Definition.DefinitionForms
         }
 
         #region Variable
-        public string ConnectionString = "";
-        public bool IsAdmin = false;
-        public Color iconColor;
-        public Color iconHoverColor;
-        public Color enterBackColor;
-        public Color leaveBackColor;
-        public Color enterForeColor;
-        public Color leaveForeColor;
-        public List<UserAllowBLL> lstUserAllow = new List<UserAllowBLL>();
         SizeListBLL OriginalBLL = new SizeListBLL();
         #endregion
 

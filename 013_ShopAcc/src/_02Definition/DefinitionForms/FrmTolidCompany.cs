@@ -11,7 +11,7 @@ namespace ShopAcc._02Definition.DefinitionForms
     /// Manufacturers: the list; Ok saves the fields as a new manufacturer, or onto the one double-clicked; Delete
     /// removes the current row.
     /// </summary>
-    public partial class FrmTolidCompany : RadForm
+    public partial class FrmTolidCompany : FrmDefinitionBase
     {
         public FrmTolidCompany()
         {
@@ -19,15 +19,6 @@ namespace ShopAcc._02Definition.DefinitionForms
         }
 
         #region Variable
-        public string ConnectionString = "";
-        public bool IsAdmin = false;
-        public Color iconColor;
-        public Color iconHoverColor;
-        public Color enterBackColor;
-        public Color leaveBackColor;
-        public Color enterForeColor;
-        public Color leaveForeColor;
-        public List<UserAllowBLL> lstUserAllow = new List<UserAllowBLL>();
         TolidCompanyBLL OriginalBLL = new TolidCompanyBLL();
         #endregion
 
