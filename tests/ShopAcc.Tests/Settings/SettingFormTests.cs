@@ -2,32 +2,41 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using System.Net;
+using System.Reflection;
+using ShopAcc._00Settings.KioskDesign;
 using ShopAcc._00Settings.SettingForms;
 using ShopAcc._00Settings.SettingsBLL;
 using ShopAcc._01System.SystemForms;
 using ShopAcc._02Definition.DefinitionBLL;
+using Telerik.WinControls.UI;
 using Xunit;
 
 namespace ShopAcc.Tests.Settings
 {
     public class SettingFormTests
     {
-        /// <summary>Runs act while a timer closes the message box it opens (FrmMessageOk); true when one was shown.</summary>
-        static bool ClosingMessage(Action act)
+        /// <summary>Runs act while a timer answers each modal form T it opens (closes it, or runs answer); true when one was shown.</summary>
+        static bool Answering<T>(Action act, Action<T> answer = null) where T : Form
         {
-            bool shown = false;
+            T last = null;
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                var msg = Application.OpenForms.OfType<FrmMessageOk>().FirstOrDefault();
-                if (msg == null) return;
-                shown = true;
-                msg.Close();
+                var frm = Application.OpenForms.OfType<T>().FirstOrDefault();
+                if (frm == null || frm == last) return;
+                last = frm;
+                if (answer != null) answer(frm); else frm.Close();
             };
             timer.Start();
             try { act(); }
             finally { timer.Dispose(); }
-            return shown;
+            return last != null;
+        }
+
+        static bool ClosingMessage(Action act)
+        {
+            return Answering<FrmMessageOk>(act);
         }
 
         static T Find<T>(Form frm, string name) where T : Control
@@ -151,6 +160,79 @@ namespace ShopAcc.Tests.Settings
             var frm = Login("مدیر", "", out refused);
             Assert.False(refused);
             Assert.True(frm.IsAdmin);
+        }
+
+        static FrmKioskPanelDesign OpenKioskDesign(string cs)
+        {
+            var frm = new FrmKioskPanelDesign();
+            CommonSetting.FormSetting(frm);
+            frm.IsAdmin = true;
+            frm.UserId = 1;
+            frm.ConnectionString = cs;
+            frm.Show();
+            Application.DoEvents();
+            return frm;
+        }
+
+        [Fact]
+        public void KioskGroupCaptionNamedOnThePanelDesignIsShownAgain()
+        {
+            string dir = Path.Combine(Application.StartupPath, "GartaRix");
+            string[] files = { Path.Combine(dir, "KioskSetting.stn"), Path.Combine(dir, "Kiosk.stn") };
+            foreach (string f in files) File.Delete(f);
+            string cs = ShopDb.New();
+            try
+            {
+                // Before the kiosk is set up the form says so and builds no group tile.
+                FrmKioskPanelDesign frm = null;
+                Assert.True(ClosingMessage(() => frm = OpenKioskDesign(cs)));
+                Assert.Empty(frm.Controls.Find("1", true));
+                frm.Close();
+                // the setting is written, then sent to the setting server, which does not run here
+                try { KioskSettingModel.Set(new KioskSettingModel { GroupItemsCount = 2, SubGroupItemsCount = 5, ColumnCount = 2 }, new RadProgressBar()); }
+                catch (WebException) { }
+                var groups = GroupControlModel.Get();
+                // no pictures: the default ones (KioskImage/*/Default.png) are not in the repository
+                groups.ForEach(g => g.ImagePath = "");
+                GroupControlModel.Set(groups);
+
+                frm = OpenKioskDesign(cs);
+                Control tile = frm.Controls.Find("2", true)[0];
+                typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(tile, new object[] { new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0) });
+                Assert.True(Answering<FrmKioskGroupAdd>(() => tile.ContextMenuStrip.Items["tsGroupAdd"].PerformClick(), add =>
+                {
+                    Find<TextBox>(add, "txtCaption").Text = "نوشیدنی";
+                    Find<RadButton>(add, "btnOk").PerformClick();
+                }));
+                frm.Close();
+
+                Assert.Equal(new[] { "گروه 1", "نوشیدنی" }, GroupControlModel.Get().Select(g => g.Caption));
+                frm = OpenKioskDesign(cs);
+                Assert.Equal("نوشیدنی", frm.Controls.Find("2", true)[0].Parent.Controls.OfType<Label>().Single().Text);
+                frm.Close();
+            }
+            finally
+            {
+                foreach (string f in files) File.Delete(f);
+            }
+        }
+
+        [Fact]
+        public void QueueNumberTypedOnTheSoundPadIsAnnounced()
+        {
+            var frm = new FrmNumSound();
+            CommonSetting.FormSetting(frm);
+            frm.Show();
+            Application.DoEvents();
+            // the digit keys 1, 2, 5, 6: three digits at most
+            foreach (string key in new[] { "button7", "button8", "button5", "button6" })
+                Find<Button>(frm, key).PerformClick();
+            Assert.Equal("125", Find<TextBox>(frm, "txtLCD").Text);
+            Find<Button>(frm, "btnClear").PerformClick();
+            Find<Button>(frm, "btnOk").PerformClick();
+            Assert.Equal("12", frm.res);
+            frm.Close();
         }
     }
 }

@@ -233,7 +233,7 @@ namespace ShopAcc._01System.SystemForms
             button11.BackColor = Color.FromArgb(64, 64, 64);
             button11.Dock = DockStyle.Right;
             button11.FlatStyle = FlatStyle.Flat;
-            button11.ForeColor = Color.Transparent;
+            button11.ForeColor = Color.White;
             button11.Location = new Point(12, 0);
             button11.Name = "button11";
             button11.Size = new Size(75, 60);
@@ -286,7 +286,7 @@ namespace ShopAcc._01System.SystemForms
             button7.BackColor = Color.FromArgb(64, 64, 64);
             button7.Dock = DockStyle.Right;
             button7.FlatStyle = FlatStyle.Flat;
-            button7.ForeColor = Color.Transparent;
+            button7.ForeColor = Color.White;
             button7.Location = new Point(12, 0);
             button7.Name = "button7";
             button7.Size = new Size(75, 60);
@@ -302,7 +302,7 @@ namespace ShopAcc._01System.SystemForms
             button8.BackColor = Color.FromArgb(64, 64, 64);
             button8.Dock = DockStyle.Right;
             button8.FlatStyle = FlatStyle.Flat;
-            button8.ForeColor = Color.Transparent;
+            button8.ForeColor = Color.White;
             button8.Location = new Point(97, 0);
             button8.Name = "button8";
             button8.Size = new Size(75, 60);
@@ -318,7 +318,7 @@ namespace ShopAcc._01System.SystemForms
             button9.BackColor = Color.FromArgb(64, 64, 64);
             button9.Dock = DockStyle.Right;
             button9.FlatStyle = FlatStyle.Flat;
-            button9.ForeColor = Color.Transparent;
+            button9.ForeColor = Color.White;
             button9.Location = new Point(182, 0);
             button9.Name = "button9";
             button9.Size = new Size(75, 60);
@@ -356,7 +356,7 @@ namespace ShopAcc._01System.SystemForms
             button4.BackColor = Color.FromArgb(64, 64, 64);
             button4.Dock = DockStyle.Right;
             button4.FlatStyle = FlatStyle.Flat;
-            button4.ForeColor = Color.Transparent;
+            button4.ForeColor = Color.White;
             button4.Location = new Point(12, 0);
             button4.Name = "button4";
             button4.Size = new Size(75, 60);
@@ -372,7 +372,7 @@ namespace ShopAcc._01System.SystemForms
             button5.BackColor = Color.FromArgb(64, 64, 64);
             button5.Dock = DockStyle.Right;
             button5.FlatStyle = FlatStyle.Flat;
-            button5.ForeColor = Color.Transparent;
+            button5.ForeColor = Color.White;
             button5.Location = new Point(97, 0);
             button5.Name = "button5";
             button5.Size = new Size(75, 60);
@@ -388,7 +388,7 @@ namespace ShopAcc._01System.SystemForms
             button6.BackColor = Color.FromArgb(64, 64, 64);
             button6.Dock = DockStyle.Right;
             button6.FlatStyle = FlatStyle.Flat;
-            button6.ForeColor = Color.Transparent;
+            button6.ForeColor = Color.White;
             button6.Location = new Point(182, 0);
             button6.Name = "button6";
             button6.Size = new Size(75, 60);
@@ -426,7 +426,7 @@ namespace ShopAcc._01System.SystemForms
             button3.BackColor = Color.FromArgb(64, 64, 64);
             button3.Dock = DockStyle.Right;
             button3.FlatStyle = FlatStyle.Flat;
-            button3.ForeColor = Color.Transparent;
+            button3.ForeColor = Color.White;
             button3.Location = new Point(12, 0);
             button3.Name = "button3";
             button3.Size = new Size(75, 60);
@@ -442,7 +442,7 @@ namespace ShopAcc._01System.SystemForms
             button2.BackColor = Color.FromArgb(64, 64, 64);
             button2.Dock = DockStyle.Right;
             button2.FlatStyle = FlatStyle.Flat;
-            button2.ForeColor = Color.Transparent;
+            button2.ForeColor = Color.White;
             button2.Location = new Point(97, 0);
             button2.Name = "button2";
             button2.Size = new Size(75, 60);
@@ -458,7 +458,7 @@ namespace ShopAcc._01System.SystemForms
             button1.BackColor = Color.FromArgb(64, 64, 64);
             button1.Dock = DockStyle.Right;
             button1.FlatStyle = FlatStyle.Flat;
-            button1.ForeColor = Color.Transparent;
+            button1.ForeColor = Color.White;
             button1.Location = new Point(182, 0);
             button1.Name = "button1";
             button1.Size = new Size(75, 60);
