@@ -87,14 +87,31 @@ namespace ShopAcc.Tests.Settings
             return frm;
         }
 
-        [Fact]
-        public void CashSaleSettingSavedOnFrmSettingIsReadBackByItsModel()
+        /// <summary>Runs act on no stored settings (GartaRix/*), then puts the setting files back as they were.</summary>
+        static void KeepingSettingFiles(Action act)
         {
-            // FrmSetting saves every page; the setting files it writes are put back as they were.
             string dir = Path.Combine(Application.StartupPath, "GartaRix");
             Directory.CreateDirectory(dir);
             var before = Directory.GetFiles(dir).ToDictionary(f => f, File.ReadAllBytes);
             try
+            {
+                foreach (string f in before.Keys) File.Delete(f);
+                act();
+            }
+            finally
+            {
+                foreach (string f in Directory.GetFiles(dir))
+                    File.Delete(f);
+                foreach (var f in before)
+                    File.WriteAllBytes(f.Key, f.Value);
+            }
+        }
+
+        [Fact]
+        public void CashSaleSettingSavedOnFrmSettingIsReadBackByItsModel()
+        {
+            // FrmSetting saves every page.
+            KeepingSettingFiles(() =>
             {
                 string cs = ShopDb.New();
                 ShortcutModel.SetDefaultShortcut(cs);
@@ -111,14 +128,46 @@ namespace ShopAcc.Tests.Settings
                 Assert.True(Find<CheckBox>(frm, "chkIsLeftHand").Checked);
                 Assert.Equal(20, Find<NumericUpDown>(frm, "numLockTimeCashSale").Value);
                 frm.Close();
-            }
-            finally
+            });
+        }
+
+        /// <summary>The setting forms of one model each: a setting ticked and saved is read by the model and shown again.</summary>
+        [Theory]
+        [InlineData(typeof(FrmSystemSetting), typeof(SystemSettingModel), "IsPeriodBackUp")]
+        [InlineData(typeof(FrmCashSaleSetting), typeof(CashSaleModel), "IsTouchMonitor")]
+        [InlineData(typeof(FrmCashSale2Setting), typeof(CashSale2Model), "IsScale")]
+        [InlineData(typeof(FrmKharidSetting), typeof(KharidSettingModel), "DateNow")]
+        [InlineData(typeof(FrmRestaurantSetting), typeof(RestaurantModel), "IsFreeWithTasvie")]
+        [InlineData(typeof(FrmKioskSetting), typeof(KioskSettingModel), "IsTax")]
+        public void SettingTickedOnItsFormIsReadBackByItsModel(Type form, Type model, string setting)
+        {
+            KeepingSettingFiles(() =>
             {
-                foreach (string f in Directory.GetFiles(dir).Where(f => !before.ContainsKey(f)))
-                    File.Delete(f);
-                foreach (var f in before)
-                    File.WriteAllBytes(f.Key, f.Value);
-            }
+                string cs = ShopDb.New();
+                ShortcutModel.SetDefaultShortcut(cs);
+                Func<FrmSettingBase> open = () =>
+                {
+                    var f = (FrmSettingBase)Activator.CreateInstance(form);
+                    CommonSetting.FormSetting(f, f.contextMenuStrip1);
+                    f.IsAdmin = true;
+                    f.ConnectionString = cs;
+                    f.Show();
+                    Application.DoEvents();
+                    return f;
+                };
+                var frm = open();
+                var box = Find<CheckBox>(frm, "chk" + setting);
+                Assert.False(box.Checked);
+                box.Checked = true;
+                Assert.True(ClosingMessage(() => frm.contextMenuStrip1.Items[0].PerformClick()));
+                frm.Close();
+
+                object stored = model.GetMethod("Get").Invoke(null, null);
+                Assert.True((bool)model.GetProperty(setting).GetValue(stored));
+                frm = open();
+                Assert.True(Find<CheckBox>(frm, "chk" + setting).Checked);
+                frm.Close();
+            });
         }
 
         static FrmLogin Login(string userName, string pass, out bool refused)
@@ -177,12 +226,9 @@ namespace ShopAcc.Tests.Settings
         [Fact]
         public void KioskGroupCaptionNamedOnThePanelDesignIsShownAgain()
         {
-            string dir = Path.Combine(Application.StartupPath, "GartaRix");
-            string[] files = { Path.Combine(dir, "KioskSetting.stn"), Path.Combine(dir, "Kiosk.stn") };
-            foreach (string f in files) File.Delete(f);
-            string cs = ShopDb.New();
-            try
+            KeepingSettingFiles(() =>
             {
+                string cs = ShopDb.New();
                 // Before the kiosk is set up the form says so and builds no group tile.
                 FrmKioskPanelDesign frm = null;
                 Assert.True(ClosingMessage(() => frm = OpenKioskDesign(cs)));
@@ -211,11 +257,7 @@ namespace ShopAcc.Tests.Settings
                 frm = OpenKioskDesign(cs);
                 Assert.Equal("نوشیدنی", frm.Controls.Find("2", true)[0].Parent.Controls.OfType<Label>().Single().Text);
                 frm.Close();
-            }
-            finally
-            {
-                foreach (string f in files) File.Delete(f);
-            }
+            });
         }
 
         [Fact]
