@@ -110,7 +110,7 @@ namespace ShopAcc.Tests.Settings
         [Fact]
         public void CashSaleSettingSavedOnFrmSettingIsReadBackByItsModel()
         {
-            // FrmSetting saves every page.
+            // FrmSetting saves every page: the cash sale's and the customer display's.
             KeepingSettingFiles(() =>
             {
                 string cs = ShopDb.New();
@@ -118,15 +118,31 @@ namespace ShopAcc.Tests.Settings
                 var frm = OpenSetting(cs);
                 Find<CheckBox>(frm, "chkIsLeftHand").Checked = true;
                 Find<NumericUpDown>(frm, "numLockTimeCashSale").Value = 20;
+                // the slip text and an advertising line, each written in its own dialog
+                var slipText = (Button)typeof(FrmSetting).GetField("btnPersonsCodeTextCashSale", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm);
+                Assert.True(Answering<FrmPersonsCodeTextAdd>(() => slipText.PerformClick(), d =>
+                {
+                    Find<TextBox>(d, "txtPersonsText").Text = "کد اشتراک شما";
+                    Find<RadButton>(d, "btnOk").PerformClick();
+                }));
+                Assert.True(Answering<FrmAdAdd>(() => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(Find<Label>(frm, "btnAddAd"), new object[] { EventArgs.Empty }), d =>
+                {
+                    Find<TextBox>(d, "txtSharh").Text = "تخفیف ویژه";
+                    Find<RadButton>(d, "btnOk").PerformClick();
+                }));
                 Assert.True(ClosingMessage(() => frm.contextMenuStrip1.Items[0].PerformClick()));
                 frm.Close();
 
                 var model = CashSaleModel.Get();
                 Assert.True(model.IsLeftHand);
                 Assert.Equal(20, model.LockTime);
+                Assert.Equal("کد اشتراک شما", model.PersonsCodeText);
+                Assert.Equal("تخفیف ویژه", CashSale2Model.Get().Advertising.Single().Sharh);
                 frm = OpenSetting(cs);
                 Assert.True(Find<CheckBox>(frm, "chkIsLeftHand").Checked);
                 Assert.Equal(20, Find<NumericUpDown>(frm, "numLockTimeCashSale").Value);
+                Assert.Equal("تخفیف ویژه", Find<ComboBox>(frm, "cmbAdvertising").Text);
                 frm.Close();
             });
         }
