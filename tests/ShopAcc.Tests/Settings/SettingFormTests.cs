@@ -186,6 +186,36 @@ namespace ShopAcc.Tests.Settings
             });
         }
 
+        static FrmFishPrinterSetting OpenFishPrinterSetting(string cs)
+        {
+            var frm = new FrmFishPrinterSetting();
+            CommonSetting.FormSetting(frm, frm.contextMenuStrip1);
+            frm.IsAdmin = true;
+            frm.ConnectionString = cs;
+            frm.Show();
+            Application.DoEvents();
+            return frm;
+        }
+
+        [Fact]
+        public void SlipTextSavedOnTheFishPrinterSettingIsShownAgain()
+        {
+            KeepingSettingFiles(() =>
+            {
+                string cs = ShopDb.New();
+                ShortcutModel.SetDefaultShortcut(cs);
+                var frm = OpenFishPrinterSetting(cs);
+                Find<RadTextBox>(frm, "txtFishUpText").Text = "فروشگاه نمونه";
+                Assert.True(ClosingMessage(() => frm.contextMenuStrip1.Items[0].PerformClick()));
+                frm.Close();
+
+                Assert.Equal("فروشگاه نمونه", FishPrinterModel.Get().UpText);
+                frm = OpenFishPrinterSetting(cs);
+                Assert.Equal("فروشگاه نمونه", Find<RadTextBox>(frm, "txtFishUpText").Text);
+                frm.Close();
+            });
+        }
+
         static FrmLogin Login(string userName, string pass, out bool refused)
         {
             var frm = new FrmLogin();
