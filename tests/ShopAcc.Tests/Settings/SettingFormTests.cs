@@ -9,6 +9,7 @@ using ShopAcc._00Settings.SettingForms;
 using ShopAcc._00Settings.SettingsBLL;
 using ShopAcc._01System.SystemForms;
 using ShopAcc._02Definition.DefinitionBLL;
+using ShopAcc._03Documents.DocumentsBLL;
 using Telerik.WinControls.UI;
 using Xunit;
 
@@ -44,13 +45,19 @@ namespace ShopAcc.Tests.Settings
             return (T)frm.Controls.Find(name, true)[0];
         }
 
-        static FrmSaleSetting OpenSaleSetting(string cs)
+        /// <summary>Shows frm as its opener does once its contract is set: styled by CommonSetting.FormSetting (with its menu).</summary>
+        static T Shown<T>(T frm, ContextMenuStrip menu = null) where T : Form
         {
-            var frm = new FrmSaleSetting { ConnectionString = cs, IsAdmin = true };
-            CommonSetting.FormSetting(frm, frm.contextMenuStrip1);
+            if (menu != null) CommonSetting.FormSetting(frm, menu); else CommonSetting.FormSetting(frm);
             frm.Show();
             Application.DoEvents();
             return frm;
+        }
+
+        static FrmSaleSetting OpenSaleSetting(string cs)
+        {
+            var frm = new FrmSaleSetting { ConnectionString = cs, IsAdmin = true };
+            return Shown(frm, frm.contextMenuStrip1);
         }
 
         [Fact]
@@ -81,14 +88,12 @@ namespace ShopAcc.Tests.Settings
         static FrmSetting OpenSetting(string cs)
         {
             var frm = new FrmSetting { ConnectionString = cs, IsAdmin = true, pageName = "gbCashSale" };
-            CommonSetting.FormSetting(frm, frm.contextMenuStrip1);
-            frm.Show();
-            Application.DoEvents();
-            return frm;
+            return Shown(frm, frm.contextMenuStrip1);
         }
 
-        /// <summary>Runs act on no stored settings (GartaRix/*), then puts the setting files back as they were.</summary>
-        static void KeepingSettingFiles(Action act)
+        /// <summary>Runs act on a new shop with no stored settings (GartaRix/*) but the default shortcuts, then puts the
+        /// setting files back as they were.</summary>
+        static void OnNewShop(Action<string> act)
         {
             string dir = Path.Combine(Application.StartupPath, "GartaRix");
             Directory.CreateDirectory(dir);
@@ -96,7 +101,9 @@ namespace ShopAcc.Tests.Settings
             try
             {
                 foreach (string f in before.Keys) File.Delete(f);
-                act();
+                string cs = ShopDb.New();
+                ShortcutModel.SetDefaultShortcut(cs);
+                act(cs);
             }
             finally
             {
@@ -111,10 +118,8 @@ namespace ShopAcc.Tests.Settings
         public void CashSaleSettingSavedOnFrmSettingIsReadBackByItsModel()
         {
             // FrmSetting saves every page: the cash sale's and the customer display's.
-            KeepingSettingFiles(() =>
+            OnNewShop(cs =>
             {
-                string cs = ShopDb.New();
-                ShortcutModel.SetDefaultShortcut(cs);
                 var frm = OpenSetting(cs);
                 Find<CheckBox>(frm, "chkIsLeftHand").Checked = true;
                 Find<NumericUpDown>(frm, "numLockTimeCashSale").Value = 20;
@@ -157,19 +162,14 @@ namespace ShopAcc.Tests.Settings
         [InlineData(typeof(FrmKioskSetting), typeof(KioskSettingModel), "IsTax")]
         public void SettingTickedOnItsFormIsReadBackByItsModel(Type form, Type model, string setting)
         {
-            KeepingSettingFiles(() =>
+            OnNewShop(cs =>
             {
-                string cs = ShopDb.New();
-                ShortcutModel.SetDefaultShortcut(cs);
                 Func<FrmSettingBase> open = () =>
                 {
                     var f = (FrmSettingBase)Activator.CreateInstance(form);
-                    CommonSetting.FormSetting(f, f.contextMenuStrip1);
                     f.IsAdmin = true;
                     f.ConnectionString = cs;
-                    f.Show();
-                    Application.DoEvents();
-                    return f;
+                    return Shown(f, f.contextMenuStrip1);
                 };
                 var frm = open();
                 var box = Find<CheckBox>(frm, "chk" + setting);
@@ -188,22 +188,15 @@ namespace ShopAcc.Tests.Settings
 
         static FrmFishPrinterSetting OpenFishPrinterSetting(string cs)
         {
-            var frm = new FrmFishPrinterSetting();
-            CommonSetting.FormSetting(frm, frm.contextMenuStrip1);
-            frm.IsAdmin = true;
-            frm.ConnectionString = cs;
-            frm.Show();
-            Application.DoEvents();
-            return frm;
+            var frm = new FrmFishPrinterSetting { IsAdmin = true, ConnectionString = cs };
+            return Shown(frm, frm.contextMenuStrip1);
         }
 
         [Fact]
         public void SlipTextSavedOnTheFishPrinterSettingIsShownAgain()
         {
-            KeepingSettingFiles(() =>
+            OnNewShop(cs =>
             {
-                string cs = ShopDb.New();
-                ShortcutModel.SetDefaultShortcut(cs);
                 var frm = OpenFishPrinterSetting(cs);
                 Find<RadTextBox>(frm, "txtFishUpText").Text = "فروشگاه نمونه";
                 Assert.True(ClosingMessage(() => frm.contextMenuStrip1.Items[0].PerformClick()));
@@ -214,6 +207,32 @@ namespace ShopAcc.Tests.Settings
                 Assert.Equal("فروشگاه نمونه", Find<RadTextBox>(frm, "txtFishUpText").Text);
                 frm.Close();
             });
+        }
+
+        static FrmCashSaleBottonSetting OpenButtonSetting()
+        {
+            return Shown(new FrmCashSaleBottonSetting { groupId = 2, subGroupId = 3, ItemType = "ButtonSetting" });
+        }
+
+        [Fact]
+        public void QuickSaleButtonFontSizeSavedOnItsFormIsShownAgain()
+        {
+            try
+            {
+                SaleCashGroupBLL.SetDefault();
+                var frm = OpenButtonSetting();
+                Find<NumericUpDown>(frm, "numFontSize").Value = 18;
+                Find<RadButton>(frm, "btnOk").PerformClick();
+
+                Assert.Equal(18, SaleCashGroupBLL.Get()[1].SaleCashSubGroup[2].FontSize);
+                frm = OpenButtonSetting();
+                Assert.Equal(18, Find<NumericUpDown>(frm, "numFontSize").Value);
+                frm.Close();
+            }
+            finally
+            {
+                File.Delete(Path.Combine(Application.StartupPath, "SaleCash.dll"));
+            }
         }
 
         static FrmLogin Login(string userName, string pass, out bool refused)
@@ -259,22 +278,14 @@ namespace ShopAcc.Tests.Settings
 
         static FrmKioskPanelDesign OpenKioskDesign(string cs)
         {
-            var frm = new FrmKioskPanelDesign();
-            CommonSetting.FormSetting(frm);
-            frm.IsAdmin = true;
-            frm.UserId = 1;
-            frm.ConnectionString = cs;
-            frm.Show();
-            Application.DoEvents();
-            return frm;
+            return Shown(new FrmKioskPanelDesign { IsAdmin = true, UserId = 1, ConnectionString = cs });
         }
 
         [Fact]
         public void KioskGroupCaptionNamedOnThePanelDesignIsShownAgain()
         {
-            KeepingSettingFiles(() =>
+            OnNewShop(cs =>
             {
-                string cs = ShopDb.New();
                 // Before the kiosk is set up the form says so and builds no group tile.
                 FrmKioskPanelDesign frm = null;
                 Assert.True(ClosingMessage(() => frm = OpenKioskDesign(cs)));
@@ -309,10 +320,7 @@ namespace ShopAcc.Tests.Settings
         [Fact]
         public void QueueNumberTypedOnTheSoundPadIsAnnounced()
         {
-            var frm = new FrmNumSound();
-            CommonSetting.FormSetting(frm);
-            frm.Show();
-            Application.DoEvents();
+            var frm = Shown(new FrmNumSound());
             // the digit keys 1, 2, 5, 6: three digits at most
             foreach (string key in new[] { "button7", "button8", "button5", "button6" })
                 Find<Button>(frm, key).PerformClick();
