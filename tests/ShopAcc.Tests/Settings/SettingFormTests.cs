@@ -2,32 +2,42 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using System.Net;
+using System.Reflection;
+using ShopAcc._00Settings.KioskDesign;
 using ShopAcc._00Settings.SettingForms;
 using ShopAcc._00Settings.SettingsBLL;
 using ShopAcc._01System.SystemForms;
 using ShopAcc._02Definition.DefinitionBLL;
+using ShopAcc._03Documents.DocumentsBLL;
+using Telerik.WinControls.UI;
 using Xunit;
 
 namespace ShopAcc.Tests.Settings
 {
     public class SettingFormTests
     {
-        /// <summary>Runs act while a timer closes the message box it opens (FrmMessageOk); true when one was shown.</summary>
-        static bool ClosingMessage(Action act)
+        /// <summary>Runs act while a timer answers each modal form T it opens (closes it, or runs answer); true when one was shown.</summary>
+        static bool Answering<T>(Action act, Action<T> answer = null) where T : Form
         {
-            bool shown = false;
+            T last = null;
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                var msg = Application.OpenForms.OfType<FrmMessageOk>().FirstOrDefault();
-                if (msg == null) return;
-                shown = true;
-                msg.Close();
+                var frm = Application.OpenForms.OfType<T>().FirstOrDefault();
+                if (frm == null || frm == last) return;
+                last = frm;
+                if (answer != null) answer(frm); else frm.Close();
             };
             timer.Start();
             try { act(); }
             finally { timer.Dispose(); }
-            return shown;
+            return last != null;
+        }
+
+        static bool ClosingMessage(Action act)
+        {
+            return Answering<FrmMessageOk>(act);
         }
 
         static T Find<T>(Form frm, string name) where T : Control
@@ -35,13 +45,19 @@ namespace ShopAcc.Tests.Settings
             return (T)frm.Controls.Find(name, true)[0];
         }
 
-        static FrmSaleSetting OpenSaleSetting(string cs)
+        /// <summary>Shows frm as its opener does once its contract is set: styled by CommonSetting.FormSetting (with its menu).</summary>
+        static T Shown<T>(T frm, ContextMenuStrip menu = null) where T : Form
         {
-            var frm = new FrmSaleSetting { ConnectionString = cs, IsAdmin = true };
-            CommonSetting.FormSetting(frm, frm.contextMenuStrip1);
+            if (menu != null) CommonSetting.FormSetting(frm, menu); else CommonSetting.FormSetting(frm);
             frm.Show();
             Application.DoEvents();
             return frm;
+        }
+
+        static FrmSaleSetting OpenSaleSetting(string cs)
+        {
+            var frm = new FrmSaleSetting { ConnectionString = cs, IsAdmin = true };
+            return Shown(frm, frm.contextMenuStrip1);
         }
 
         [Fact]
@@ -72,43 +88,150 @@ namespace ShopAcc.Tests.Settings
         static FrmSetting OpenSetting(string cs)
         {
             var frm = new FrmSetting { ConnectionString = cs, IsAdmin = true, pageName = "gbCashSale" };
-            CommonSetting.FormSetting(frm, frm.contextMenuStrip1);
-            frm.Show();
-            Application.DoEvents();
-            return frm;
+            return Shown(frm, frm.contextMenuStrip1);
         }
 
-        [Fact]
-        public void CashSaleSettingSavedOnFrmSettingIsReadBackByItsModel()
+        /// <summary>Runs act on a new shop with no stored settings (GartaRix/*) but the default shortcuts, then puts the
+        /// setting files back as they were.</summary>
+        static void OnNewShop(Action<string> act)
         {
-            // FrmSetting saves every page; the setting files it writes are put back as they were.
             string dir = Path.Combine(Application.StartupPath, "GartaRix");
             Directory.CreateDirectory(dir);
             var before = Directory.GetFiles(dir).ToDictionary(f => f, File.ReadAllBytes);
             try
             {
+                foreach (string f in before.Keys) File.Delete(f);
                 string cs = ShopDb.New();
                 ShortcutModel.SetDefaultShortcut(cs);
+                act(cs);
+            }
+            finally
+            {
+                foreach (string f in Directory.GetFiles(dir))
+                    File.Delete(f);
+                foreach (var f in before)
+                    File.WriteAllBytes(f.Key, f.Value);
+            }
+        }
+
+        [Fact]
+        public void CashSaleSettingSavedOnFrmSettingIsReadBackByItsModel()
+        {
+            // FrmSetting saves every page: the cash sale's and the customer display's.
+            OnNewShop(cs =>
+            {
                 var frm = OpenSetting(cs);
                 Find<CheckBox>(frm, "chkIsLeftHand").Checked = true;
                 Find<NumericUpDown>(frm, "numLockTimeCashSale").Value = 20;
+                // the slip text and an advertising line, each written in its own dialog
+                var slipText = (Button)typeof(FrmSetting).GetField("btnPersonsCodeTextCashSale", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm);
+                Assert.True(Answering<FrmPersonsCodeTextAdd>(() => slipText.PerformClick(), d =>
+                {
+                    Find<TextBox>(d, "txtPersonsText").Text = "کد اشتراک شما";
+                    Find<RadButton>(d, "btnOk").PerformClick();
+                }));
+                Assert.True(Answering<FrmAdAdd>(() => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(Find<Label>(frm, "btnAddAd"), new object[] { EventArgs.Empty }), d =>
+                {
+                    Find<TextBox>(d, "txtSharh").Text = "تخفیف ویژه";
+                    Find<RadButton>(d, "btnOk").PerformClick();
+                }));
                 Assert.True(ClosingMessage(() => frm.contextMenuStrip1.Items[0].PerformClick()));
                 frm.Close();
 
                 var model = CashSaleModel.Get();
                 Assert.True(model.IsLeftHand);
                 Assert.Equal(20, model.LockTime);
+                Assert.Equal("کد اشتراک شما", model.PersonsCodeText);
+                Assert.Equal("تخفیف ویژه", CashSale2Model.Get().Advertising.Single().Sharh);
                 frm = OpenSetting(cs);
                 Assert.True(Find<CheckBox>(frm, "chkIsLeftHand").Checked);
                 Assert.Equal(20, Find<NumericUpDown>(frm, "numLockTimeCashSale").Value);
+                Assert.Equal("تخفیف ویژه", Find<ComboBox>(frm, "cmbAdvertising").Text);
+                frm.Close();
+            });
+        }
+
+        /// <summary>The setting forms of one model each: a setting ticked and saved is read by the model and shown again.</summary>
+        [Theory]
+        [InlineData(typeof(FrmSystemSetting), typeof(SystemSettingModel), "IsPeriodBackUp")]
+        [InlineData(typeof(FrmCashSaleSetting), typeof(CashSaleModel), "IsTouchMonitor")]
+        [InlineData(typeof(FrmCashSale2Setting), typeof(CashSale2Model), "IsScale")]
+        [InlineData(typeof(FrmKharidSetting), typeof(KharidSettingModel), "DateNow")]
+        [InlineData(typeof(FrmRestaurantSetting), typeof(RestaurantModel), "IsFreeWithTasvie")]
+        [InlineData(typeof(FrmKioskSetting), typeof(KioskSettingModel), "IsTax")]
+        public void SettingTickedOnItsFormIsReadBackByItsModel(Type form, Type model, string setting)
+        {
+            OnNewShop(cs =>
+            {
+                Func<FrmSettingBase> open = () =>
+                {
+                    var f = (FrmSettingBase)Activator.CreateInstance(form);
+                    f.IsAdmin = true;
+                    f.ConnectionString = cs;
+                    return Shown(f, f.contextMenuStrip1);
+                };
+                var frm = open();
+                var box = Find<CheckBox>(frm, "chk" + setting);
+                Assert.False(box.Checked);
+                box.Checked = true;
+                Assert.True(ClosingMessage(() => frm.contextMenuStrip1.Items[0].PerformClick()));
+                frm.Close();
+
+                object stored = model.GetMethod("Get").Invoke(null, null);
+                Assert.True((bool)model.GetProperty(setting).GetValue(stored));
+                frm = open();
+                Assert.True(Find<CheckBox>(frm, "chk" + setting).Checked);
+                frm.Close();
+            });
+        }
+
+        static FrmFishPrinterSetting OpenFishPrinterSetting(string cs)
+        {
+            var frm = new FrmFishPrinterSetting { IsAdmin = true, ConnectionString = cs };
+            return Shown(frm, frm.contextMenuStrip1);
+        }
+
+        [Fact]
+        public void SlipTextSavedOnTheFishPrinterSettingIsShownAgain()
+        {
+            OnNewShop(cs =>
+            {
+                var frm = OpenFishPrinterSetting(cs);
+                Find<RadTextBox>(frm, "txtFishUpText").Text = "فروشگاه نمونه";
+                Assert.True(ClosingMessage(() => frm.contextMenuStrip1.Items[0].PerformClick()));
+                frm.Close();
+
+                Assert.Equal("فروشگاه نمونه", FishPrinterModel.Get().UpText);
+                frm = OpenFishPrinterSetting(cs);
+                Assert.Equal("فروشگاه نمونه", Find<RadTextBox>(frm, "txtFishUpText").Text);
+                frm.Close();
+            });
+        }
+
+        static FrmCashSaleBottonSetting OpenButtonSetting()
+        {
+            return Shown(new FrmCashSaleBottonSetting { groupId = 2, subGroupId = 3, ItemType = "ButtonSetting" });
+        }
+
+        [Fact]
+        public void QuickSaleButtonFontSizeSavedOnItsFormIsShownAgain()
+        {
+            try
+            {
+                SaleCashGroupBLL.SetDefault();
+                var frm = OpenButtonSetting();
+                Find<NumericUpDown>(frm, "numFontSize").Value = 18;
+                Find<RadButton>(frm, "btnOk").PerformClick();
+
+                Assert.Equal(18, SaleCashGroupBLL.Get()[1].SaleCashSubGroup[2].FontSize);
+                frm = OpenButtonSetting();
+                Assert.Equal(18, Find<NumericUpDown>(frm, "numFontSize").Value);
                 frm.Close();
             }
             finally
             {
-                foreach (string f in Directory.GetFiles(dir).Where(f => !before.ContainsKey(f)))
-                    File.Delete(f);
-                foreach (var f in before)
-                    File.WriteAllBytes(f.Key, f.Value);
+                File.Delete(Path.Combine(Application.StartupPath, "SaleCash.dll"));
             }
         }
 
@@ -151,6 +274,61 @@ namespace ShopAcc.Tests.Settings
             var frm = Login("مدیر", "", out refused);
             Assert.False(refused);
             Assert.True(frm.IsAdmin);
+        }
+
+        static FrmKioskPanelDesign OpenKioskDesign(string cs)
+        {
+            return Shown(new FrmKioskPanelDesign { IsAdmin = true, UserId = 1, ConnectionString = cs });
+        }
+
+        [Fact]
+        public void KioskGroupCaptionNamedOnThePanelDesignIsShownAgain()
+        {
+            OnNewShop(cs =>
+            {
+                // Before the kiosk is set up the form says so and builds no group tile.
+                FrmKioskPanelDesign frm = null;
+                Assert.True(ClosingMessage(() => frm = OpenKioskDesign(cs)));
+                Assert.Empty(frm.Controls.Find("1", true));
+                frm.Close();
+                // the setting is written, then sent to the setting server, which does not run here
+                try { KioskSettingModel.Set(new KioskSettingModel { GroupItemsCount = 2, SubGroupItemsCount = 5, ColumnCount = 2 }, new RadProgressBar()); }
+                catch (WebException) { }
+                var groups = GroupControlModel.Get();
+                // no pictures: the default ones (KioskImage/*/Default.png) are not in the repository
+                groups.ForEach(g => g.ImagePath = "");
+                GroupControlModel.Set(groups);
+
+                frm = OpenKioskDesign(cs);
+                Control tile = frm.Controls.Find("2", true)[0];
+                typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(tile, new object[] { new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0) });
+                Assert.True(Answering<FrmKioskGroupAdd>(() => tile.ContextMenuStrip.Items["tsGroupAdd"].PerformClick(), add =>
+                {
+                    Find<TextBox>(add, "txtCaption").Text = "نوشیدنی";
+                    Find<RadButton>(add, "btnOk").PerformClick();
+                }));
+                frm.Close();
+
+                Assert.Equal(new[] { "گروه 1", "نوشیدنی" }, GroupControlModel.Get().Select(g => g.Caption));
+                frm = OpenKioskDesign(cs);
+                Assert.Equal("نوشیدنی", frm.Controls.Find("2", true)[0].Parent.Controls.OfType<Label>().Single().Text);
+                frm.Close();
+            });
+        }
+
+        [Fact]
+        public void QueueNumberTypedOnTheSoundPadIsAnnounced()
+        {
+            var frm = Shown(new FrmNumSound());
+            // the digit keys 1, 2, 5, 6: three digits at most
+            foreach (string key in new[] { "button7", "button8", "button5", "button6" })
+                Find<Button>(frm, key).PerformClick();
+            Assert.Equal("125", Find<TextBox>(frm, "txtLCD").Text);
+            Find<Button>(frm, "btnClear").PerformClick();
+            Find<Button>(frm, "btnOk").PerformClick();
+            Assert.Equal("12", frm.res);
+            frm.Close();
         }
     }
 }
