@@ -33,41 +33,15 @@ namespace ShopAcc._03Documents.DocumentsForms
                 L.Icon(pnlClose = new Panel(), btnClose = new Label(), lblClose = new Label(), lblCloseShortcut = new Label(), "btnClose", "window-close", this.btnClose_Click));
 
             // Header: three rows of boxes between spacers
-            this.txtOrderYear = L.Box(new RadTextBox(), "txtOrderYear", 80);
-            this.txtOrderYear.ReadOnly = true;
-            this.btnPrev = L.Box(new RadButton(), "btnPrev", 30);
-            this.btnPrev.Text = "<";
-            this.btnPrev.Click += this.btnPrevFactor_Click;
-            this.btnNext = L.Box(new RadButton(), "btnNext", 30);
-            this.btnNext.Text = ">";
-            this.btnNext.Click += this.btnNextFactor_Click;
-            this.txtRecordDate = L.Box(new RadTextBox(), "txtRecordDate", 100);
-            this.cmbPersons = L.Box(new ComboBox(), "cmbPersons", 220);
-            this.cmbPersons.SelectedIndexChanged += this.cmbPersons_SelectedIndexChanged;
-            this.cmbPersons.Leave += this.cmbPersons_Leave;
-            this.btnAddPersons = L.Box(new RadButton(), "btnAddPersons", 30);
-            this.btnAddPersons.Text = "+";
-            this.btnAddPersons.Click += this.btnAddPersons_Click;
-            this.btnRefreshPersons = L.Box(new RadButton(), "btnRefreshPersons", 30);
-            this.btnRefreshPersons.Text = "↻";
-            this.btnRefreshPersons.Click += this.btnRefreshPersons_Click;
-            this.btnGardeshHesab = L.Box(new RadButton(), "btnGardeshHesab", 30);
-            this.btnGardeshHesab.Text = "≡";
-            this.btnGardeshHesab.Click += this.btnGardeshHesab_Click;
-            this.lblMandeHesab = new Label { Name = "lblMandeHesab", AutoSize = true };
-            this.lblTashkhis = new Label { Name = "lblTashkhis", AutoSize = true };
-            this.pnlBox1 = L.Row(new Panel(), DockStyle.Top, 26, L.Caption("شماره ثبت :"), txtOrderYear, btnPrev, btnNext, L.Caption("تاریخ ثبت :"), txtRecordDate,
-                L.Caption("طرف حساب :"), cmbPersons, btnAddPersons, btnRefreshPersons, btnGardeshHesab, L.Caption("مانده :"), lblMandeHesab, lblTashkhis);
+            this.pnlBox1 = L.Header(this.btnPrevFactor_Click, this.btnNextFactor_Click, this.cmbPersons_SelectedIndexChanged, this.cmbPersons_Leave,
+                this.btnAddPersons_Click, this.btnRefreshPersons_Click, this.btnGardeshHesab_Click, out txtOrderYear, out btnPrev, out btnNext,
+                out txtRecordDate, out cmbPersons, out btnAddPersons, out btnRefreshPersons, out btnGardeshHesab, out lblMandeHesab, out lblTashkhis);
 
             this.txtFactorNo = L.Box(new RadTextBox(), "txtFactorNo", 140);
             this.txtFactorDate = L.Box(new RadTextBox(), "txtFactorDate", 100);
             this.cmbAnbar = L.Box(new ComboBox(), "cmbAnbar", 160);
-            this.btnAddAnbar = L.Box(new RadButton(), "btnAddAnbar", 30);
-            this.btnAddAnbar.Text = "+";
-            this.btnAddAnbar.Click += this.btnAddAnbar_Click;
-            this.btnRefreshAnbar = L.Box(new RadButton(), "btnRefreshAnbar", 30);
-            this.btnRefreshAnbar.Text = "↻";
-            this.btnRefreshAnbar.Click += this.btnRefreshAnbar_Click;
+            this.btnAddAnbar = L.Button("btnAddAnbar", 30, "+", this.btnAddAnbar_Click);
+            this.btnRefreshAnbar = L.Button("btnRefreshAnbar", 30, "↻", this.btnRefreshAnbar_Click);
             this.chkIsReturn = L.Box(new RadCheckBox(), "chkIsReturn", 110);
             this.chkIsReturn.Text = "برگشت از خرید";
             this.chkFactorType = L.Box(new RadCheckBox(), "chkFactorType", 110);
@@ -82,63 +56,21 @@ namespace ShopAcc._03Documents.DocumentsForms
             this.txtGetKardex.Visible = false;
             this.pnlBox3 = L.Row(new Panel(), DockStyle.Top, 26, L.Caption("شرح :"), txtSharh, L.Caption("بارکد :"), txtBarcode, txtGetKardex);
 
-            this.pnlDisTop = new Panel { Dock = DockStyle.Top, Height = 4 };
-            this.pnlTop = new Panel { Name = "pnlTop", Dock = DockStyle.Top, Height = 96 };
-            this.pnlTop.Controls.AddRange(new Control[] { pnlBox3, pnlBox2, pnlBox1, pnlDisTop });
-
-            // Totals
-            this.txtSumRowDiscount = L.Box(new RadTextBox(), "txtSumRowDiscount", 110);
-            this.txtFactorDiscount = L.Box(new RadTextBox(), "txtFactorDiscount", 110);
-            this.txtFactorDiscount.TextChanged += this.txtFactorDiscount_TextChanged;
-            this.numDiscountPercent = L.Box(new NumericUpDown(), "numDiscountPercent", 60);
-            this.numDiscountPercent.DecimalPlaces = 2;
-            this.numDiscountPercent.ValueChanged += this.numDiscountPercent_ValueChanged;
-            this.txtTotalDiscount = L.Box(new RadTextBox(), "txtTotalDiscount", 110);
-            this.pnlSum1 = L.Row(new Panel(), DockStyle.Top, 26, L.Caption("تخفیف ردیفها :"), txtSumRowDiscount, L.Caption("تخفیف فاکتور :"), txtFactorDiscount,
-                L.Caption("درصد :"), numDiscountPercent, L.Caption("جمع تخفیف :"), txtTotalDiscount);
-            this.txtSumRowTax = L.Box(new RadTextBox(), "txtSumRowTax", 110);
-            this.txtDiscountTax = L.Box(new RadTextBox(), "txtDiscountTax", 110);
-            this.txtTotalTax = L.Box(new RadTextBox(), "txtTotalTax", 110);
-            this.pnlSum2 = L.Row(new Panel(), DockStyle.Top, 26, L.Caption("مالیات ردیفها :"), txtSumRowTax, L.Caption("مالیات تخفیف :"), txtDiscountTax,
-                L.Caption("جمع مالیات :"), txtTotalTax);
-            this.btnHiddenButtons = L.Box(new RadButton(), "btnHiddenButtons", 30);
-            this.btnHiddenButtons.Text = "☰";
-            this.btnHiddenButtons.Click += this.btnHiddenButtons_Click;
-            this.txtTotalPrice = L.Box(new RadTextBox(), "txtTotalPrice", 120);
-            this.txtPayablePrice = L.Box(new RadTextBox(), "txtPayablePrice", 120);
-            this.txtFactorMande = L.Box(new RadTextBox(), "txtFactorMande", 120);
-            this.pnlSum3 = L.Row(new Panel(), DockStyle.Top, 28, btnHiddenButtons, L.Caption("جمع کل :"), txtTotalPrice, L.Caption("قابل پرداخت :"), txtPayablePrice,
-                L.Caption("مانده فاکتور :"), txtFactorMande);
-            foreach (RadTextBox t in new[] { txtSumRowDiscount, txtTotalDiscount, txtSumRowTax, txtDiscountTax, txtTotalTax, txtTotalPrice, txtPayablePrice, txtFactorMande })
-                t.ReadOnly = true;
-            this.pnlDisSum = new Panel { Dock = DockStyle.Top, Height = 4 };
-            this.pnlSum = new Panel { Name = "pnlSum", Dock = DockStyle.Bottom, Height = 100 };
-            this.pnlSum.Controls.AddRange(new Control[] { pnlSum3, pnlSum2, pnlSum1, pnlDisSum });
+            this.pnlTop = L.Top(out pnlDisTop, pnlBox3, pnlBox2, pnlBox1);
+            this.pnlSum = L.Sums(this.txtFactorDiscount_TextChanged, this.numDiscountPercent_ValueChanged, this.btnHiddenButtons_Click,
+                out pnlSum1, out pnlSum2, out pnlSum3, out pnlDisSum, out txtSumRowDiscount, out txtFactorDiscount, out numDiscountPercent, out txtTotalDiscount,
+                out txtSumRowTax, out txtDiscountTax, out txtTotalTax, out btnHiddenButtons, out txtTotalPrice, out txtPayablePrice, out txtFactorMande);
+            L.Window(this, "FrmKharid", "فاکتور خرید", this.contextMenuStrip1, out radGridView1, out lstPersons, pnlSum, pnlTop, pnlInsertButton);
 
             // Lines
-            this.radGridView1 = new RadGridView { Name = "radGridView1", Dock = DockStyle.Fill };
             this.radGridView1.CellFormatting += this.rad_CellFormatting;
             this.radGridView1.ViewCellFormatting += this.rad_ViewCellFormatting;
             this.radGridView1.CellEndEdit += this.radGridView1_CellEndEdit;
             this.radGridView1.CellDoubleClick += this.radGridView1_CellDoubleClick;
             this.radGridView1.KeyDown += this.radGridView1_KeyDown;
 
-            this.lstPersons = new ListBox { Name = "lstPersons", Visible = false };
             this.lstPersons.KeyDown += this.lstPersons_KeyDown;
 
-            this.Controls.Add(this.lstPersons);
-            this.Controls.Add(this.radGridView1);
-            this.Controls.Add(this.pnlSum);
-            this.Controls.Add(this.pnlTop);
-            this.Controls.Add(this.pnlInsertButton);
-            this.ClientSize = new Size(1100, 620);
-            this.ContextMenuStrip = this.contextMenuStrip1;
-            this.Font = new Font("Tahoma", 8.25F);
-            this.KeyPreview = true;
-            this.Name = "FrmKharid";
-            this.RightToLeft = RightToLeft.Yes;
-            this.RightToLeftLayout = true;
-            this.Text = "فاکتور خرید";
             this.FormClosing += this.FrmKharid_FormClosing;
             this.Load += this.FrmKharid_Load;
             this.ResumeLayout(false);

@@ -79,28 +79,8 @@ namespace ShopAcc._03Documents.DocumentsForms
 
         private void SetButtons()
         {
-            List<ControlsTableBLL> lstControl = ControlsTableBLL.GetList(ConnectionString);
-            List<ShortcutModel> lstShort = ShortcutModel.GetShortcut();
-            foreach (Label[] b in Buttons())
-            {
-                b[1].Text = lstControl.Find(x => x.Name == b[0].Name)?.Caption ?? b[1].Text;
-                b[2].Text = lstShort.Find(x => x.Name == b[0].Name)?.ShortcutCaption;
-            }
+            InvoiceForm.SetButtons(ConnectionString, Buttons(), contextMenuStrip1);
             lblPayment.Text = "تسویه";
-            foreach (ToolStripMenuItem ts in contextMenuStrip1.Items)
-            {
-                ShortcutModel sc = lstShort.Find(x => x.Name == "btn" + ts.Name.Substring(2));
-                if (sc != null)
-                    ts.ShortcutKeys = sc.Shortcut;
-            }
-            btnInsert.Text = IconText.icPlus;
-            btnEdit.Text = IconText.icEdit;
-            btnInsertRow.Text = IconText.icInsertRow;
-            btnDelete.Text = IconText.icDelete;
-            btnOk.Text = IconText.icOk;
-            btnPayment.Text = IconText.icPayment;
-            btnPrintFactor.Text = IconText.icPrintFactor;
-            btnClose.Text = IconText.icClose;
         }
 
         private Label[][] Buttons()
@@ -128,43 +108,13 @@ namespace ShopAcc._03Documents.DocumentsForms
                 c.Font = softFont;
         }
 
-        private void FillPersons()
-        {
-            persons = PersonsBLL.GetList(ConnectionString);
-            cmbPersons.DataSource = persons;
-            cmbPersons.DisplayMember = "Name";
-            cmbPersons.ValueMember = "TafsiliID";
-        }
+        private void FillPersons() => InvoiceForm.Fill(cmbPersons, persons = PersonsBLL.GetList(ConnectionString));
+        private void FillAnbar() => InvoiceForm.Fill(cmbAnbar, AnbarBLL.GetList(ConnectionString));
 
-        private void FillAnbar()
-        {
-            cmbAnbar.DataSource = AnbarBLL.GetList(ConnectionString);
-            cmbAnbar.DisplayMember = "Name";
-            cmbAnbar.ValueMember = "TafsiliID";
-        }
+        private void DateEvents() => InvoiceForm.EnterLeave(enterBackColor, enterForeColor, leaveBackColor, leaveForeColor, txtRecordDate, txtTasvieDate);
 
-        private void DateEvents()
-        {
-            foreach (Control c in new Control[] { txtRecordDate, txtTasvieDate })
-            {
-                c.Enter += (s, e) => { c.BackColor = enterBackColor; c.ForeColor = enterForeColor; };
-                c.Leave += (s, e) => { c.BackColor = leaveBackColor; c.ForeColor = leaveForeColor; };
-            }
-        }
-
-        private void LockForm()
-        {
-            pnlTop.Enabled = pnlSum1.Enabled = false;
-            radGridView1.ReadOnly = true;
-            btnInsertRow.Enabled = btnDelete.Enabled = btnOk.Enabled = btnPayment.Enabled = tsOk.Enabled = tsPayment.Enabled = false;
-        }
-
-        private void UnLockForm()
-        {
-            pnlTop.Enabled = pnlSum1.Enabled = true;
-            radGridView1.ReadOnly = false;
-            btnInsertRow.Enabled = btnDelete.Enabled = btnOk.Enabled = btnPayment.Enabled = tsOk.Enabled = tsPayment.Enabled = true;
-        }
+        private void LockForm(bool locked = true) => InvoiceForm.Lock(locked, radGridView1, pnlTop, pnlSum1, btnInsertRow, btnDelete, btnOk, btnPayment, tsOk, tsPayment);
+        private void UnLockForm() => LockForm(false);
 
         private void btnClose_Click(object sender, EventArgs e)
         {
@@ -270,66 +220,30 @@ namespace ShopAcc._03Documents.DocumentsForms
             txtFactorDiscount.Text = (total * numDiscountPercent.Value / 100).ToString();
         }
 
-        private void GetComBarcode()
-        {
-            List<CommodityBLL> commodity = CommodityBLL.Retrieve(ConnectionString, txtBarcode.Text);
-            if (commodity != null && commodity.Count == 1)
-                AddCommodity(CommodityBLL.Retrieve(ConnectionString, commodity[0].ID), 1);
-            else
-                ComSearch(txtBarcode.Text);
-        }
+        private void GetComBarcode() => ComSearch(txtBarcode.Text, true);
 
-        private void ComSearch(string searchText)
+        private void ComSearch(string searchText, bool byCode = false)
         {
-            FrmSearchSaleV1 frm = new FrmSearchSaleV1();
-            CommonSetting.FormSetting(frm, frm.radGridView1);
-            frm.IsAdmin = true;
-            frm.ConnectionString = ConnectionString;
-            frm.priceType = PriceType.SalePrice;
-            frm.SalMali = SalMali;
-            frm.searchText = searchText;
-            frm.anbarTafsiliId = Convert.ToInt32(cmbAnbar.SelectedValue);
-            frm.iconColor = iconColor;
-            frm.iconHoverColor = iconHoverColor;
-            frm.enterBackColor = enterBackColor;
-            frm.enterForeColor = enterForeColor;
-            frm.leaveBackColor = leaveBackColor;
-            frm.leaveForeColor = leaveForeColor;
-            frm.ShowDialog();
-            if (frm.DialogResult == DialogResult.OK)
-                AddCommodity(CommodityBLL.Retrieve(ConnectionString, frm.factorDetailBLL.CommodityID), frm.factorDetailBLL.Quantity == 0 ? 1 : frm.factorDetailBLL.Quantity);
+            InvoiceForm.ComSearch(ConnectionString, SalMali, searchText, byCode, PriceType.SalePrice, cmbAnbar.SelectedValue, AddCommodity,
+                iconColor, iconHoverColor, enterBackColor, enterForeColor, leaveBackColor, leaveForeColor);
         }
 
         /// <summary>
-        /// A commodity already on the invoice gets one more of its quantity; a new one is added as
-        /// the last row at its sale price, with its own discount percent and, when it is taxed, 9% tax.
+        /// A new commodity is added at its sale price, with its own discount percent and, when it is
+        /// taxed, 9% tax; rows are worked out at the sale price.
         /// </summary>
         private void AddCommodity(CommodityBLL com, float qnt)
         {
             if (com == null)
                 return;
-            FactorDetailBLL dt = factorBLL.FactorDetail.Find(x => x.CommodityID == com.ID);
-            if (dt == null)
+            FactorDetailBLL dt = InvoiceForm.AddRow(factorBLL.FactorDetail, com, qnt, x => x.SalePrice, x =>
             {
-                dt = new FactorDetailBLL { DetailID = factorBLL.FactorDetail.Count + 1, CommodityID = com.ID, Commodity = new List<CommodityBLL> { com }, IsTax = com.IsTax };
-                if (com.KharidTable != null) dt.KharidPrice = com.KharidTable[0].Price;
-                if (com.SaleTable != null) dt.SalePrice = com.SaleTable[0].Price;
-                dt.RowDiscount = dt.SalePrice * (decimal)com.DiscountPercent / 100;
-                factorBLL.FactorDetail.Add(dt);
-            }
-            dt.Quantity += qnt;
-            CalRow(dt);
+                x.IsTax = com.IsTax;
+                x.RowDiscount = x.SalePrice * (decimal)com.DiscountPercent / 100;
+            });
             IsSaved = false;
             FillDataGrid();
             radGridView1.CurrentRow = radGridView1.Rows[dt.DetailID - 1];
-        }
-
-        private void CalRow(FactorDetailBLL dt)
-        {
-            dt.RowTotalPrice = (decimal)dt.Quantity * dt.SalePrice;
-            decimal discount = (decimal)dt.Quantity * dt.RowDiscount;
-            dt.RowTax = dt.IsTax ? (dt.RowTotalPrice - discount) * 9 / 100 : 0;
-            dt.RowPayablePrice = dt.RowTotalPrice - discount + dt.RowTax;
         }
 
         private void FillRow()
@@ -337,11 +251,8 @@ namespace ShopAcc._03Documents.DocumentsForms
             if (radGridView1.RowCount == 0)
                 return;
             int index = radGridView1.CurrentRow.Index;
-            FactorDetailBLL dt = (FactorDetailBLL)radGridView1.CurrentRow.DataBoundItem;
-            dt.Quantity = float.Parse(radGridView1.CurrentRow.Cells["Quantity"].Value.ToString());
-            dt.SalePrice = Convert.ToDecimal(radGridView1.CurrentRow.Cells["SalePrice"].Value);
-            dt.RowDiscount = Convert.ToDecimal(radGridView1.CurrentRow.Cells["RowDiscount"].Value);
-            CalRow(dt);
+            FactorDetailBLL dt = InvoiceForm.EditedRow(radGridView1.CurrentRow);
+            InvoiceForm.CalRow(dt, dt.SalePrice);
             IsSaved = false;
             FillDataGrid();
             radGridView1.CurrentRow = radGridView1.Rows[index];
@@ -472,11 +383,7 @@ namespace ShopAcc._03Documents.DocumentsForms
         #endregion
 
         #region Save
-        /// <summary>
-        /// An invoice without rows is refused. Otherwise the header, the factor with its rows, the
-        /// stock issue (stock back in on a return), the receipt when one was entered and the
-        /// accounting document are written, and the saved document is read back.
-        /// </summary>
+        /// <summary>A sale without rows is refused; else it is written (InvoiceForm), read back and its number shown.</summary>
         private bool Save()
         {
             if (factorBLL.FactorDetail == null || factorBLL.FactorDetail.Count == 0)
@@ -488,29 +395,12 @@ namespace ShopAcc._03Documents.DocumentsForms
             string kind = isReturn ? "برگشت از فروش" : "فروش";
             if (docRef == null)
                 docRef = new DocRefrenceBLL();
-            if (refId == 0)
-                docRef.OrderYear = DocRefrenceBLL.GetOrderNo(ConnectionString, "", SalMali, docType._SaleOnly);
-            if (refId == 0 || docRef.RecordDate != txtRecordDate.Text)
-                docRef.OrderDay = DocRefrenceBLL.GetOrderNo(ConnectionString, txtRecordDate.Text, SalMali, docType._SaleOnly);
-            docRef.ID = refId;
-            docRef.DocTypeID = docType._SaleOnly;
-            docRef.SalMali = SalMali;
-            docRef.RecordDate = txtRecordDate.Text;
-            docRef.RecordTime = DateTime.Now.TimeOfDay;
-            docRef.RecordDateTime = DateTime.Now;
-            docRef.Sharh = "فاکتور " + kind;
-            docRef.UserID = UserId;
-            refId = DocRefrenceBLL.Insert(ConnectionString, docRef);
+            refId = InvoiceForm.SaveHeader(ConnectionString, docRef, refId, docType._SaleOnly, SalMali, txtRecordDate.Text, "فاکتور " + kind, UserId);
             string title = kind + " شماره " + docRef.OrderYear;
 
-            if (docRef.Factor != null && docRef.Factor.Count != 0)
-                factorBLL.ID = docRef.Factor[0].ID;
-            factorBLL.DocRefrenceID = refId;
-            factorBLL.DocTypeID = docType._SaleOnly;
             factorBLL.FactorNo = docRef.OrderYear.ToString();
             factorBLL.FactorDate = txtRecordDate.Text;
             factorBLL.TasvieDate = txtTasvieDate.Text;
-            factorBLL.IsReturnFactor = isReturn;
             factorBLL.AnbarTafsiliID = Convert.ToInt32(cmbAnbar.SelectedValue);
             factorBLL.TarafTafsiliID = Convert.ToInt32(cmbPersons.SelectedValue);
             factorBLL.FactorDiscount = txtFactorDiscount.Text != "" ? Convert.ToDecimal(txtFactorDiscount.Text) : 0;
@@ -519,97 +409,21 @@ namespace ShopAcc._03Documents.DocumentsForms
             factorBLL.TotalTax = Convert.ToDecimal(txtTotalTax.Text);
             factorBLL.TotalPrice = Convert.ToDecimal(txtTotalPrice.Text);
             factorBLL.PayablePrice = Convert.ToDecimal(txtPayablePrice.Text);
-            if (docRef.Resid != null && docRef.Resid[0].ResidDetail != null)
-                factorBLL.PayedPrice = docRef.Resid[0].PriceSum;
-            List<FactorDetailBLL> rows = factorBLL.FactorDetail;
-            long factorId = FactorBLL.Insert(ConnectionString, factorBLL);
-            foreach (FactorDetailBLL item in rows)
-                item.FactorID = factorId;
-            FactorDetailBLL.Delete(ConnectionString, factorId);
-            FactorDetailBLL.InsertList(ConnectionString, rows);
-
-            // Stock leaves the warehouse at its purchase price; a return brings it back
-            KardexBLL kardexBLL = new KardexBLL();
-            if (docRef.Kardex != null && docRef.Kardex.Count != 0)
-                kardexBLL.ID = docRef.Kardex[0].ID;
-            kardexBLL.DocRefrenceID = refId;
-            kardexBLL.DocTypeID = docType._SaleOnly;
-            kardexBLL.Sharh = "سند انبار " + title;
-            long kardexId = KardexBLL.Insert(ConnectionString, kardexBLL);
-            kardexBLL.KardexDetail = rows.Select(item => new KardexDetailBLL
-            {
-                KardexID = kardexId,
-                DetailID = item.DetailID,
-                CommodityID = item.CommodityID,
-                Quantity = item.Quantity,
-                AnbarTafsiliID = factorBLL.AnbarTafsiliID,
-                TarafTafsiliID = factorBLL.TarafTafsiliID,
-                SizeID = item.SizeID,
-                ColorID = item.ColorID,
-                Price = item.KharidPrice,
-                TotalPrice = item.KharidPrice * (decimal)item.Quantity,
-                IsAnbarIn = isReturn
-            }).ToList();
-            KardexDetailBLL.Delete(ConnectionString, kardexId);
-            KardexDetailBLL.InsertList(ConnectionString, kardexBLL.KardexDetail);
-
-            // Receipt entered through the payment dialog: received on a sale, paid out on a return
-            if (docRef.Resid != null && docRef.Resid[0].ResidDetail != null)
-            {
-                ResidBLL resid = docRef.Resid[0];
-                resid.DocRefrenceID = refId;
-                resid.DocTypeID = isReturn ? docType._Pardakht : docType._Daryaft;
-                resid.Sharh = (isReturn ? "رسید پرداخت بابت " : "رسید دریافت بابت ") + title;
-                long residId = ResidBLL.Insert(ConnectionString, resid);
-                foreach (ResidDetailBLL item in resid.ResidDetail)
-                {
-                    item.ResidID = residId;
-                    item.TarafTafsiliID = resid.TafsiliID;
-                }
-                ResidDetailBLL.Delete(ConnectionString, residId);
-                ResidDetailBLL.InsertList(ConnectionString, resid.ResidDetail);
-            }
-
-            // Accounting: the customer debited with the payable amount and the discount debited,
-            // sales and sales tax credited; a return takes the other sides.
-            DocumentBLL documentBLL = new DocumentBLL();
-            if (docRef.Document != null && docRef.Document.Count != 0)
-                documentBLL.ID = docRef.Document[0].ID;
-            documentBLL.DocRefrenceID = refId;
-            documentBLL.DocTypeID = docType._SaleOnly;
-            documentBLL.IsReturnDoc = isReturn;
-            documentBLL.Sharh = "سند حسابداری " + title;
-            long docId = DocumentBLL.Insert(ConnectionString, documentBLL);
-            documentBLL.DocumentDetail = new List<DocumentDetailBLL>();
-            AddLine(documentBLL, docId, moein._HesabDaryaftani, factorBLL.TarafTafsiliID, factorBLL.PayablePrice, !isReturn, title);
-            AddLine(documentBLL, docId, moein._ForooshReturn, 1, factorBLL.TotalDiscount, !isReturn, title);
-            AddLine(documentBLL, docId, isReturn ? moein._ForooshReturn : moein._Foroosh, 1, factorBLL.TotalPrice, isReturn, title);
-            AddLine(documentBLL, docId, moein._MaliatForoosh, 1, factorBLL.TotalTax, isReturn, title);
-            DocumentDetailBLL.Delete(ConnectionString, docId);
-            DocumentDetailBLL.InsertList(ConnectionString, documentBLL.DocumentDetail);
+            // Stock leaves the warehouse at its purchase price and a receipt is taken; a return brings
+            // it back and is paid out. Accounting: the customer debited with the payable amount and the
+            // discount debited, sales and sales tax credited; a return takes the other sides.
+            InvoiceForm.SaveFactor(ConnectionString, docRef, refId, factorBLL, docType._SaleOnly, isReturn, title,
+                isReturn, x => x.KharidPrice, x => x.KharidPrice * (decimal)x.Quantity, !isReturn,
+                (moein._HesabDaryaftani, factorBLL.TarafTafsiliID, factorBLL.PayablePrice, !isReturn),
+                (moein._ForooshReturn, 1, factorBLL.TotalDiscount, !isReturn),
+                (isReturn ? moein._ForooshReturn : moein._Foroosh, 1, factorBLL.TotalPrice, isReturn),
+                (moein._MaliatForoosh, 1, factorBLL.TotalTax, isReturn));
 
             docRef = DocRefrenceBLL.Retrieve(ConnectionString, refId);
-            factorBLL.FactorDetail = rows;
             lastPayablePrice = factorBLL.PayablePrice;
             txtOrderYear.Text = docRef.OrderYear.ToString();
             IsSaved = true;
             return true;
-        }
-
-        private void AddLine(DocumentBLL documentBLL, long docId, int moeinId, int tafsiliId, decimal price, bool debit, string sharh)
-        {
-            if (price == 0)
-                return;
-            documentBLL.DocumentDetail.Add(new DocumentDetailBLL
-            {
-                DocID = docId,
-                DetailID = documentBLL.DocumentDetail.Count + 1,
-                MoeinID = moeinId,
-                TafsiliID = tafsiliId,
-                DebitPrice = debit ? price : 0,
-                CreditPrice = debit ? 0 : price,
-                Sharh = sharh
-            });
         }
         #endregion
     }
