@@ -4,7 +4,7 @@ CREATE PROCEDURE [dbo].[SP_AnbarReport]
 AS
 BEGIN
     -- 1: per commodity, quantity received and issued in the fiscal year (in one warehouse, group or subgroup
-    -- when given) and the last sale price; 2: the stock movements of the fiscal year (of one commodity when
+    -- when given) and the last purchase and sale prices; 2: the stock movements of the fiscal year (of one commodity when
     -- given) in date order, with their stock document, header, warehouse and commodity. A zero id is no filter.
     IF @GetType = 1
         SELECT c.ID AS CommodityID, c.Name AS CommodityName, c.FastCode,
@@ -14,6 +14,7 @@ BEGIN
             ISNULL((SELECT SUM(d.Quantity) FROM KardexDetail d JOIN Kardex k ON k.ID = d.KardexID JOIN DocRefrence r ON r.ID = k.DocRefrenceID
               WHERE d.CommodityID = c.ID AND d.IsAnbarIn = 0 AND (@AnbarTafsiliID = 0 OR d.AnbarTafsiliID = @AnbarTafsiliID)
                 AND r.SalMali = @SalMali AND ISNULL(r.IsDeleted, 0) = 0), 0) AS QuantityOut,
+            (SELECT TOP 1 p.Price FROM ComPrice p WHERE p.CommodityID = c.ID AND p.PType = 1 ORDER BY p.ID DESC) AS KharidPrice,
             (SELECT TOP 1 p.Price FROM ComPrice p WHERE p.CommodityID = c.ID AND p.PType = 2 ORDER BY p.ID DESC) AS SalePrice
         FROM Commodity c LEFT JOIN CommoditySubGroup g ON g.ID = c.CommoditySubGroupID
         WHERE (@CommodityGroupID = 0 OR g.CommodityGroupID = @CommodityGroupID)
