@@ -17,7 +17,6 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
     {
         //Initial Method
         #region Control Icon
-        public long refId { get; set; } = 0;
         /// <summary>
         /// Captions and shortcuts are looked up by button name. Every name used here must exist in
         /// both lists, or Find returns null and the read throws.
@@ -344,7 +343,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 
         //Control Method
         #region Class Method
-        void FillDataGrid()
+        protected override void FillDataGrid()
         {
             // Clearing DataSource first makes the grid rebind even when the same list instance is
             // assigned again.
@@ -377,7 +376,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             }
             CalSum();
         }
-        void GetDetailId()
+        protected override void GetDetailId()
         {
             try
             {

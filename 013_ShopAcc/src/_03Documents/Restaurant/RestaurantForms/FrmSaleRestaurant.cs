@@ -577,7 +577,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
         /// SetButtonAllow allowed. A permission check has to be run again after unlocking if those
         /// limits must hold.
         /// </summary>
-        private void UnLockForm()
+        protected override void UnLockForm()
         {
             cmbPersons.Enabled = true;
             txtRecordDate.Enabled = true;

@@ -40,7 +40,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
         /// Re-enables everything LockForm turned off. It does not check user permissions, so it can
         /// enable buttons that SetButtonAllow had turned off.
         /// </summary>
-        private void UnLockForm()
+        protected override void UnLockForm()
         {
             cmbPersons.Enabled = true;
             txtRecordDate.Enabled = true;
@@ -571,7 +571,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 
         }
 
-        private void FillDataGrid()
+        protected override void FillDataGrid()
         {
             // The source is set to null first so the grid drops its old rows and binds again even
             // when FactorDetail is the same list instance with changed contents.
@@ -609,7 +609,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             CalSum();
         }
 
-        private void GetDetailId()
+        protected override void GetDetailId()
         {
             try
             {

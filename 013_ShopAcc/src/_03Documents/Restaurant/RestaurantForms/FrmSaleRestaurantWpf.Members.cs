@@ -28,7 +28,6 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
         // the WPF touch buttons, hosted by the designer's ElementHost
         private System.Windows.Forms.Integration.ElementHost elementHost1;
         private global::RestaurantWpf.Controls.WpfFastSale wpfFastSale2;
-        long refId = 0;
         bool IsOn = false;
         int _GroupId = 0, _ItemId = 0;
         string _RClick = "";
