@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -9,7 +10,9 @@ using ShopAcc._00Settings.SettingForms;
 using ShopAcc._00Settings.SettingsBLL;
 using ShopAcc._01System.SystemBLL;
 using ShopAcc._01System.SystemForms;
+using ShopAcc._00Constant;
 using ShopAcc._02Definition.DefinitionBLL;
+using ShopAcc._03Documents.DocumentsBLL;
 using ShopAcc.Tests.SqlServer;
 using Telerik.WinControls.UI;
 using Xunit;
@@ -75,6 +78,7 @@ namespace ShopAcc.Tests.Start
             SystemSettingModel setting = SystemSettingModel.Get() ?? new SystemSettingModel();
             setting.UserId = userId;
             setting.SalMali = 1;
+            setting.PeriodBackUp = 24; // hours between the periodic backups (0 would back up without pause)
             SystemSettingModel.Set(setting);
             var main = new FrmMain { UserId = userId };
             main.Show();
@@ -88,18 +92,21 @@ namespace ShopAcc.Tests.Start
                 else foreach (RadMenuItem leaf in Leaves(item.Items)) yield return leaf;
         }
 
-        /// <summary>Whether the designer wired a Click to the item (items with none do nothing in the program).</summary>
-        static bool HasClick(ToolStripItem item)
+        /// <summary>Whether the designer wired a Click to the item or control (those with none do nothing in the program).</summary>
+        static bool HasClick(System.ComponentModel.Component item)
         {
             var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static;
-            object key = (typeof(ToolStripItem).GetField("ClickEvent", flags) ?? typeof(ToolStripItem).GetField("EventClick", flags)).GetValue(null);
+            Type type = item is Control ? typeof(Control) : typeof(ToolStripItem);
+            object key = (type.GetField("ClickEvent", flags) ?? type.GetField("EventClick", flags)).GetValue(null);
             var events = (System.ComponentModel.EventHandlerList)typeof(System.ComponentModel.Component)
                 .GetProperty("Events", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(item);
             return events[key] != null;
         }
 
+        static string NameOf(System.ComponentModel.Component item) => item is Control c ? c.Name : ((ToolStripItem)item).Name;
+
         [Fact]
-        public void AdminSeesTheYearAndEachDefinitionMenuItemOpensItsForm()
+        public void AdminSeesTheYearAndEachMenuItemAndShortcutOpensItsForm()
         {
             NewShop();
             FrmMain main = OpenMain(1);
@@ -107,42 +114,89 @@ namespace ShopAcc.Tests.Start
             {
                 Assert.Equal("1405", main.Controls.Find("lblSalMali", true)[0].Text);
                 Assert.Equal("مدیر", main.Controls.Find("lblUserName", true)[0].Text);
-                var menu = (RadMenu)main.Controls.Find("menuStrip1", true)[0];
-                var definitions = menu.Items.OfType<RadMenuItem>().First(x => x.Name == "DefinitionMenu");
-                // Items that leave the program or start another one; and the restaurant window, which Mono's
-                // SplitContainer cannot lay out as an MDI child (its own tests open it alone).
-                var outside = new[] { "mnuExit", "mnuCalculator", "mnuTaxFactors", "mnuRestoreBackup", "mnuSalMaliChange", "mnuRestaurant" };
+                // Outside: items that start another program (calculator, the tax sender, help); the year and user
+                // change (a cancelled login ends the program: the next test signs in through it); btnMenu only shows
+                // the shortcut panel; lblSaleIcon's handler is empty; the CAS comparison reads the tables the CAS scale software
+                // keeps in the database once it has run (Scales21's CasScaleTests open it so).
+                var outside = new[] { "mnuCalculator", "btnCalculator", "mnuTaxFactors", "btnHelp", "mnuSalMaliChange", "btnUserChange", "lblUserName", "btnMenu", "lblSaleIcon", "mnuCasComparisonReport" };
+                // Every menu leaf the designer enables (it disables the tax-payer ones), the shortcut buttons of both
+                // panels and the top bar, and the background menu.
+                var clicks = Leaves(((RadMenu)main.Controls.Find("menuStrip1", true)[0]).Items).Cast<System.ComponentModel.Component>()
+                    .Concat(new[] { "pnlShortcutMenu", "pnlShortcutIcons", "pnlTop" }.SelectMany(p => main.Controls.Find(p, true)[0].Controls.Cast<Control>()))
+                    .Concat(main.ContextMenuStrip.Items.Cast<ToolStripItem>())
+                    .Where(x => HasClick(x) && (x as ToolStripItem)?.Enabled != false && !outside.Contains(NameOf(x))).ToList();
                 var silent = new List<string>();
-                foreach (RadMenuItem item in Leaves(definitions.Items).Where(x => !outside.Contains(x.Name) && HasClick(x)).ToList())
+                // An exception in a form's handler is reported here; unhandled, Mono's non-interactive runner closes every form.
+                string current = null;
+                System.Threading.ThreadExceptionEventHandler thrown = (s, e) => silent.Add(current + ": " + e.Exception);
+                Application.ThreadException += thrown;
+                foreach (var item in clicks)
                 {
+                    current = NameOf(item);
+                    var before = Application.OpenForms.Cast<Form>().ToList();
+                    Image background = main.BackgroundImage;
+                    if (NameOf(item) == "mnuUpdateDataBase") SoftwareUpdateBLL.Set(new SoftwareUpdateBLL { IsDatabaseUpdated = false });
                     bool opened = false;
                     try
                     {
-                        Answering(f => { if (f != main && !f.IsMdiChild && f.Visible) { opened = true; f.Close(); } }, () => item.PerformClick());
+                        Answering(f => { if (!before.Contains(f) && !f.IsMdiChild && f.Visible) { opened = true; f.Close(); } }, () =>
+                        {
+                            if (item is ToolStripItem t) t.PerformClick();
+                            else typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(item, new object[] { EventArgs.Empty });
+                        });
                     }
-                    catch (Exception ex) { silent.Add(item.Name + ": " + ex.GetType().Name + " " + ex.Message); }
-                    opened |= main.MdiChildren.Length > 0;
-                    foreach (Form child in main.MdiChildren) child.Close();
-                    if (!opened) silent.Add(item.Name + " " + item.Text);
+                    catch (Exception ex) { silent.Add(NameOf(item) + ": " + (ex.InnerException ?? ex)); }
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f)).Concat(main.MdiChildren).ToList()) { opened = true; f.Close(); }
+                    // The actions: the database update marks the database updated; a background item loads its picture.
+                    opened |= main.BackgroundImage != background || NameOf(item) == "mnuUpdateDataBase" && SoftwareUpdateBLL.Get().IsDatabaseUpdated;
+                    if (!opened) silent.Add(NameOf(item));
                 }
+                Application.ThreadException -= thrown;
                 Assert.True(silent.Count == 0, string.Join("\n", silent));
             }
             finally { main.Dispose(); File.Delete(RegFile); }
         }
 
+        /// <summary>The admin is shown the cheque due today, signs in again as a user without the bank permission,
+        /// is refused that form, and exits with a backup.</summary>
         [Fact]
-        public void UserWithoutThePermissionIsRefusedTheForm()
+        public void ChequeAlertThenUserChangeToOneRefusedTheFormThenExitWithBackup()
         {
-            string cs = NewShop();
-            int userId = UserTableBLL.Insert(cs, new UserTableBLL { Name = "فروشنده", Pass = "", IsAdmin = false, IsActive = true });
-            FrmMain main = OpenMain(userId);
+            string cs = NewShop(), today = CommonSetting.GetPersianDate(DateTime.Now), folder = Path.Combine(Path.GetTempPath(), "menu22backup");
+            Directory.CreateDirectory(folder);
+            foreach (string f in Directory.GetFiles(folder)) File.Delete(f);
+            UserTableBLL.Insert(cs, new UserTableBLL { Name = "فروشنده", Pass = CommonSetting.EncryptStringAES("1234", "En1"), IsAdmin = false, IsActive = true });
+            long refId = DocRefrenceBLL.Insert(cs, new DocRefrenceBLL { DocTypeID = new DocType()._Daryaft, SalMali = "1405", RecordDate = today, RecordDateTime = DateTime.Now });
+            ResidDetailBLL.Insert(cs, new ResidDetailBLL { ResidID = ResidBLL.Insert(cs, new ResidBLL { DocRefrenceID = refId }), PayKind = 3, CheckNo = "1001", CheckDate = today, Price = 1000 });
+            SystemSettingModel.Set(new SystemSettingModel { BackUpFolder = folder, CheckAlertInDay = 3 });
+            FrmMain main = OpenMain(1);
             try
             {
+                Assert.Contains(Application.OpenForms.Cast<Form>(), f => f.Text == "سررسید چک");
                 string refused = null;
-                var item = Leaves(((RadMenu)main.Controls.Find("menuStrip1", true)[0]).Items).First(x => x.Name == "mnuBank");
-                Answering(f => { if (f is FrmMessageOk m) { refused = m.message; m.Close(); } }, () => item.PerformClick());
+                Answering(f =>
+                {
+                    if (f is FrmLogin l && l.Visible && l.DialogResult == DialogResult.None)
+                    {
+                        l.Controls.Find("cmbUser", true)[0].Text = "فروشنده";
+                        l.Controls.Find("txtPass", true)[0].Text = "1234";
+                        ((Button)l.Controls.Find("btnOk", true)[0]).PerformClick();
+                    }
+                    else if (f is FrmMessageOk m) { refused = m.message; m.Close(); }
+                    else if (f is FrmMessageExit x && x.Visible)
+                    {
+                        ((RadCheckBox)x.Controls.Find("chkBackup", true)[0]).Checked = true;
+                        ((Button)x.Controls.Find("btnYes", true)[0]).PerformClick();
+                    }
+                }, () =>
+                {
+                    typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(main.Controls.Find("btnUserChange", true)[0], new object[] { EventArgs.Empty });
+                    Assert.Equal("فروشنده", main.Controls.Find("lblUserName", true)[0].Text);
+                    Leaves(((RadMenu)main.Controls.Find("menuStrip1", true)[0]).Items).First(x => x.Name == "mnuBank").PerformClick();
+                    main.Close();
+                });
                 Assert.Equal("کاربر عزیز؛ شما به این فرم دسترسی ندارید", refused);
-                Assert.Empty(main.MdiChildren);
+                Assert.Single(Directory.GetFiles(folder, "*.bak"));
             }
             finally { main.Dispose(); File.Delete(RegFile); }
         }

@@ -410,7 +410,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
         /// </summary>
         private void SetHallTablesButtonWidth()
         {
-            hallTablesColumnCount = settingModel.HallTablesColumnCount;
+            hallTablesColumnCount = settingModel?.HallTablesColumnCount ?? 0;
             int hallTablesWidth = 0;
             // A visible vertical scroll bar takes space, so 20 pixels are kept back instead of 5.
             if (pnlHallTables.VerticalScroll.Visible)
