@@ -241,8 +241,9 @@ namespace ShopAcc {
             // StartBackUpWorker stops a second run from overlapping.
             StartBackUpWorker();
         }
+        // Periodic backups run only when they are ticked in the system settings (IsPeriodBackUp).
         private void StartBackUpWorker() {
-            if(!backupWorker.IsBusy)
+            if(!backupWorker.IsBusy && systemSettingModel.IsPeriodBackUp)
                 backupWorker.RunWorkerAsync();
         }
 

@@ -78,7 +78,6 @@ namespace ShopAcc.Tests.Start
             SystemSettingModel setting = SystemSettingModel.Get() ?? new SystemSettingModel();
             setting.UserId = userId;
             setting.SalMali = 1;
-            setting.PeriodBackUp = 24; // hours between the periodic backups (0 would back up without pause)
             SystemSettingModel.Set(setting);
             var main = new FrmMain { UserId = userId };
             main.Show();
