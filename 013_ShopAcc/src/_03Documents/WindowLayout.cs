@@ -70,15 +70,86 @@ namespace ShopAcc._03Documents
         /// <summary>The read-only grid filling the window, whole rows selected, with the window's menu.</summary>
         public static RadGridView Grid(ContextMenuStrip menu)
         {
-            return new RadGridView
-            {
-                AllowEditRow = false,
-                AutoSizeColumnsMode = GridViewAutoSizeColumnsMode.Fill,
-                ContextMenuStrip = menu,
-                Dock = DockStyle.Fill,
-                Name = "radGridView1",
-                SelectionMode = GridViewSelectionMode.FullRowSelect
-            };
+            return Grid(menu, true);
+        }
+
+        /// <summary>The read-only grid filling the window (whole rows selected or not) with the window's menu; columns as field, header pairs (a null header: hidden).</summary>
+        public static RadGridView Grid(ContextMenuStrip menu, bool wholeRows, params string[] columns)
+        {
+            RadGridView g = new RadGridView { AllowEditRow = false, AutoSizeColumnsMode = GridViewAutoSizeColumnsMode.Fill, ContextMenuStrip = menu, Dock = DockStyle.Fill, Name = "radGridView1" };
+            if (wholeRows)
+                g.SelectionMode = GridViewSelectionMode.FullRowSelect;
+            for (int i = 0; i < columns.Length; i += 2)
+                g.Columns.Add(columns[i], columns[i + 1] ?? columns[i], columns[i]).IsVisible = columns[i + 1] != null;
+            return g;
+        }
+
+        /// <summary>A caption as wide as its text.</summary>
+        public static Label Text(string text)
+        {
+            return new Label { Text = text, AutoSize = true };
+        }
+
+        /// <summary>A caption of a date box, as wide as its text, lowered to the box's line.</summary>
+        public static Label DateCaption(string text)
+        {
+            return new Label { Text = text, AutoSize = true, Margin = new Padding(3, 10, 3, 3) };
+        }
+
+        public static T Named<T>(T c, string name, int width) where T : Control
+        {
+            c.Name = name;
+            c.Width = width;
+            return c;
+        }
+
+        /// <summary>A drop-down list to choose from.</summary>
+        public static ComboBox List(string name, int width)
+        {
+            return Named(new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList }, name, width);
+        }
+
+        public static DateTimePicker Picker(string name)
+        {
+            return Named(new DateTimePicker { Format = DateTimePickerFormat.Short }, name, 120);
+        }
+
+        /// <summary>A button of the default size.</summary>
+        public static RadButton Button(string name, string text, EventHandler click)
+        {
+            RadButton b = new RadButton { Name = name, Text = text };
+            b.Click += click;
+            return b;
+        }
+
+        /// <summary>The control placed at the given bounds.</summary>
+        public static T At<T>(T c, int x, int y, int width, int height) where T : Control
+        {
+            c.SetBounds(x, y, width, height);
+            return c;
+        }
+
+        /// <summary>An unnamed row of flowing controls docked to a side (its height, if given).</summary>
+        public static FlowLayoutPanel Bar(DockStyle dock, int height, params Control[] controls)
+        {
+            FlowLayoutPanel p = new FlowLayoutPanel { Dock = dock };
+            if (height > 0)
+                p.Height = height;
+            p.Controls.AddRange(controls);
+            return p;
+        }
+
+        /// <summary>A right-to-left context menu (unnamed) of the given items.</summary>
+        public static ContextMenuStrip Shortcuts(System.ComponentModel.IContainer components, params ToolStripItem[] items)
+        {
+            ContextMenuStrip menu = new ContextMenuStrip(components) { RightToLeft = RightToLeft.Yes };
+            menu.Items.AddRange(items);
+            return menu;
+        }
+
+        public static ToolStripMenuItem Item(string text, Keys keys, EventHandler click)
+        {
+            return new ToolStripMenuItem(text, null, click, keys);
         }
 
         /// <summary>The window: its size, menu and controls (the fill first), right to left, centred on the screen.</summary>
@@ -91,6 +162,18 @@ namespace ShopAcc._03Documents
             frm.RightToLeft = RightToLeft.Yes;
             frm.RightToLeftLayout = true;
             frm.StartPosition = FormStartPosition.CenterScreen;
+            frm.Load += load;
+        }
+
+        /// <summary>A window of the given size and title, its controls (the fill first), right to left, centred on the screen.</summary>
+        public static void Window(Form frm, int width, int height, string text, EventHandler load, params Control[] controls)
+        {
+            frm.ClientSize = new Size(width, height);
+            frm.Controls.AddRange(controls);
+            frm.RightToLeft = RightToLeft.Yes;
+            frm.RightToLeftLayout = true;
+            frm.StartPosition = FormStartPosition.CenterScreen;
+            frm.Text = text;
             frm.Load += load;
         }
     }

@@ -1,3 +1,7 @@
+using System.Windows.Forms;
+using Telerik.WinControls.UI;
+using W = ShopAcc._03Documents.WindowLayout;
+
 namespace ShopAcc._03Documents.DocumentsForms
 {
     partial class FrmDocList
@@ -14,87 +18,19 @@ namespace ShopAcc._03Documents.DocumentsForms
         private void InitializeComponent()
         {
             components = new System.ComponentModel.Container();
-            pnlTop = new System.Windows.Forms.FlowLayoutPanel();
-            lblFromDate = new System.Windows.Forms.Label();
-            txtFromDate = new Telerik.WinControls.UI.RadTextBox();
-            lblToDate = new System.Windows.Forms.Label();
-            txtToDate = new Telerik.WinControls.UI.RadTextBox();
-            btnRefresh = new Telerik.WinControls.UI.RadButton();
-            btnInsert = new Telerik.WinControls.UI.RadButton();
-            btnEdit = new Telerik.WinControls.UI.RadButton();
-            btnDelete = new Telerik.WinControls.UI.RadButton();
-            btnClose = new Telerik.WinControls.UI.RadButton();
-            radGridView1 = new Telerik.WinControls.UI.RadGridView();
-            contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(components);
-            tsInsert = new System.Windows.Forms.ToolStripMenuItem("جدید", null, btnInsert_Click, System.Windows.Forms.Keys.F2);
-            tsEdit = new System.Windows.Forms.ToolStripMenuItem("ویرایش", null, btnEdit_Click, System.Windows.Forms.Keys.F3);
-            tsDelete = new System.Windows.Forms.ToolStripMenuItem("حذف", null, btnDelete_Click, System.Windows.Forms.Keys.F4);
-            tsRefresh = new System.Windows.Forms.ToolStripMenuItem("بازخوانی", null, btnRefresh_Click, System.Windows.Forms.Keys.F5);
-            // 
-            // pnlTop
-            // 
-            pnlTop.Dock = System.Windows.Forms.DockStyle.Top;
-            pnlTop.Height = 40;
-            pnlTop.Controls.AddRange(new System.Windows.Forms.Control[] { lblFromDate, txtFromDate, lblToDate, txtToDate, btnRefresh, btnInsert, btnEdit, btnDelete, btnClose });
-            lblFromDate.Text = "از تاریخ :";
-            lblFromDate.AutoSize = true;
-            lblFromDate.Margin = new System.Windows.Forms.Padding(3, 10, 3, 3);
-            txtFromDate.Name = "txtFromDate";
-            txtFromDate.Width = 100;
-            lblToDate.Text = "تا تاریخ :";
-            lblToDate.AutoSize = true;
-            lblToDate.Margin = new System.Windows.Forms.Padding(3, 10, 3, 3);
-            txtToDate.Name = "txtToDate";
-            txtToDate.Width = 100;
-            btnRefresh.Name = "btnRefresh";
-            btnRefresh.Text = "بازخوانی";
-            btnRefresh.Click += btnRefresh_Click;
-            btnInsert.Name = "btnInsert";
-            btnInsert.Text = "جدید";
-            btnInsert.Click += btnInsert_Click;
-            btnEdit.Name = "btnEdit";
-            btnEdit.Text = "ویرایش";
-            btnEdit.Click += btnEdit_Click;
-            btnDelete.Name = "btnDelete";
-            btnDelete.Text = "حذف";
-            btnDelete.Click += btnDelete_Click;
-            btnClose.Name = "btnClose";
-            btnClose.Text = "خروج";
-            btnClose.Click += btnClose_Click;
-            // 
-            // radGridView1
-            // 
-            radGridView1.Name = "radGridView1";
-            radGridView1.Dock = System.Windows.Forms.DockStyle.Fill;
-            radGridView1.ReadOnly = true;
-            radGridView1.SelectionMode = Telerik.WinControls.UI.GridViewSelectionMode.FullRowSelect;
-            radGridView1.AutoSizeColumnsMode = Telerik.WinControls.UI.GridViewAutoSizeColumnsMode.Fill;
-            radGridView1.Columns.Add("ID", "ID", "ID").IsVisible = false;
-            radGridView1.Columns.Add("OrderYear", "شماره سند", "OrderYear");
-            radGridView1.Columns.Add("RecordDate", "تاریخ", "RecordDate");
-            radGridView1.Columns.Add("Sharh", "شرح", "Sharh").Width = 300;
-            radGridView1.Columns.Add("Quantity", "مقدار", "Quantity");
-            radGridView1.Columns.Add("Price", "مبلغ", "Price").FormatString = "{0:N0}";
-            radGridView1.SummaryRowsBottom.Add(new Telerik.WinControls.UI.GridViewSummaryRowItem {
-                new Telerik.WinControls.UI.GridViewSummaryItem("Quantity", "{0:N0}", Telerik.WinControls.UI.GridAggregateFunction.Sum),
-                new Telerik.WinControls.UI.GridViewSummaryItem("Price", "{0:N0}", Telerik.WinControls.UI.GridAggregateFunction.Sum) });
-            radGridView1.ContextMenuStrip = contextMenuStrip1;
+            contextMenuStrip1 = W.Shortcuts(components, tsInsert = W.Item("جدید", Keys.F2, btnInsert_Click), tsEdit = W.Item("ویرایش", Keys.F3, btnEdit_Click),
+                tsDelete = W.Item("حذف", Keys.F4, btnDelete_Click), tsRefresh = W.Item("بازخوانی", Keys.F5, btnRefresh_Click));
+            pnlTop = W.Bar(DockStyle.Top, 40, lblFromDate = W.DateCaption("از تاریخ :"), txtFromDate = W.Named(new RadTextBox(), "txtFromDate", 100),
+                lblToDate = W.DateCaption("تا تاریخ :"), txtToDate = W.Named(new RadTextBox(), "txtToDate", 100), btnRefresh = W.Button("btnRefresh", "بازخوانی", btnRefresh_Click),
+                btnInsert = W.Button("btnInsert", "جدید", btnInsert_Click), btnEdit = W.Button("btnEdit", "ویرایش", btnEdit_Click),
+                btnDelete = W.Button("btnDelete", "حذف", btnDelete_Click), btnClose = W.Button("btnClose", "خروج", btnClose_Click));
+            radGridView1 = W.Grid(contextMenuStrip1, true, "ID", null, "OrderYear", "شماره سند", "RecordDate", "تاریخ", "Sharh", "شرح", "Quantity", "مقدار", "Price", "مبلغ");
+            radGridView1.Columns["Sharh"].Width = 300;
+            radGridView1.Columns["Price"].FormatString = "{0:N0}";
+            radGridView1.SummaryRowsBottom.Add(new GridViewSummaryRowItem {
+                new GridViewSummaryItem("Quantity", "{0:N0}", GridAggregateFunction.Sum), new GridViewSummaryItem("Price", "{0:N0}", GridAggregateFunction.Sum) });
             radGridView1.CellDoubleClick += (s, e) => btnEdit_Click(s, e);
-            // 
-            // contextMenuStrip1
-            // 
-            contextMenuStrip1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { tsInsert, tsEdit, tsDelete, tsRefresh });
-            // 
-            // FrmDocList
-            // 
-            ClientSize = new System.Drawing.Size(800, 450);
-            Controls.Add(radGridView1);
-            Controls.Add(pnlTop);
-            RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            RightToLeftLayout = true;
-            StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            Load += FrmDocList_Load;
+            W.Window(this, 800, 450, "", FrmDocList_Load, radGridView1, pnlTop);
         }
 
         private System.Windows.Forms.FlowLayoutPanel pnlTop;

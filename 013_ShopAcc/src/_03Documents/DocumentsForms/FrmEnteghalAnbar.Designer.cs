@@ -1,3 +1,7 @@
+using System.Windows.Forms;
+using Telerik.WinControls.UI;
+using W = ShopAcc._03Documents.WindowLayout;
+
 namespace ShopAcc._03Documents.DocumentsForms
 {
     partial class FrmEnteghalAnbar
@@ -14,116 +18,19 @@ namespace ShopAcc._03Documents.DocumentsForms
         private void InitializeComponent()
         {
             components = new System.ComponentModel.Container();
-            pnlHeader = new System.Windows.Forms.FlowLayoutPanel();
-            pnlRow = new System.Windows.Forms.FlowLayoutPanel();
-            pnlButtons = new System.Windows.Forms.FlowLayoutPanel();
-            lblOrderYear = new System.Windows.Forms.Label();
-            txtRecordDate = new Telerik.WinControls.UI.RadTextBox();
-            lblFromAnbar = new System.Windows.Forms.Label();
-            cmbFromAnbar = new System.Windows.Forms.ComboBox();
-            lblToAnbar = new System.Windows.Forms.Label();
-            cmbToAnbar = new System.Windows.Forms.ComboBox();
-            txtSharh = new Telerik.WinControls.UI.RadTextBox();
-            lblCommodity = new System.Windows.Forms.Label();
-            cmbCommodity = new System.Windows.Forms.ComboBox();
-            txtQuantity = new Telerik.WinControls.UI.RadTextBox();
-            btnInsertRow = new Telerik.WinControls.UI.RadButton();
-            btnDeleteRow = new Telerik.WinControls.UI.RadButton();
-            radGridView1 = new Telerik.WinControls.UI.RadGridView();
-            btnInsert = new Telerik.WinControls.UI.RadButton();
-            btnOk = new Telerik.WinControls.UI.RadButton();
-            btnClose = new Telerik.WinControls.UI.RadButton();
-            contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(components);
-            // 
-            // pnlHeader
-            // 
-            pnlHeader.Dock = System.Windows.Forms.DockStyle.Top;
-            pnlHeader.Height = 70;
-            pnlHeader.Controls.AddRange(new System.Windows.Forms.Control[] {
-                new System.Windows.Forms.Label { Text = "شماره :", AutoSize = true }, lblOrderYear,
-                new System.Windows.Forms.Label { Text = "تاریخ :", AutoSize = true }, txtRecordDate,
-                lblFromAnbar, cmbFromAnbar, lblToAnbar, cmbToAnbar,
-                new System.Windows.Forms.Label { Text = "شرح :", AutoSize = true }, txtSharh });
-            lblOrderYear.AutoSize = true;
-            lblOrderYear.MinimumSize = new System.Drawing.Size(40, 0);
-            txtRecordDate.Name = "txtRecordDate";
-            txtRecordDate.Width = 100;
-            lblFromAnbar.Text = "از انبار :";
-            lblFromAnbar.AutoSize = true;
-            cmbFromAnbar.Name = "cmbFromAnbar";
-            cmbFromAnbar.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            cmbFromAnbar.Width = 180;
-            lblToAnbar.Text = "به انبار :";
-            lblToAnbar.AutoSize = true;
-            cmbToAnbar.Name = "cmbToAnbar";
-            cmbToAnbar.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            cmbToAnbar.Width = 180;
-            txtSharh.Name = "txtSharh";
-            txtSharh.Width = 350;
-            // 
-            // pnlRow
-            // 
-            pnlRow.Dock = System.Windows.Forms.DockStyle.Top;
-            pnlRow.Height = 36;
-            pnlRow.Controls.AddRange(new System.Windows.Forms.Control[] {
-                lblCommodity, cmbCommodity, new System.Windows.Forms.Label { Text = "مقدار :", AutoSize = true }, txtQuantity, btnInsertRow, btnDeleteRow });
-            lblCommodity.Text = "کالا :";
-            lblCommodity.AutoSize = true;
-            cmbCommodity.Name = "cmbCommodity";
-            cmbCommodity.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            cmbCommodity.Width = 250;
-            txtQuantity.Name = "txtQuantity";
-            txtQuantity.Width = 80;
-            btnInsertRow.Name = "btnInsertRow";
-            btnInsertRow.Text = "درج ردیف";
-            btnInsertRow.Click += btnInsertRow_Click;
-            btnDeleteRow.Name = "btnDeleteRow";
-            btnDeleteRow.Text = "حذف ردیف";
-            btnDeleteRow.Click += btnDeleteRow_Click;
-            // 
-            // radGridView1
-            // 
-            radGridView1.Name = "radGridView1";
-            radGridView1.Dock = System.Windows.Forms.DockStyle.Fill;
-            radGridView1.ReadOnly = true;
-            radGridView1.AutoSizeColumnsMode = Telerik.WinControls.UI.GridViewAutoSizeColumnsMode.Fill;
-            radGridView1.Columns.Add("CommodityID", "CommodityID", "CommodityID").IsVisible = false;
-            radGridView1.Columns.Add("CommodityName", "کالا", "CommodityName");
-            radGridView1.Columns.Add("Quantity", "مقدار", "Quantity");
-            radGridView1.ContextMenuStrip = contextMenuStrip1;
-            // 
-            // pnlButtons
-            // 
-            pnlButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
-            pnlButtons.Height = 40;
-            pnlButtons.Controls.AddRange(new System.Windows.Forms.Control[] { btnInsert, btnOk, btnClose });
-            btnInsert.Name = "btnInsert";
-            btnInsert.Text = "جدید";
-            btnInsert.Click += btnInsert_Click;
-            btnOk.Name = "btnOk";
-            btnOk.Text = "ذخیره";
-            btnOk.Click += btnOk_Click;
-            btnClose.Name = "btnClose";
-            btnClose.Text = "خروج";
-            btnClose.Click += btnClose_Click;
-            contextMenuStrip1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            contextMenuStrip1.Items.Add(new System.Windows.Forms.ToolStripMenuItem("جدید", null, btnInsert_Click, System.Windows.Forms.Keys.F5));
-            contextMenuStrip1.Items.Add(new System.Windows.Forms.ToolStripMenuItem("درج ردیف", null, btnInsertRow_Click, System.Windows.Forms.Keys.F3));
-            contextMenuStrip1.Items.Add(new System.Windows.Forms.ToolStripMenuItem("حذف ردیف", null, btnDeleteRow_Click, System.Windows.Forms.Keys.F4));
-            contextMenuStrip1.Items.Add(new System.Windows.Forms.ToolStripMenuItem("ذخیره", null, btnOk_Click, System.Windows.Forms.Keys.F2));
-            // 
-            // FrmEnteghalAnbar
-            // 
-            ClientSize = new System.Drawing.Size(900, 500);
-            Controls.Add(radGridView1);
-            Controls.Add(pnlRow);
-            Controls.Add(pnlHeader);
-            Controls.Add(pnlButtons);
-            RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            RightToLeftLayout = true;
-            StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            Text = "انتقال بین انبارها";
-            Load += FrmEnteghalAnbar_Load;
+            contextMenuStrip1 = W.Shortcuts(components, W.Item("جدید", Keys.F5, btnInsert_Click), W.Item("درج ردیف", Keys.F3, btnInsertRow_Click),
+                W.Item("حذف ردیف", Keys.F4, btnDeleteRow_Click), W.Item("ذخیره", Keys.F2, btnOk_Click));
+            lblOrderYear = new Label { AutoSize = true, MinimumSize = new System.Drawing.Size(40, 0) };
+            pnlHeader = W.Bar(DockStyle.Top, 70, W.Text("شماره :"), lblOrderYear, W.Text("تاریخ :"), txtRecordDate = W.Named(new RadTextBox(), "txtRecordDate", 100),
+                lblFromAnbar = W.Text("از انبار :"), cmbFromAnbar = W.List("cmbFromAnbar", 180), lblToAnbar = W.Text("به انبار :"), cmbToAnbar = W.List("cmbToAnbar", 180),
+                W.Text("شرح :"), txtSharh = W.Named(new RadTextBox(), "txtSharh", 350));
+            pnlRow = W.Bar(DockStyle.Top, 36, lblCommodity = W.Text("کالا :"), cmbCommodity = W.List("cmbCommodity", 250), W.Text("مقدار :"),
+                txtQuantity = W.Named(new RadTextBox(), "txtQuantity", 80), btnInsertRow = W.Button("btnInsertRow", "درج ردیف", btnInsertRow_Click),
+                btnDeleteRow = W.Button("btnDeleteRow", "حذف ردیف", btnDeleteRow_Click));
+            radGridView1 = W.Grid(contextMenuStrip1, false, "CommodityID", null, "CommodityName", "کالا", "Quantity", "مقدار");
+            pnlButtons = W.Bar(DockStyle.Bottom, 40, btnInsert = W.Button("btnInsert", "جدید", btnInsert_Click), btnOk = W.Button("btnOk", "ذخیره", btnOk_Click),
+                btnClose = W.Button("btnClose", "خروج", btnClose_Click));
+            W.Window(this, 900, 500, "انتقال بین انبارها", FrmEnteghalAnbar_Load, radGridView1, pnlRow, pnlHeader, pnlButtons);
         }
 
         private System.Windows.Forms.FlowLayoutPanel pnlHeader;
