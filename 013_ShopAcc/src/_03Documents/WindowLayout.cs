@@ -139,6 +139,26 @@ namespace ShopAcc._03Documents
             return p;
         }
 
+        /// <summary>A table filling its window, of the given rows and column styles.</summary>
+        public static TableLayoutPanel Table(string name, int rows, params ColumnStyle[] columns)
+        {
+            TableLayoutPanel t = new TableLayoutPanel { ColumnCount = columns.Length, RowCount = rows, Dock = DockStyle.Fill, Name = name };
+            foreach (ColumnStyle c in columns)
+                t.ColumnStyles.Add(c);
+            return t;
+        }
+
+        /// <summary>The controls into the table's next cells, row by row (each filling its cell, if asked).</summary>
+        public static void Cells(TableLayoutPanel t, bool fill, params Control[] cells)
+        {
+            foreach (Control c in cells)
+            {
+                if (fill)
+                    c.Dock = DockStyle.Fill;
+                t.Controls.Add(c, t.Controls.Count % t.ColumnCount, t.Controls.Count / t.ColumnCount);
+            }
+        }
+
         /// <summary>A right-to-left context menu (unnamed) of the given items.</summary>
         public static ContextMenuStrip Shortcuts(System.ComponentModel.IContainer components, params ToolStripItem[] items)
         {
@@ -162,6 +182,19 @@ namespace ShopAcc._03Documents
             frm.RightToLeft = RightToLeft.Yes;
             frm.RightToLeftLayout = true;
             frm.StartPosition = FormStartPosition.CenterScreen;
+            frm.Load += load;
+        }
+
+        /// <summary>A small dialog: its name, size, title and controls, Tahoma 10, right to left, centred on the screen.</summary>
+        public static void Dialog(Form frm, string name, int width, int height, string text, EventHandler load, params Control[] controls)
+        {
+            frm.ClientSize = new Size(width, height);
+            frm.Controls.AddRange(controls);
+            frm.Font = new Font("Tahoma", 10F);
+            frm.Name = name;
+            frm.RightToLeft = RightToLeft.Yes;
+            frm.StartPosition = FormStartPosition.CenterScreen;
+            frm.Text = text;
             frm.Load += load;
         }
 

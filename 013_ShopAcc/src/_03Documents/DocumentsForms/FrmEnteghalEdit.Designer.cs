@@ -20,11 +20,9 @@ namespace ShopAcc._03Documents.DocumentsForms
             components = new System.ComponentModel.Container();
             contextMenuStrip1 = W.Shortcuts(components, W.Item("ذخیره", Keys.F2, btnOk_Click), W.Item("انصراف", Keys.F10, btnCancel_Click));
             pnlFields = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2 };
-            Control[] cells = { W.Text("تاریخ :"), txtRecordDate = W.Named(new RadTextBox(), "txtRecordDate", 120), lblFrom = W.Text("از حساب :"), cmbFrom = W.List("cmbFrom", 300),
+            W.Cells(pnlFields, false, W.Text("تاریخ :"), txtRecordDate = W.Named(new RadTextBox(), "txtRecordDate", 120), lblFrom = W.Text("از حساب :"), cmbFrom = W.List("cmbFrom", 300),
                 lblTo = W.Text("به حساب :"), cmbTo = W.List("cmbTo", 300), W.Text("مبلغ :"), txtPrice = W.Named(new RadTextBox(), "txtPrice", 200),
-                W.Text("شرح :"), txtSharh = W.Named(new RadTextBox(), "txtSharh", 300) };
-            for (int i = 0; i < cells.Length; i++)
-                pnlFields.Controls.Add(cells[i], i % 2, i / 2);
+                W.Text("شرح :"), txtSharh = W.Named(new RadTextBox(), "txtSharh", 300));
             pnlButtons = W.Bar(DockStyle.Bottom, 40, btnOk = W.Button("btnOk", "ذخیره", btnOk_Click), btnCancel = W.Button("btnCancel", "انصراف", btnCancel_Click));
             ContextMenuStrip = contextMenuStrip1;
             W.Window(this, 480, 260, "ثبت انتقال وجه", FrmEnteghalEdit_Load, pnlFields, pnlButtons);

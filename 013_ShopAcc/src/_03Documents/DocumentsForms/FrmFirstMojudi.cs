@@ -12,7 +12,7 @@ namespace ShopAcc._03Documents.DocumentsForms
     /// Opening stock of the fiscal year: the rows of the chosen commodity; Ok saves the quantity of a size and
     /// colour as a new row, or onto the row double-clicked; Delete removes the current row.
     /// </summary>
-    public partial class FrmFirstMojudi : RadForm
+    public partial class FrmFirstMojudi : FrmDefinitionBase
     {
         public FrmFirstMojudi()
         {
@@ -20,17 +20,8 @@ namespace ShopAcc._03Documents.DocumentsForms
         }
 
         #region Variable
-        public string ConnectionString = "";
-        public bool IsAdmin = false;
         public int UserId = 0;
         public string SalMali = "";
-        public Color iconColor;
-        public Color iconHoverColor;
-        public Color enterBackColor;
-        public Color leaveBackColor;
-        public Color enterForeColor;
-        public Color leaveForeColor;
-        public List<UserAllowBLL> lstUserAllow = new List<UserAllowBLL>();
         FirstMojudiBLL OriginalBLL = new FirstMojudiBLL();
         #endregion
 

@@ -1,3 +1,7 @@
+using System.Windows.Forms;
+using Telerik.WinControls.UI;
+using W = ShopAcc._03Documents.WindowLayout;
+
 namespace ShopAcc._03Documents.DocumentsForms
 {
     partial class FrmPersonsInfo
@@ -15,52 +19,15 @@ namespace ShopAcc._03Documents.DocumentsForms
 
         private void InitializeComponent()
         {
-            this.components = new System.ComponentModel.Container();
-            this.tlpInfo = new System.Windows.Forms.TableLayoutPanel();
-            this.btnClose = new Telerik.WinControls.UI.RadButton();
-            this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.tsClose = new System.Windows.Forms.ToolStripMenuItem();
-            this.SuspendLayout();
-            // 
-            // tlpInfo
-            // 
-            this.tlpInfo.ColumnCount = 2;
-            this.tlpInfo.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 110F));
-            this.tlpInfo.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.tlpInfo.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tlpInfo.Name = "tlpInfo";
-            // 
-            // btnClose
-            // 
-            this.btnClose.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.btnClose.Height = 40;
-            this.btnClose.Name = "btnClose";
-            this.btnClose.Text = "بستن";
-            this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
-            // 
-            // contextMenuStrip1
-            // 
-            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.tsClose });
-            this.contextMenuStrip1.Name = "contextMenuStrip1";
-            this.tsClose.Name = "tsClose";
-            this.tsClose.ShortcutKeys = System.Windows.Forms.Keys.Escape;
-            this.tsClose.Text = "بستن";
-            this.tsClose.Click += new System.EventHandler(this.btnClose_Click);
-            // 
-            // FrmPersonsInfo
-            // 
-            this.ClientSize = new System.Drawing.Size(420, 300);
-            this.ContextMenuStrip = this.contextMenuStrip1;
-            this.Controls.Add(this.tlpInfo);
-            this.Controls.Add(this.btnClose);
-            this.Font = new System.Drawing.Font("Tahoma", 10F);
-            this.Name = "FrmPersonsInfo";
-            this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.RightToLeftLayout = true;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "اطلاعات طرف حساب";
-            this.Load += new System.EventHandler(this.FrmPersonsInfo_Load);
-            this.ResumeLayout(false);
+            components = new System.ComponentModel.Container();
+            contextMenuStrip1 = W.Menu(components, tsClose = W.Item("tsClose", Keys.Escape, "بستن", btnClose_Click));
+            tlpInfo = W.Table("tlpInfo", 0, new ColumnStyle(SizeType.Absolute, 110F), new ColumnStyle(SizeType.Percent, 100F));
+            btnClose = W.Button("btnClose", "بستن", btnClose_Click);
+            btnClose.Dock = DockStyle.Bottom;
+            btnClose.Height = 40;
+            ContextMenuStrip = contextMenuStrip1;
+            RightToLeftLayout = true;
+            W.Dialog(this, "FrmPersonsInfo", 420, 300, "اطلاعات طرف حساب", FrmPersonsInfo_Load, tlpInfo, btnClose);
         }
 
         private System.Windows.Forms.TableLayoutPanel tlpInfo;

@@ -1,3 +1,7 @@
+using System.Windows.Forms;
+using Telerik.WinControls.UI;
+using W = ShopAcc._03Documents.WindowLayout;
+
 namespace ShopAcc._03Documents.Restaurant.RestaurantReports
 {
     partial class RptReservation
@@ -13,42 +17,18 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantReports
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.lblReserveDate = new System.Windows.Forms.Label();
-            this.txtReserveDate = new Telerik.WinControls.UI.RadTextBox();
-            this.cmbMeal = new System.Windows.Forms.ComboBox();
-            this.btnShow = new Telerik.WinControls.UI.RadButton();
-            this.btnClose = new Telerik.WinControls.UI.RadButton();
-            this.radGridView1 = new Telerik.WinControls.UI.RadGridView();
-            this.SuspendLayout();
-            this.lblReserveDate.Text = "تاریخ رزرو";
-            this.lblReserveDate.SetBounds(590, 12, 90, 30);
-            this.txtReserveDate.Name = "txtReserveDate";
-            this.txtReserveDate.SetBounds(460, 12, 120, 30);
-            this.cmbMeal.Name = "cmbMeal";
-            this.cmbMeal.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbMeal = W.At(new ComboBox { Name = "cmbMeal", DropDownStyle = ComboBoxStyle.DropDownList }, 330, 12, 120, 30);
             this.cmbMeal.Items.AddRange(new object[] { "صبحانه", "ناهار", "شام", "کافه" });
-            this.cmbMeal.SetBounds(330, 12, 120, 30);
-            this.btnShow.Name = "btnShow";
-            this.btnShow.Text = "نمایش";
-            this.btnShow.SetBounds(220, 12, 100, 32);
-            this.btnShow.Click += new System.EventHandler(this.btnShow_Click);
-            this.btnClose.Name = "btnClose";
-            this.btnClose.Text = "خروج";
-            this.btnClose.SetBounds(12, 12, 100, 32);
-            this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
-            this.radGridView1.Name = "radGridView1";
-            this.radGridView1.AllowEditRow = false;
-            this.radGridView1.SetBounds(12, 54, 668, 380);
-            this.radGridView1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom
-                | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            this.radGridView1 = W.At(new RadGridView { Name = "radGridView1", AllowEditRow = false }, 12, 54, 668, 380);
+            this.radGridView1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             this.ClientSize = new System.Drawing.Size(692, 446);
-            this.Controls.AddRange(new System.Windows.Forms.Control[] { this.lblReserveDate, this.txtReserveDate, this.cmbMeal,
-                this.btnShow, this.btnClose, this.radGridView1 });
+            this.Controls.AddRange(new Control[] { lblReserveDate = W.At(new Label { Text = "تاریخ رزرو" }, 590, 12, 90, 30),
+                txtReserveDate = W.At(new RadTextBox { Name = "txtReserveDate" }, 460, 12, 120, 30), cmbMeal,
+                btnShow = W.At(W.Button("btnShow", "نمایش", btnShow_Click), 220, 12, 100, 32), btnClose = W.At(W.Button("btnClose", "خروج", btnClose_Click), 12, 12, 100, 32), radGridView1 });
             this.Name = "RptReservation";
-            this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.RightToLeft = RightToLeft.Yes;
             this.Text = "گزارش رزرو میزها";
-            this.Load += new System.EventHandler(this.RptReservation_Load);
-            this.ResumeLayout(false);
+            this.Load += this.RptReservation_Load;
         }
 
         private System.Windows.Forms.Label lblReserveDate;

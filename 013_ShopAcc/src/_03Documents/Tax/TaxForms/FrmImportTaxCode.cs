@@ -15,22 +15,12 @@ namespace ShopAcc._03Documents.Tax.TaxForms
     /// CalsatoTaxFile\AllserviceStuff.xml) imported into TaxCommCode, codes already there left as they are.
     /// A double click on the file box chooses the file.
     /// </summary>
-    public partial class FrmImportTaxCode : RadForm
+    public partial class FrmImportTaxCode : FrmDefinitionBase
     {
         public FrmImportTaxCode()
         {
             InitializeComponent();
         }
-
-        #region Variable
-        public string ConnectionString = "";
-        public Color iconColor;
-        public Color iconHoverColor;
-        public Color enterBackColor;
-        public Color leaveBackColor;
-        public Color enterForeColor;
-        public Color leaveForeColor;
-        #endregion
 
         private void FillGrid()
         {
