@@ -169,7 +169,7 @@ namespace ShopAcc._03Documents
 
         public static ToolStripMenuItem Item(string text, Keys keys, EventHandler click)
         {
-            return new ToolStripMenuItem(text, null, click, keys);
+            return new ToolStripMenuItem(text, null, click) { ShortcutKeys = keys };
         }
 
         /// <summary>The window: its size, menu and controls (the fill first), right to left, centred on the screen.</summary>
