@@ -161,9 +161,8 @@ namespace ShopAcc.Tests.Start
         [Fact]
         public void ChequeAlertThenUserChangeToOneRefusedTheFormThenExitWithBackup()
         {
-            string cs = NewShop(), today = CommonSetting.GetPersianDate(DateTime.Now), folder = Path.Combine(Path.GetTempPath(), "menu22backup");
+            string cs = NewShop(), today = CommonSetting.GetPersianDate(DateTime.Now), folder = Path.Combine(Path.GetTempPath(), "backup" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
-            foreach (string f in Directory.GetFiles(folder)) File.Delete(f);
             UserTableBLL.Insert(cs, new UserTableBLL { Name = "فروشنده", Pass = CommonSetting.EncryptStringAES("1234", "En1"), IsAdmin = false, IsActive = true });
             long refId = DocRefrenceBLL.Insert(cs, new DocRefrenceBLL { DocTypeID = new DocType()._Daryaft, SalMali = "1405", RecordDate = today, RecordDateTime = DateTime.Now });
             ResidDetailBLL.Insert(cs, new ResidDetailBLL { ResidID = ResidBLL.Insert(cs, new ResidBLL { DocRefrenceID = refId }), PayKind = 3, CheckNo = "1001", CheckDate = today, Price = 1000 });
@@ -197,7 +196,7 @@ namespace ShopAcc.Tests.Start
                 Assert.Equal("کاربر عزیز؛ شما به این فرم دسترسی ندارید", refused);
                 Assert.Single(Directory.GetFiles(folder, "*.bak"));
             }
-            finally { main.Dispose(); File.Delete(RegFile); }
+            finally { main.Dispose(); File.Delete(RegFile); Directory.Delete(folder, true); }
         }
     }
 }
