@@ -9,30 +9,11 @@ namespace ShopAcc._00Settings.SettingForms
 
         private void InitializeComponent()
         {
-            this.btnOk = new Telerik.WinControls.UI.RadButton { Name = "btnOk", Text = "تایید", Size = new System.Drawing.Size(100, 34), Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right };
-            this.btnCancel = new Telerik.WinControls.UI.RadButton { Name = "btnCancel", Text = "انصراف", Size = new System.Drawing.Size(100, 34), Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right };
-            this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip();
-            this.contextMenuStrip1.Items.Add("تایید", null, this.btnOk_Click);
-            this.contextMenuStrip1.Items.Add("انصراف", null, this.btnCancel_Click);
             this.SuspendLayout();
             this.lblContact = new System.Windows.Forms.Label { Name = "lblContact", Location = new System.Drawing.Point(12, 12), Size = new System.Drawing.Size(496, 140), TextAlign = System.Drawing.ContentAlignment.TopRight };
-            this.Controls.Add(this.lblContact);
+            SettingDialog.Layout(this, 220, "FrmContactUs", "ارتباط با ما", this.FrmContactUs_Load, this.btnOk_Click, this.btnCancel_Click,
+                out this.btnOk, out this.btnCancel, out this.contextMenuStrip1, this.lblContact);
             this.btnCancel.Visible = false;
-            this.ClientSize = new System.Drawing.Size(520, 220);
-            this.btnOk.Location = new System.Drawing.Point(this.ClientSize.Width - 112, this.ClientSize.Height - 46);
-            this.btnCancel.Location = new System.Drawing.Point(this.ClientSize.Width - 218, this.ClientSize.Height - 46);
-            this.btnOk.Click += new System.EventHandler(this.btnOk_Click);
-            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
-            this.Controls.Add(this.btnOk);
-            this.Controls.Add(this.btnCancel);
-            this.ContextMenuStrip = this.contextMenuStrip1;
-            this.Font = new System.Drawing.Font("IRANSansFaNum", 11.25F);
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.Name = "FrmContactUs";
-            this.Text = "ارتباط با ما";
-            this.Load += new System.EventHandler(this.FrmContactUs_Load);
             this.ResumeLayout(false);
         }
     }

@@ -98,21 +98,8 @@ namespace ShopAcc._00Settings.SettingForms
             // 
             // pnlEditButton
             // 
-            foreach (Label l in new[] { lblCancelShortcut, lblCancel, btnCancel, lblOkShortcut, lblOk, btnOk })
-            {
-                l.Dock = DockStyle.Top;
-                l.TextAlign = ContentAlignment.MiddleCenter;
-                (l == btnCancel || l == lblCancel || l == lblCancelShortcut ? pnlCancel : pnlOk).Controls.Add(l);
-            }
-            btnOk.AutoSize = true;
-            btnCancel.AutoSize = true;
-            pnlOk.Dock = DockStyle.Right;
-            pnlCancel.Dock = DockStyle.Right;
-            pnlEditButton.BorderStyle = BorderStyle.FixedSingle;
-            pnlEditButton.Dock = DockStyle.Bottom;
-            pnlEditButton.Height = 101;
-            pnlEditButton.Controls.Add(pnlCancel);
-            pnlEditButton.Controls.Add(pnlOk);
+            buttons = new EditButtons(btnOk, btnCancel, lblOk, lblOkShortcut, lblCancel, lblCancelShortcut, tsOk, tsCancel, pnlEditButton, pnlOk, pnlCancel);
+            buttons.Layout();
             // 
             // contextMenuStrip1
             // 

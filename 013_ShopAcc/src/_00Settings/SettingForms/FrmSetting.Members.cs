@@ -17,6 +17,8 @@ namespace ShopAcc._00Settings.SettingForms
     /// </summary>
     public partial class FrmSetting : Telerik.WinControls.UI.RadForm
     {
+        EditButtons buttons;
+
         #region Form
         private void FrmSetting_Load(object sender, EventArgs e)
         {
@@ -59,51 +61,15 @@ namespace ShopAcc._00Settings.SettingForms
             ShowPage(page.Length > 0 && page[0] is GroupBox ? (GroupBox)page[0] : gbColor);
         }
 
-        private void SetUserAllow()
-        {
-            btnOk.Enabled = false;
-            btnCancel.Enabled = false;
-            tsOk.Enabled = false;
-            tsCancel.Enabled = false;
-            for (int i = 0; i < lstUserAllow.Count; i++)
-            {
-                if (lstUserAllow[i].ButtonsId == 6) { btnOk.Enabled = true; tsOk.Enabled = true; }
-                if (lstUserAllow[i].ButtonsId == 7) { btnCancel.Enabled = true; tsCancel.Enabled = true; }
-            }
-        }
-
         private void SetButtons()
         {
             lstControls = ControlsTableBLL.GetList(ConnectionString);
-            List<ShortcutModel> lstModel = ShortcutModel.GetShortcut();
-            lblOk.Text = lstControls.Find(x => x.Name == btnOk.Name).Caption;
-            lblOkShortcut.Text = lstModel.Find(x => x.Name == btnOk.Name).ShortcutCaption;
-            lblCancel.Text = lstControls.Find(x => x.Name == btnCancel.Name).Caption;
-            lblCancelShortcut.Text = lstModel.Find(x => x.Name == btnCancel.Name).ShortcutCaption;
-            tsOk.ShortcutKeys = lstModel.Find(x => x.Name == btnOk.Name).Shortcut;
-            tsCancel.ShortcutKeys = lstModel.Find(x => x.Name == btnCancel.Name).Shortcut;
-            btnOk.Click += new EventHandler(btnOk_Click);
-            btnCancel.Click += new EventHandler(btnCancel_Click);
-            tsOk.Click += new EventHandler(btnOk_Click);
-            tsCancel.Click += new EventHandler(btnCancel_Click);
-            btnOk.Text = IconText.icOk;
-            btnCancel.Text = IconText.icClose;
-            if (!IsAdmin)
-                SetUserAllow();
+            buttons.SetButtons(lstControls, btnOk_Click, btnCancel_Click, IsAdmin, lstUserAllow);
         }
 
         private void SetIcons()
         {
-            foreach (Label btn in new[] { btnOk, btnCancel })
-            {
-                btn.Font = iconFont;
-                btn.ForeColor = iconColor;
-            }
-            foreach (Label lbl in new[] { lblOk, lblOkShortcut, lblCancel, lblCancelShortcut })
-            {
-                lbl.Font = textFont;
-                lbl.Height = labelHeigth;
-            }
+            buttons.SetIcons(iconFont, iconColor, textFont, labelHeigth);
             foreach (Control c in new Control[] { cmbIconSize, cmbFontSize, cmbIconFont, cmbCashCashSale, cmbPosCashSale, cmbPersonsCashSale, cmbAnbarCashSale,
                 cmbTakinPort, cmbScalesCompanyCashSale, numColumnCount, numLockTimeCashSale, cmbAdvertising, numGridFontSize, numStoreFontSize })
             {
@@ -118,23 +84,6 @@ namespace ShopAcc._00Settings.SettingForms
             SetFontKharid();
             SetFontSystemSetting();
             SetFontKiosk();
-            pnlOk.Width = btnOk.Width;
-            pnlCancel.Width = btnCancel.Width;
-            pnlEditButton.Height = btnOk.Height + lblOk.Height + lblOkShortcut.Height;
-        }
-
-        private void SaveMassage()
-        {
-            FrmMessageOk frm = new FrmMessageOk();
-            frm.message = "تغییرات با موفقیت ذخیره شد";
-            frm.caption = "ذخیره موفق";
-            frm.font = softFont;
-            frm.iconText = "info-circle";
-            frm.iconColor = Color.Blue;
-            frm.Width = 480;
-            frm.Height = 200;
-            CommonSetting.FormSetting(frm);
-            frm.ShowDialog();
         }
 
         private void btnOk_Click(object sender, EventArgs e)
@@ -149,7 +98,7 @@ namespace ShopAcc._00Settings.SettingForms
             SaveKharid();
             SaveSystemSetting();
             SaveKiosk();
-            SaveMassage();
+            EditButtons.SaveMassage(softFont);
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
@@ -305,23 +254,28 @@ namespace ShopAcc._00Settings.SettingForms
 
         private void btnPersonsCodeTextCashSale_Click(object sender, EventArgs e)
         {
-            FrmPersonsCodeTextAdd frm = new FrmPersonsCodeTextAdd();
-            frm.ConnectionString = ConnectionString;
-            frm.personsText = personsTextCashSale;
+            FrmPersonsCodeTextAdd frm = new FrmPersonsCodeTextAdd { ConnectionString = ConnectionString, personsText = personsTextCashSale };
             CommonSetting.FormSetting(frm, frm.contextMenuStrip1);
             frm.ShowDialog();
             if (frm.DialogResult == DialogResult.OK)
                 personsTextCashSale = frm.personsText;
         }
 
+        /// <summary>
+        /// The page's browse buttons, as the sale page's: the definition list opens to pick a row (IsFast, set by the
+        /// caller); on OK the caller refills its combo, so a row added there is in it, and shows the pick.
+        /// </summary>
+        private static bool Picked(RadForm frm, ContextMenuStrip menu, RadGridView grid)
+        {
+            CommonSetting.FormSetting(frm, menu, grid);
+            frm.ShowDialog();
+            return frm.DialogResult == DialogResult.OK;
+        }
+
         private void btnBrowsePersonsCashSale_Click(object sender, EventArgs e)
         {
-            FrmPersons frm = new FrmPersons();
-            CommonSetting.FormSetting(frm, frm.contextMenuStrip1, frm.radGridView1); frm.IsAdmin = true;
-            frm.ConnectionString = ConnectionString;
-            frm.IsFast = true;
-            frm.ShowDialog();
-            if (frm.DialogResult == DialogResult.OK)
+            FrmPersons frm = new FrmPersons { IsAdmin = true, ConnectionString = ConnectionString, IsFast = true };
+            if (Picked(frm, frm.contextMenuStrip1, frm.radGridView1))
             {
                 FillPersons(cmbPersonsCashSale);
                 cmbPersonsCashSale.SelectedValue = frm.TafsiliId;
@@ -330,12 +284,8 @@ namespace ShopAcc._00Settings.SettingForms
 
         private void btnBrowseAnbarCashSale_Click(object sender, EventArgs e)
         {
-            FrmAnbar frm = new FrmAnbar();
-            CommonSetting.FormSetting(frm, frm.contextMenuStrip1, frm.radGridView1); frm.IsAdmin = true;
-            frm.ConnectionString = ConnectionString;
-            frm.IsFast = true;
-            frm.ShowDialog();
-            if (frm.DialogResult == DialogResult.OK)
+            FrmAnbar frm = new FrmAnbar { IsAdmin = true, ConnectionString = ConnectionString, IsFast = true };
+            if (Picked(frm, frm.contextMenuStrip1, frm.radGridView1))
             {
                 FillAnbar(cmbAnbarCashSale);
                 cmbAnbarCashSale.SelectedValue = frm.TafsiliId;
@@ -344,12 +294,8 @@ namespace ShopAcc._00Settings.SettingForms
 
         private void btnBrowseCashCashSale_Click(object sender, EventArgs e)
         {
-            FrmCash frm = new FrmCash();
-            CommonSetting.FormSetting(frm, frm.contextMenuStrip1, frm.radGridView1); frm.IsAdmin = true;
-            frm.ConnectionString = ConnectionString;
-            frm.IsFast = true;
-            frm.ShowDialog();
-            if (frm.DialogResult == DialogResult.OK)
+            FrmCash frm = new FrmCash { IsAdmin = true, ConnectionString = ConnectionString, IsFast = true };
+            if (Picked(frm, frm.contextMenuStrip1, frm.radGridView1))
             {
                 FillCash(cmbCashCashSale);
                 cmbCashCashSale.SelectedValue = frm.TafsiliId;
@@ -359,12 +305,8 @@ namespace ShopAcc._00Settings.SettingForms
         /// <summary>The card-reader list gives back the reader's name, so the combo is set by its text.</summary>
         private void btnBrowsePosCashSale_Click(object sender, EventArgs e)
         {
-            FrmPos frm = new FrmPos();
-            CommonSetting.FormSetting(frm, frm.contextMenuStrip1, frm.radGridView1); frm.IsAdmin = true;
-            frm.ConnectionString = ConnectionString;
-            frm.IsFast = true;
-            frm.ShowDialog();
-            if (frm.DialogResult == DialogResult.OK)
+            FrmPos frm = new FrmPos { IsAdmin = true, ConnectionString = ConnectionString, IsFast = true };
+            if (Picked(frm, frm.contextMenuStrip1, frm.radGridView1))
             {
                 FillPos(cmbPosCashSale);
                 cmbPosCashSale.Text = frm.PosName;

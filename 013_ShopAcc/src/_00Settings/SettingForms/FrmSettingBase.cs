@@ -39,6 +39,7 @@ namespace ShopAcc._00Settings.SettingForms
         protected int labelHeigth = FontColorSettingModel.IconLabelHeigth();
         /// <summary>The rows' controls with the model property each shows.</summary>
         List<KeyValuePair<Control, string>> rows = new List<KeyValuePair<Control, string>>();
+        readonly EditButtons buttons;
 
         public FrmSettingBase()
         {
@@ -47,13 +48,9 @@ namespace ShopAcc._00Settings.SettingForms
             ClientSize = new Size(760, 560);
             btnOk.Name = "btnOk";
             btnCancel.Name = "btnCancel";
-            AddButton(pnlCancel, btnCancel, lblCancel, lblCancelShortcut);
-            AddButton(pnlOk, btnOk, lblOk, lblOkShortcut);
-            pnlEditButton.BorderStyle = BorderStyle.FixedSingle;
-            pnlEditButton.Dock = DockStyle.Bottom;
-            pnlEditButton.Height = 101;
-            pnlEditButton.Controls.Add(pnlCancel);
-            pnlEditButton.Controls.Add(pnlOk);
+            buttons = new EditButtons(btnOk, btnCancel, lblOk, lblOkShortcut, lblCancel, lblCancelShortcut, tsOk, tsCancel, pnlEditButton, pnlOk, pnlCancel);
+            buttons.Layout();
+            pnlOk.Width = pnlCancel.Width = 87;
             tsOk.ShortcutKeys = Keys.F2;
             tsCancel.ShortcutKeys = Keys.F10;
             contextMenuStrip1.Items.AddRange(new ToolStripItem[] { tsOk, tsCancel });
@@ -63,19 +60,6 @@ namespace ShopAcc._00Settings.SettingForms
             Controls.Add(gbSetting);
             Controls.Add(pnlEditButton);
             Load += new EventHandler(FrmSettingBase_Load);
-        }
-
-        static void AddButton(Panel pnl, Label btn, Label lbl, Label lblShortcut)
-        {
-            btn.AutoSize = true;
-            foreach (Label l in new[] { lblShortcut, lbl, btn })
-            {
-                l.Dock = DockStyle.Top;
-                l.TextAlign = ContentAlignment.MiddleCenter;
-                pnl.Controls.Add(l);
-            }
-            pnl.Dock = DockStyle.Right;
-            pnl.Width = 87;
         }
 
         /// <summary>A row of the group box: the caption at the right, its control beside it; rows stack in the order added.</summary>
@@ -130,51 +114,9 @@ namespace ShopAcc._00Settings.SettingForms
         protected virtual void FillBox() { }
         protected virtual void Save() { }
 
-        private void SetUserAllow()
-        {
-            btnOk.Enabled = false;
-            btnCancel.Enabled = false;
-            tsOk.Enabled = false;
-            tsCancel.Enabled = false;
-            for (int i = 0; i < lstUserAllow.Count; i++)
-            {
-                if (lstUserAllow[i].ButtonsId == 6) { btnOk.Enabled = true; tsOk.Enabled = true; }
-                if (lstUserAllow[i].ButtonsId == 7) { btnCancel.Enabled = true; tsCancel.Enabled = true; }
-            }
-        }
-
-        private void SetButtons()
-        {
-            List<ControlsTableBLL> lstControls = ControlsTableBLL.GetList(ConnectionString);
-            List<ShortcutModel> lstModel = ShortcutModel.GetShortcut();
-            lblOk.Text = lstControls.Find(x => x.Name == btnOk.Name).Caption;
-            lblOkShortcut.Text = lstModel.Find(x => x.Name == btnOk.Name).ShortcutCaption;
-            lblCancel.Text = lstControls.Find(x => x.Name == btnCancel.Name).Caption;
-            lblCancelShortcut.Text = lstModel.Find(x => x.Name == btnCancel.Name).ShortcutCaption;
-            tsOk.ShortcutKeys = lstModel.Find(x => x.Name == btnOk.Name).Shortcut;
-            tsCancel.ShortcutKeys = lstModel.Find(x => x.Name == btnCancel.Name).Shortcut;
-            btnOk.Click += new EventHandler(btnOk_Click);
-            btnCancel.Click += new EventHandler(btnCancel_Click);
-            tsOk.Click += new EventHandler(btnOk_Click);
-            tsCancel.Click += new EventHandler(btnCancel_Click);
-            btnOk.Text = IconText.icOk;
-            btnCancel.Text = IconText.icClose;
-            if (!IsAdmin)
-                SetUserAllow();
-        }
-
         private void SetIcons()
         {
-            foreach (Label btn in new[] { btnOk, btnCancel })
-            {
-                btn.Font = iconFont;
-                btn.ForeColor = iconColor;
-            }
-            foreach (Label lbl in new[] { lblOk, lblOkShortcut, lblCancel, lblCancelShortcut })
-            {
-                lbl.Font = textFont;
-                lbl.Height = labelHeigth;
-            }
+            buttons.SetIcons(iconFont, iconColor, textFont, labelHeigth);
             foreach (var row in rows)
             {
                 row.Key.Font = softFont;
@@ -182,23 +124,6 @@ namespace ShopAcc._00Settings.SettingForms
                 row.Key.BackColor = leaveBackColor;
                 row.Key.ForeColor = leaveForeColor;
             }
-            pnlOk.Width = btnOk.Width;
-            pnlCancel.Width = btnCancel.Width;
-            pnlEditButton.Height = btnOk.Height + lblOk.Height + lblOkShortcut.Height;
-        }
-
-        private void SaveMassage()
-        {
-            FrmMessageOk frm = new FrmMessageOk();
-            frm.message = "تغییرات با موفقیت ذخیره شد";
-            frm.caption = "ذخیره موفق";
-            frm.font = softFont;
-            frm.iconText = "info-circle";
-            frm.iconColor = Color.Blue;
-            frm.Width = 480;
-            frm.Height = 200;
-            CommonSetting.FormSetting(frm);
-            frm.ShowDialog();
         }
 
         protected void FillPrinters(ComboBox cmb)
@@ -228,12 +153,12 @@ namespace ShopAcc._00Settings.SettingForms
         private void btnOk_Click(object sender, EventArgs e)
         {
             Save();
-            SaveMassage();
+            EditButtons.SaveMassage(softFont);
         }
 
         private void FrmSettingBase_Load(object sender, EventArgs e)
         {
-            SetButtons();
+            buttons.SetButtons(ControlsTableBLL.GetList(ConnectionString), btnOk_Click, btnCancel_Click, IsAdmin, lstUserAllow);
             SetIcons();
             FillBox();
         }
