@@ -262,56 +262,30 @@ namespace ShopAcc._00Settings.SettingForms
         }
 
         /// <summary>
-        /// The page's browse buttons, as the sale page's: the definition list opens to pick a row (IsFast, set by the
-        /// caller); on OK the caller refills its combo, so a row added there is in it, and shows the pick.
+        /// The page's browse buttons, as the sale page's: the definition list (FrmPersons, FrmAnbar, FrmCash or FrmPos) opens
+        /// to pick a row (IsFast); on OK the combo is refilled, so a row added there is in it, and shows the pick: its
+        /// TafsiliId, a card reader (whose list gives back its name) by its text.
         /// </summary>
-        private static bool Picked(RadForm frm, ContextMenuStrip menu, RadGridView grid)
+        private void Browse(dynamic frm, ComboBox cmb, Action<ComboBox> fill)
         {
-            CommonSetting.FormSetting(frm, menu, grid);
+            CommonSetting.FormSetting((Form)frm, (ContextMenuStrip)frm.contextMenuStrip1, (RadGridView)frm.radGridView1);
+            frm.IsAdmin = true;
+            frm.ConnectionString = ConnectionString;
+            frm.IsFast = true;
             frm.ShowDialog();
-            return frm.DialogResult == DialogResult.OK;
+            if (frm.DialogResult != DialogResult.OK)
+                return;
+            fill(cmb);
+            if (frm is FrmPos)
+                cmb.Text = frm.PosName;
+            else
+                cmb.SelectedValue = frm.TafsiliId;
         }
 
-        private void btnBrowsePersonsCashSale_Click(object sender, EventArgs e)
-        {
-            FrmPersons frm = new FrmPersons { IsAdmin = true, ConnectionString = ConnectionString, IsFast = true };
-            if (Picked(frm, frm.contextMenuStrip1, frm.radGridView1))
-            {
-                FillPersons(cmbPersonsCashSale);
-                cmbPersonsCashSale.SelectedValue = frm.TafsiliId;
-            }
-        }
-
-        private void btnBrowseAnbarCashSale_Click(object sender, EventArgs e)
-        {
-            FrmAnbar frm = new FrmAnbar { IsAdmin = true, ConnectionString = ConnectionString, IsFast = true };
-            if (Picked(frm, frm.contextMenuStrip1, frm.radGridView1))
-            {
-                FillAnbar(cmbAnbarCashSale);
-                cmbAnbarCashSale.SelectedValue = frm.TafsiliId;
-            }
-        }
-
-        private void btnBrowseCashCashSale_Click(object sender, EventArgs e)
-        {
-            FrmCash frm = new FrmCash { IsAdmin = true, ConnectionString = ConnectionString, IsFast = true };
-            if (Picked(frm, frm.contextMenuStrip1, frm.radGridView1))
-            {
-                FillCash(cmbCashCashSale);
-                cmbCashCashSale.SelectedValue = frm.TafsiliId;
-            }
-        }
-
-        /// <summary>The card-reader list gives back the reader's name, so the combo is set by its text.</summary>
-        private void btnBrowsePosCashSale_Click(object sender, EventArgs e)
-        {
-            FrmPos frm = new FrmPos { IsAdmin = true, ConnectionString = ConnectionString, IsFast = true };
-            if (Picked(frm, frm.contextMenuStrip1, frm.radGridView1))
-            {
-                FillPos(cmbPosCashSale);
-                cmbPosCashSale.Text = frm.PosName;
-            }
-        }
+        private void btnBrowsePersonsCashSale_Click(object sender, EventArgs e) { Browse(new FrmPersons(), cmbPersonsCashSale, FillPersons); }
+        private void btnBrowseAnbarCashSale_Click(object sender, EventArgs e) { Browse(new FrmAnbar(), cmbAnbarCashSale, FillAnbar); }
+        private void btnBrowseCashCashSale_Click(object sender, EventArgs e) { Browse(new FrmCash(), cmbCashCashSale, FillCash); }
+        private void btnBrowsePosCashSale_Click(object sender, EventArgs e) { Browse(new FrmPos(), cmbPosCashSale, FillPos); }
         #endregion
 
         #region CashSale2
