@@ -13,14 +13,10 @@ namespace ShopAcc._00Settings.SettingForms
         private void InitializeComponent()
         {
             this.SuspendLayout();
-            cmbAnbar = AddRow("انبار پیش فرض :", new System.Windows.Forms.ComboBox(), "AnbarTafsiliId");
-            cmbAnbar.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            cmbPersons = AddRow("مشتری پیش فرض :", new System.Windows.Forms.ComboBox(), "PersonsTafsiliId");
-            cmbPersons.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            cmbPos = AddRow("کارتخوان پیش فرض :", new System.Windows.Forms.ComboBox(), "PosId");
-            cmbPos.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            cmbCash = AddRow("صندوق پیش فرض :", new System.Windows.Forms.ComboBox(), "CashTafsiliId");
-            cmbCash.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            cmbAnbar = AddList("انبار پیش فرض :", "AnbarTafsiliId");
+            cmbPersons = AddList("مشتری پیش فرض :", "PersonsTafsiliId");
+            cmbPos = AddList("کارتخوان پیش فرض :", "PosId");
+            cmbCash = AddList("صندوق پیش فرض :", "CashTafsiliId");
             AddRow("تعداد ستونهای کلیدهای میانبر :", new System.Windows.Forms.NumericUpDown(), "ColumnCount");
             AddRow("مشمول مالیات بر ارزش افزوده", new System.Windows.Forms.CheckBox(), "IsTax");
             AddRow("نمایشگر دوم فعال باشد", new System.Windows.Forms.CheckBox(), "IsActiveSaleCash2");
@@ -31,9 +27,7 @@ namespace ShopAcc._00Settings.SettingForms
             AddRow("کالاهای تکراری در فاکتور تجمیع و در یک ردیف نمایش داده شود", new System.Windows.Forms.CheckBox(), "SumCommodity");
             AddRow("پس از ذخیره فیش چاپ شود", new System.Windows.Forms.CheckBox(), "IsPrintFish");
             AddRow("فیش ترازو چاپ شود", new System.Windows.Forms.CheckBox(), "IsPrintScaleFish");
-            cmbScalesCompany = AddRow("نوع ترازو :", new System.Windows.Forms.ComboBox(), "ScalesCompany");
-            cmbScalesCompany.Items.AddRange(new object[] { "ترازوی Cas", "ترازوی صبا", "ترازوی دیبال", "ترازوی محک", "ترازوی رادین" });
-            cmbScalesCompany.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            cmbScalesCompany = AddList("نوع ترازو :", "ScalesCompany", "ترازوی Cas", "ترازوی صبا", "ترازوی دیبال", "ترازوی محک", "ترازوی رادین");
             AddRow("مانده حساب طرف حساب در فرم نشان داده شود", new System.Windows.Forms.CheckBox(), "MandeHesabShow");
             AddRow("پس از ذخیره، فاکتور جدید بصورت خودکار باز شود", new System.Windows.Forms.CheckBox(), "AutoNewFactor");
             AddRow("پیام ذخیره موفق نشان داده شود", new System.Windows.Forms.CheckBox(), "ShowSaveMessage");

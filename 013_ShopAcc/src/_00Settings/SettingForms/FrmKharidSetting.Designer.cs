@@ -10,13 +10,10 @@ namespace ShopAcc._00Settings.SettingForms
         private void InitializeComponent()
         {
             this.SuspendLayout();
-            cmbPersons = AddRow("طرف حساب پیش فرض :", new System.Windows.Forms.ComboBox(), "TarafTafsiliId");
-            cmbPersons.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            cmbAnbar = AddRow("انبار پیش فرض :", new System.Windows.Forms.ComboBox(), "AnbarTafsiliId");
-            cmbAnbar.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            cmbPersons = AddList("طرف حساب پیش فرض :", "TarafTafsiliId");
+            cmbAnbar = AddList("انبار پیش فرض :", "AnbarTafsiliId");
             AddRow("مرکز پروژه پیش فرض :", new System.Windows.Forms.CheckBox(), "IsProjectCenter");
-            cmbProjectCenter = AddRow("مرکز پروژه :", new System.Windows.Forms.ComboBox(), "ProjectCenterId");
-            cmbProjectCenter.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            cmbProjectCenter = AddList("مرکز پروژه :", "ProjectCenterId");
             AddRow("مانده حساب طرف حساب در فرم خرید نشان داده شود", new System.Windows.Forms.CheckBox(), "MandeHesabShow");
             AddRow("تیک فاکتور رسمی فعال باشد", new System.Windows.Forms.CheckBox(), "IsFactorType");
             AddRow("پس از ذخیره، فاکتور جدید بصورت خودکار باز شود", new System.Windows.Forms.CheckBox(), "AutoNewFactor");

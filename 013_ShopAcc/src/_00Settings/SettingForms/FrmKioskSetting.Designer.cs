@@ -16,12 +16,9 @@ namespace ShopAcc._00Settings.SettingForms
             AddRow("تعداد آیتم های گروه :", new System.Windows.Forms.NumericUpDown(), "GroupItemsCount");
             AddRow("تعداد آیتم های زیرگروه :", new System.Windows.Forms.NumericUpDown(), "SubGroupItemsCount");
             AddRow("تعداد ستونهای زیرگروه :", new System.Windows.Forms.NumericUpDown(), "ColumnCount");
-            cmbPersons = AddRow("طرف حساب پیش فرض :", new System.Windows.Forms.ComboBox(), "TarafTafsiliId");
-            cmbPersons.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            cmbAnbar = AddRow("انبار پیش فرض :", new System.Windows.Forms.ComboBox(), "AnbarTafsiliId");
-            cmbAnbar.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            cmbPos = AddRow("کارتخوان پیش فرض :", new System.Windows.Forms.ComboBox(), "PosId");
-            cmbPos.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            cmbPersons = AddList("طرف حساب پیش فرض :", "TarafTafsiliId");
+            cmbAnbar = AddList("انبار پیش فرض :", "AnbarTafsiliId");
+            cmbPos = AddList("کارتخوان پیش فرض :", "PosId");
             cmbPrinter1 = AddRow("نام پرینتر اول :", new System.Windows.Forms.ComboBox(), "PrinterName1");
             AddRow("فیش پرینتر اول چاپ شود", new System.Windows.Forms.CheckBox(), "IsPrintFish1");
             cmbPrinter2 = AddRow("نام پرینتر دوم :", new System.Windows.Forms.ComboBox(), "PrinterName2");

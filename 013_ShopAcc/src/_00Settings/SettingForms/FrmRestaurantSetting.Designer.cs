@@ -13,16 +13,11 @@ namespace ShopAcc._00Settings.SettingForms
         private void InitializeComponent()
         {
             this.SuspendLayout();
-            cmbAnbar = AddRow("انبار پیش فرض :", new System.Windows.Forms.ComboBox(), "AnbarTafsiliId");
-            cmbAnbar.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            cmbPersons = AddRow("مشتری پیش فرض :", new System.Windows.Forms.ComboBox(), "PersonsTafsiliId");
-            cmbPersons.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            cmbPeik = AddRow("پیک پیش فرض :", new System.Windows.Forms.ComboBox(), "PeikTafsiliId");
-            cmbPeik.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            cmbPos = AddRow("کارتخوان پیش فرض :", new System.Windows.Forms.ComboBox(), "PosId");
-            cmbPos.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            cmbCash = AddRow("صندوق پیش فرض :", new System.Windows.Forms.ComboBox(), "CashTafsiliId");
-            cmbCash.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            cmbAnbar = AddList("انبار پیش فرض :", "AnbarTafsiliId");
+            cmbPersons = AddList("مشتری پیش فرض :", "PersonsTafsiliId");
+            cmbPeik = AddList("پیک پیش فرض :", "PeikTafsiliId");
+            cmbPos = AddList("کارتخوان پیش فرض :", "PosId");
+            cmbCash = AddList("صندوق پیش فرض :", "CashTafsiliId");
             AddRow("تعداد ستونهای کلیدهای میانبر :", new System.Windows.Forms.NumericUpDown(), "ColumnCount");
             AddRow("تعداد ستونهای میزها :", new System.Windows.Forms.NumericUpDown(), "HallTablesColumnCount");
             AddRow("مشمول مالیات بر ارزش افزوده", new System.Windows.Forms.CheckBox(), "IsTax");

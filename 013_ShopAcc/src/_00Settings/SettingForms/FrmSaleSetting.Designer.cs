@@ -15,25 +15,17 @@ namespace ShopAcc._00Settings.SettingForms
         private void InitializeComponent()
         {
             this.SuspendLayout();
-            cmbPersons = AddRow("طرف حساب پیش فرض :", new System.Windows.Forms.ComboBox(), "TarafTafsiliId");
-            cmbPersons.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            cmbAnbar = AddRow("انبار پیش فرض :", new System.Windows.Forms.ComboBox(), "AnbarTafsiliId");
-            cmbAnbar.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            cmbSaleKind = AddRow("نوع فروش پیش فرض :", new System.Windows.Forms.ComboBox(), "SaleKindId");
-            cmbSaleKind.Items.AddRange(new object[] { "فروش خرده", "فروش عمده", "فروش همکار" });
-            cmbSaleKind.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            cmbPersons = AddList("طرف حساب پیش فرض :", "TarafTafsiliId");
+            cmbAnbar = AddList("انبار پیش فرض :", "AnbarTafsiliId");
+            cmbSaleKind = AddList("نوع فروش پیش فرض :", "SaleKindId", "فروش خرده", "فروش عمده", "فروش همکار");
             AddRow("تحویل دهنده پیش فرض :", new System.Windows.Forms.CheckBox(), "IsDelivery");
-            cmbDelivery = AddRow("تحویل دهنده :", new System.Windows.Forms.ComboBox(), "DeliveryTafsiliId");
-            cmbDelivery.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            cmbDelivery = AddList("تحویل دهنده :", "DeliveryTafsiliId");
             AddRow("ویزیتور پیش فرض :", new System.Windows.Forms.CheckBox(), "IsVisitor");
-            cmbVisitor = AddRow("ویزیتور :", new System.Windows.Forms.ComboBox(), "VisitorTafsiliId");
-            cmbVisitor.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            cmbVisitor = AddList("ویزیتور :", "VisitorTafsiliId");
             AddRow("مرکز پروژه پیش فرض :", new System.Windows.Forms.CheckBox(), "IsProjectCenter");
-            cmbProjectCenter = AddRow("مرکز پروژه :", new System.Windows.Forms.ComboBox(), "ProjectCenterId");
-            cmbProjectCenter.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            cmbProjectCenter = AddList("مرکز پروژه :", "ProjectCenterId");
             AddRow("فروش امانی/ انبار پیش فرض :", new System.Windows.Forms.CheckBox(), "IsAnbarAmani");
-            cmbAnbarAmani = AddRow("انبار امانی :", new System.Windows.Forms.ComboBox(), "AnbarAmaniTafsiliId");
-            cmbAnbarAmani.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            cmbAnbarAmani = AddList("انبار امانی :", "AnbarAmaniTafsiliId");
             AddRow("مانده حساب طرف حساب در فرم فروش نشان داده شود", new System.Windows.Forms.CheckBox(), "MandeHesabShow");
             AddRow("تیک فاکتور رسمی فعال باشد", new System.Windows.Forms.CheckBox(), "IsFactorType");
             AddRow("تیک پیش فاکتور فعال باشد", new System.Windows.Forms.CheckBox(), "IsPishFactor");
@@ -45,9 +37,7 @@ namespace ShopAcc._00Settings.SettingForms
             AddRow("تاریخ تسویه (روز پس از تاریخ ثبت) :", new System.Windows.Forms.NumericUpDown(), "TasvieDateDay");
             AddRow("قفل خودکار فروشها پس از (دقیقه) :", new System.Windows.Forms.NumericUpDown(), "LockTime");
             AddRow("اندازه چاپ فاکتور ثابت باشد", new System.Windows.Forms.CheckBox(), "PrintSizeConstant");
-            cmbPrintSize = AddRow("اندازه چاپ فاکتور :", new System.Windows.Forms.ComboBox(), "PrintSize");
-            cmbPrintSize.Items.AddRange(new object[] { "A4", "A5", "8Cm", "6Cm" });
-            cmbPrintSize.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            cmbPrintSize = AddList("اندازه چاپ فاکتور :", "PrintSize", "A4", "A5", "8Cm", "6Cm");
             AddRow("اندازه چاپ هنگام چاپ پرسیده شود", new System.Windows.Forms.CheckBox(), "AskPrintSize");
             this.Name = "FrmSaleSetting";
             this.Text = "تنظیمات فرم فروش";

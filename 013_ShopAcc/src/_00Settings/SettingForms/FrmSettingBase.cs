@@ -81,6 +81,15 @@ namespace ShopAcc._00Settings.SettingForms
             return control;
         }
 
+        /// <summary>A row whose combo lets only its items be picked: the fixed items given, or the list FillBox puts in it.</summary>
+        protected ComboBox AddList(string caption, string property, params object[] items)
+        {
+            ComboBox cmb = AddRow(caption, new ComboBox(), property);
+            cmb.Items.AddRange(items);
+            cmb.DropDownStyle = ComboBoxStyle.DropDownList;
+            return cmb;
+        }
+
         /// <summary>The stored values in the rows. A combo filled from a list takes the value, one of fixed items its index.</summary>
         protected void ShowModel(object model)
         {

@@ -9,10 +9,8 @@ namespace ShopAcc._00Settings.SettingForms
         private void InitializeComponent()
         {
             this.SuspendLayout();
-            cmbSalMali = AddRow("سال مالی پیش فرض :", new System.Windows.Forms.ComboBox(), "SalMali");
-            cmbSalMali.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            cmbUser = AddRow("کاربر پیش فرض :", new System.Windows.Forms.ComboBox(), "UserId");
-            cmbUser.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            cmbSalMali = AddList("سال مالی پیش فرض :", "SalMali");
+            cmbUser = AddList("کاربر پیش فرض :", "UserId");
             AddRow("پشتیبان گیری مداوم از اطلاعات زمانی که نرم افزار در حال اجرا است", new System.Windows.Forms.CheckBox(), "IsPeriodBackUp");
             AddRow("فاصله زمانی (ساعت) :", new System.Windows.Forms.NumericUpDown(), "PeriodBackUp");
             AddRow("مسیر ذخیره فایلهای پشتیبان :", new System.Windows.Forms.TextBox(), "BackUpFolder");
