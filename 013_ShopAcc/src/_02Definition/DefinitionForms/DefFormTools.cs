@@ -75,6 +75,13 @@ namespace ShopAcc._02Definition.DefinitionForms
             new ToolTip().SetToolTip(btn, tip);
         }
 
+        /// <summary>A field entered or left takes these colours.</summary>
+        public static void Colour(object sender, Color back, Color fore)
+        {
+            ((Control)sender).BackColor = back;
+            ((Control)sender).ForeColor = fore;
+        }
+
         /// <summary>Enter moves to the next field.</summary>
         public static void Next(Form frm, Control sender, KeyEventArgs e)
         {

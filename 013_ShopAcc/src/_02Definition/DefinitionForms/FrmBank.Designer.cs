@@ -21,6 +21,6 @@ namespace ShopAcc._02Definition.DefinitionForms
         }
 
         private CheckBox chkIsActive;
-        private RadTextBox txtSharh, txtShabaNo, txtKartNo, txtHesabNo, txtShobe, txtName, txtBankName;
+        private RadTextBox txtSharh, txtShabaNo, txtKartNo, txtHesabNo, txtShobe, txtBankName;
     }
 }

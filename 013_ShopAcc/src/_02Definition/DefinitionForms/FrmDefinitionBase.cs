@@ -89,15 +89,6 @@ namespace ShopAcc._02Definition.DefinitionForms
             AddButton("Ok", ok);
         }
 
-        /// <summary>The layout of a list of names (colours, units): the name field and the list of names.</summary>
-        protected RadTextBox NameListLayout(string caption, EventHandler ok, EventHandler delete, EventHandler close, GridViewCellEventHandler doubleClick)
-        {
-            AddSaveButtons(ok, delete, close);
-            RadTextBox txtName = Row(caption, new RadTextBox(), "txtName");
-            AddGrid(doubleClick, "Name", "عنوان");
-            return txtName;
-        }
-
         /// <summary>A field row above the ones added before it: the caption and the control, named.</summary>
         protected T Row<T>(string caption, T control, string name) where T : Control
         {
@@ -149,5 +140,191 @@ namespace ShopAcc._02Definition.DefinitionForms
             Text = text;
             Load += load;
         }
+    }
+
+    /// <summary>
+    /// What the lists of bank accounts, card terminals, users, scales (and through FrmTafsiliList warehouses, cash boxes and
+    /// petty cash) share: the list; the fields above it saved as a new row (Insert) or onto the row double-clicked (Edit);
+    /// with IsFast also a lookup: Ok hands back the chosen row. The form gives its BLL's GetList and Delete, the row's ID and
+    /// the refusal of an empty name, and writes the fields into a row and saves it (Store), shows a row (ShowRow), hands one
+    /// back (Choose) and deletes what goes with a row (Removed).
+    /// </summary>
+    public abstract class FrmRowList<T> : FrmDefinitionBase where T : new()
+    {
+        public bool IsFast = false;
+        protected T OriginalBLL = new T();
+        protected RadTextBox txtName;
+        readonly Func<string, List<T>> getList;
+        readonly Action<string, int> delete;
+        readonly Func<T, int> id;
+        readonly string emptyName;
+
+        protected FrmRowList(Func<string, List<T>> getList, Action<string, int> delete, Func<T, int> id, string emptyName)
+        {
+            this.getList = getList;
+            this.delete = delete;
+            this.id = id;
+            this.emptyName = emptyName;
+        }
+
+        protected abstract void Store(T Entry);
+        protected abstract void ShowRow(T row);
+        protected abstract void Choose(T row);
+        protected virtual void Removed(T row) { }
+
+        protected void FillGrid()
+        {
+            radGridView1.DataSource = getList(ConnectionString);
+        }
+
+        private void Save(T Entry)
+        {
+            if (txtName.Text.Trim() == "")
+            {
+                FormButtons.Refuse(emptyName);
+                return;
+            }
+            Store(Entry);
+            OriginalBLL = new T();
+            FillGrid();
+        }
+
+        /// <summary>The form's Load begins here: its buttons set, Ok and Cancel shown only in lookup mode.</summary>
+        protected void LoadButtons()
+        {
+            FormButtons.Set(this, contextMenuStrip1, ConnectionString, IsAdmin, lstUserAllow, iconColor, iconHoverColor, enterBackColor, leaveBackColor);
+            pnlOk.Visible = pnlCancel.Visible = tsOk.Visible = tsCancel.Visible = IsFast;
+        }
+
+        #region Events
+        protected void radGridView1_CellDoubleClick(object sender, GridViewCellEventArgs e)
+        {
+            if (radGridView1.CurrentRow == null) return;
+            OriginalBLL = (T)radGridView1.CurrentRow.DataBoundItem;
+            ShowRow(OriginalBLL);
+        }
+
+        protected void btnInsert_Click(object sender, EventArgs e)
+        {
+            Save(new T());
+        }
+
+        protected void btnEdit_Click(object sender, EventArgs e)
+        {
+            if (id(OriginalBLL) != 0) Save(OriginalBLL);
+        }
+
+        protected void btnDelete_Click(object sender, EventArgs e)
+        {
+            if (radGridView1.CurrentRow == null || !FormButtons.AskDelete()) return;
+            T row = (T)radGridView1.CurrentRow.DataBoundItem;
+            delete(ConnectionString, id(row));
+            Removed(row);
+            FillGrid();
+        }
+
+        protected void btnRefresh_Click(object sender, EventArgs e)
+        {
+            FillGrid();
+        }
+
+        protected void btnClose_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        protected void btnOk_Click(object sender, EventArgs e)
+        {
+            if (radGridView1.CurrentRow == null) return;
+            Choose((T)radGridView1.CurrentRow.DataBoundItem);
+            DialogResult = DialogResult.OK;
+        }
+
+        protected void btnCancel_Click(object sender, EventArgs e)
+        {
+            DialogResult = DialogResult.Cancel;
+        }
+        #endregion
+    }
+
+    /// <summary>
+    /// A list of names (colours, sizes, commodity units): Ok saves the field as a new row, or onto the row double-clicked;
+    /// Delete removes the current row. The form gives its BLL's GetList, Insert and Delete, the row's ID and name, the
+    /// caption of the field, the refusal of an empty name and its title.
+    /// </summary>
+    public class FrmNameList<T> : FrmDefinitionBase where T : new()
+    {
+        T OriginalBLL = new T();
+        RadTextBox txtName;
+        readonly Func<string, List<T>> getList;
+        readonly Func<string, T, int> insert;
+        readonly Action<string, int> delete;
+        readonly Func<T, int> id;
+        readonly Func<T, string> getName;
+        readonly Action<T, string> setName;
+        readonly string emptyName;
+
+        protected FrmNameList(Func<string, List<T>> getList, Func<string, T, int> insert, Action<string, int> delete, Func<T, int> id,
+            Func<T, string> getName, Action<T, string> setName, string caption, string emptyName, string text)
+        {
+            this.getList = getList;
+            this.insert = insert;
+            this.delete = delete;
+            this.id = id;
+            this.getName = getName;
+            this.setName = setName;
+            this.emptyName = emptyName;
+            AddSaveButtons(btnOk_Click, btnDelete_Click, btnClose_Click);
+            txtName = Row(caption, new RadTextBox(), "txtName");
+            AddGrid(radGridView1_CellDoubleClick, "Name", "عنوان");
+            EndLayout(GetType().Name, text, 520, 480, FrmNameList_Load);
+        }
+
+        private void FillGrid()
+        {
+            radGridView1.DataSource = getList(ConnectionString);
+        }
+
+        #region Events
+        protected void radGridView1_CellDoubleClick(object sender, GridViewCellEventArgs e)
+        {
+            if (radGridView1.CurrentRow == null) return;
+            OriginalBLL = (T)radGridView1.CurrentRow.DataBoundItem;
+            txtName.Text = getName(OriginalBLL);
+        }
+
+        private void btnOk_Click(object sender, EventArgs e)
+        {
+            if (txtName.Text.Trim() == "")
+            {
+                FormButtons.Refuse(emptyName);
+                return;
+            }
+            setName(OriginalBLL, txtName.Text);
+            insert(ConnectionString, OriginalBLL);
+            OriginalBLL = new T();
+            txtName.Text = "";
+            FillGrid();
+        }
+
+        private void btnDelete_Click(object sender, EventArgs e)
+        {
+            if (radGridView1.CurrentRow == null || !FormButtons.AskDelete()) return;
+            delete(ConnectionString, id((T)radGridView1.CurrentRow.DataBoundItem));
+            OriginalBLL = new T();
+            FillGrid();
+        }
+
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void FrmNameList_Load(object sender, EventArgs e)
+        {
+            FormButtons.Set(this, contextMenuStrip1, ConnectionString, IsAdmin, lstUserAllow, iconColor, iconHoverColor, enterBackColor, leaveBackColor);
+            FillGrid();
+        }
+        #endregion
     }
 }

@@ -389,22 +389,9 @@ namespace ShopAcc._02Definition.DefinitionForms
             DefFormTools.SmallTip(sender);
         }
 
-        private void text_Enter(object sender, EventArgs e)
-        {
-            ((Control)sender).BackColor = enterBackColor;
-            ((Control)sender).ForeColor = enterForeColor;
-        }
-
-        private void text_Leave(object sender, EventArgs e)
-        {
-            ((Control)sender).BackColor = leaveBackColor;
-            ((Control)sender).ForeColor = leaveForeColor;
-        }
-
-        private void text_KeyDown(object sender, KeyEventArgs e)
-        {
-            DefFormTools.Next(this, (Control)sender, e);
-        }
+        private void text_Enter(object sender, EventArgs e) { DefFormTools.Colour(sender, enterBackColor, enterForeColor); }
+        private void text_Leave(object sender, EventArgs e) { DefFormTools.Colour(sender, leaveBackColor, leaveForeColor); }
+        private void text_KeyDown(object sender, KeyEventArgs e) { DefFormTools.Next(this, (Control)sender, e); }
 
         private void cmb_Enter(object sender, EventArgs e) { text_Enter(sender, e); }
         private void cmb_Leave(object sender, EventArgs e) { text_Leave(sender, e); }

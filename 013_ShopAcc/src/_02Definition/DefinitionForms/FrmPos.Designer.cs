@@ -23,7 +23,7 @@ namespace ShopAcc._02Definition.DefinitionForms
         }
 
         private CheckBox chkIsActive;
-        private RadTextBox txtAcceptorId, txtTerminalId, txtComPort, txtIPAddress, txtName;
+        private RadTextBox txtAcceptorId, txtTerminalId, txtComPort, txtIPAddress;
         private NumericUpDown numLanPortNo;
         private ComboBox cmbSendProtocol, cmbPosCompany, cmbBank;
     }

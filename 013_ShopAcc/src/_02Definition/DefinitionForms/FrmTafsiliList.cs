@@ -7,33 +7,26 @@ using Telerik.WinControls.UI;
 namespace ShopAcc._02Definition.DefinitionForms
 {
     /// <summary>
-    /// What the warehouse, cash-box and petty-cash lists share: the list; the fields above it saved as a new row (Insert) or
-    /// onto the row double-clicked (Edit), each under its own tafsili account; with IsFast also a lookup: Ok returns the
-    /// chosen row. T is the row's BLL (ID, TafsiliID, Name, Sharh, IsActive); its GetList, Insert and Delete come from the form.
+    /// What the warehouse, cash-box and petty-cash lists share: a FrmRowList of name, description and active flag, each row
+    /// under its own tafsili account; Ok hands back the chosen row's name and account. T is the row's BLL (ID, TafsiliID,
+    /// Name, Sharh, IsActive); its GetList, Insert and Delete come from the form.
     /// </summary>
-    public class FrmTafsiliList<T> : FrmDefinitionBase where T : new()
+    public class FrmTafsiliList<T> : FrmRowList<T> where T : new()
     {
-        public bool IsFast = false;
         public int TafsiliId = 0;
         /// <summary>The name of the row Ok returned.</summary>
         protected string ChosenName = "";
-        T OriginalBLL = new T();
-        readonly Func<string, List<T>> getList;
         readonly Func<string, T, int> insert;
-        readonly Action<string, int> delete;
-        readonly string emptyName;
         readonly int tafsiliLevel;
         CheckBox chkIsActive;
-        RadTextBox txtSharh, txtName;
+        RadTextBox txtSharh;
 
         /// <summary>The form of one kind of row: its BLL's calls, the refusal of an empty name, the tafsili level of its
         /// accounts, the caption of its name field and the form's title.</summary>
         protected FrmTafsiliList(Func<string, List<T>> getList, Func<string, T, int> insert, Action<string, int> delete, string emptyName, int tafsiliLevel, string nameCaption, string text)
+            : base(getList, delete, x => ((dynamic)x).ID, emptyName)
         {
-            this.getList = getList;
             this.insert = insert;
-            this.delete = delete;
-            this.emptyName = emptyName;
             this.tafsiliLevel = tafsiliLevel;
             AddListButtons(btnInsert_Click, btnEdit_Click, btnDelete_Click, btnRefresh_Click, btnClose_Click, btnOk_Click, btnCancel_Click);
             chkIsActive = Row("فعال :", new CheckBox(), "chkIsActive");
@@ -43,89 +36,41 @@ namespace ShopAcc._02Definition.DefinitionForms
             EndLayout(GetType().Name, text, 800, 560, FrmTafsiliList_Load);
         }
 
-        private void FillGrid()
+        protected override void Store(T Entry)
         {
-            radGridView1.DataSource = getList(ConnectionString);
-        }
-
-        private void Save(T Entry)
-        {
-            if (txtName.Text.Trim() == "")
-            {
-                FormButtons.Refuse(emptyName);
-                return;
-            }
             dynamic entry = Entry;
             entry.Name = txtName.Text;
             entry.Sharh = txtSharh.Text;
             entry.IsActive = chkIsActive.Checked;
             entry.TafsiliID = FormButtons.SaveTafsili(ConnectionString, entry.TafsiliID, tafsiliLevel, entry.Name);
             insert(ConnectionString, Entry);
-            OriginalBLL = new T();
-            FillGrid();
         }
 
-        #region Events
-        protected void radGridView1_CellDoubleClick(object sender, GridViewCellEventArgs e)
+        protected override void ShowRow(T item)
         {
-            if (radGridView1.CurrentRow == null) return;
-            OriginalBLL = (T)radGridView1.CurrentRow.DataBoundItem;
-            dynamic row = OriginalBLL;
+            dynamic row = item;
             txtName.Text = row.Name;
             txtSharh.Text = row.Sharh;
             chkIsActive.Checked = row.IsActive;
         }
 
-        private void btnInsert_Click(object sender, EventArgs e)
+        protected override void Choose(T item)
         {
-            Save(new T());
-        }
-
-        private void btnEdit_Click(object sender, EventArgs e)
-        {
-            if (((dynamic)OriginalBLL).ID != 0) Save(OriginalBLL);
-        }
-
-        private void btnDelete_Click(object sender, EventArgs e)
-        {
-            if (radGridView1.CurrentRow == null || !FormButtons.AskDelete()) return;
-            dynamic row = radGridView1.CurrentRow.DataBoundItem;
-            delete(ConnectionString, row.ID);
-            AccountTafsiliBLL.Delete(ConnectionString, row.TafsiliID);
-            FillGrid();
-        }
-
-        private void btnRefresh_Click(object sender, EventArgs e)
-        {
-            FillGrid();
-        }
-
-        private void btnClose_Click(object sender, EventArgs e)
-        {
-            Close();
-        }
-
-        private void btnOk_Click(object sender, EventArgs e)
-        {
-            if (radGridView1.CurrentRow == null) return;
-            dynamic row = radGridView1.CurrentRow.DataBoundItem;
+            dynamic row = item;
             ChosenName = row.Name;
             TafsiliId = row.TafsiliID;
-            DialogResult = DialogResult.OK;
         }
 
-        private void btnCancel_Click(object sender, EventArgs e)
+        protected override void Removed(T row)
         {
-            DialogResult = DialogResult.Cancel;
+            AccountTafsiliBLL.Delete(ConnectionString, ((dynamic)row).TafsiliID);
         }
 
         private void FrmTafsiliList_Load(object sender, EventArgs e)
         {
-            FormButtons.Set(this, contextMenuStrip1, ConnectionString, IsAdmin, lstUserAllow, iconColor, iconHoverColor, enterBackColor, leaveBackColor);
-            pnlOk.Visible = pnlCancel.Visible = tsOk.Visible = tsCancel.Visible = IsFast;
+            LoadButtons();
             chkIsActive.Checked = true;
             FillGrid();
         }
-        #endregion
     }
 }

@@ -1,10 +1,6 @@
 using ShopAcc._02Definition.DefinitionBLL;
 using ShopAcc._03Documents.Tax.TaxModels;
 using System;
-using System.Collections.Generic;
-using System.Drawing;
-using System.Windows.Forms;
-using Telerik.WinControls.UI;
 
 namespace ShopAcc._02Definition.DefinitionForms
 {
@@ -12,7 +8,7 @@ namespace ShopAcc._02Definition.DefinitionForms
     /// Commodities matched to the tax office's codes: the commodities (with their TaxID) beside the imported
     /// codes (TaxCommCode); Ok gives the current commodity the current code.
     /// </summary>
-    public partial class FrmTaxMapping : RadForm
+    public partial class FrmTaxMapping : FrmDefinitionBase
     {
         public FrmTaxMapping()
         {
@@ -20,16 +16,7 @@ namespace ShopAcc._02Definition.DefinitionForms
         }
 
         #region Variable
-        public string ConnectionString = "";
         public string WebConnectionString = "";
-        public bool IsAdmin = false;
-        public Color iconColor;
-        public Color iconHoverColor;
-        public Color enterBackColor;
-        public Color leaveBackColor;
-        public Color enterForeColor;
-        public Color leaveForeColor;
-        public List<UserAllowBLL> lstUserAllow = new List<UserAllowBLL>();
         #endregion
 
         private void FillGrid()

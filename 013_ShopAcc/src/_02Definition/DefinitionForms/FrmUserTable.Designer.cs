@@ -20,7 +20,7 @@ namespace ShopAcc._02Definition.DefinitionForms
         }
 
         private CheckBox chkIsActive, chkIsAdmin;
-        private RadTextBox txtPass, txtMobile, txtName;
+        private RadTextBox txtPass, txtMobile;
         private CheckedListBox chkForms;
     }
 }

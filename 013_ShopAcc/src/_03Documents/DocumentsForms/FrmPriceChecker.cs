@@ -4,27 +4,16 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Telerik.WinControls.UI;
 
 namespace ShopAcc._03Documents.DocumentsForms
 {
     /// <summary>Price checker: a barcode scanned (or typed, then Enter) shows the commodity's name and its sale price.</summary>
-    public partial class FrmPriceChecker : RadForm
+    public partial class FrmPriceChecker : FrmDefinitionBase
     {
         public FrmPriceChecker()
         {
             InitializeComponent();
         }
-
-        #region Variable
-        public string ConnectionString = "";
-        public Color iconColor;
-        public Color iconHoverColor;
-        public Color enterBackColor;
-        public Color leaveBackColor;
-        public Color enterForeColor;
-        public Color leaveForeColor;
-        #endregion
 
         private void ShowPrice()
         {

@@ -27,6 +27,6 @@ namespace ShopAcc._04Scales.ScalesForms
 
         private CheckBox chkIsToman;
         private NumericUpDown numBaudRate, numNetworkPort, numRelationMode, numCompanyId, numCode;
-        private RadTextBox txtComPortName, txtIPAddress, txtScaleType, txtModel, txtBrand, txtName;
+        private RadTextBox txtComPortName, txtIPAddress, txtScaleType, txtModel, txtBrand;
     }
 }
