@@ -482,7 +482,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
         }
         //Calculate
 
-        void CalSum()
+        protected override void CalSum()
         {
             decimal sumRowDiscount = 0;
             decimal factorDiscount = 0;

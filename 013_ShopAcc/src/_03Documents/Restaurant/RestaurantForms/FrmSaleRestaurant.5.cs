@@ -552,7 +552,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
         /// Deletes by document reference, then reloads the reservations for the current date and
         /// meal. The reload must come before the redraw, or the freed table would stay red.
         /// </summary>
-        private void SetTableFree(long docRefId)
+        protected override void SetTableFree(long docRefId)
         {
             ReservasionBLL.Delete(ConnectionString, docRefId);
             lstReserve = ReservasionBLL.GetList(ConnectionString, txtReserveDate.Text, cmbReserveMeal.SelectedIndex);

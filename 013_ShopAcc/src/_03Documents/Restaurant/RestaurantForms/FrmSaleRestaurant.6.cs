@@ -611,7 +611,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                 NewFactor(false);
             }
         }
-        private void SetCash(int itemId, decimal price)
+        protected override void SetCash(int itemId, decimal price)
         {
             // Cash is recorded only when the remainder box has text; otherwise the click does
             // nothing.

@@ -41,7 +41,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
         /// terminal and the cash share is recorded beside it. Nothing happens while the payable box
         /// is empty or when the dialog is not confirmed with OK.
         /// </summary>
-        private void SetTotalPayed(int itemId, decimal price)
+        protected override void SetTotalPayed(int itemId, decimal price)
         {
             if (txtPayablePrice.Text != "")
             {

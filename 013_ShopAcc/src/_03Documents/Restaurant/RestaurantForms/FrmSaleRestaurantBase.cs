@@ -523,5 +523,84 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             stiReport.Print(false);
         }
         #endregion
+
+        #region Save, settlement and the buttons both screens wire (moved from FrmSaleRestaurant(Wpf).Members.cs; each form gives the calls below)
+        protected abstract bool Save();
+        protected abstract void CalSum();
+        protected abstract void SetCash(int itemId, decimal price);
+        protected abstract void SetTableFree(long docRefId);
+        protected abstract void SetTotalPayed(int itemId, decimal price);
+
+        /// <summary>Settles the loaded order: what remains of it is paid in cash to the default cash box; the table is
+        /// freed when the setting says so.</summary>
+        protected void SetTasvie()
+        {
+            long docRefId = docRef.ID;
+            SetCash(settingModel.CashTafsiliId, Convert.ToDecimal(txtMande.Text));
+            if (settingModel.IsFreeWithTasvie)
+                SetTableFree(docRefId);
+        }
+
+        /// <summary>One slip per kitchen of the saved order, through 008's PrintBLL.</summary>
+        protected void PrintKitchenFish()
+        {
+            CynoNix.Models.PrintBLL.PrintKitchenFish(ConnectionString, refId, EditMode, Application.StartupPath);
+        }
+
+        protected void PrintAfterSave()
+        {
+            if (!IsPrinterOn) return;
+            bool tasvie = factorBLL.PayablePrice == factorBLL.PayedPrice;
+            if (tasvie ? settingModel.IsPrintFishTasvie : settingModel.IsPrintFishSave) PrintFish();
+            if (tasvie ? settingModel.IsPrintKitchenFishTasvie : settingModel.IsPrintKitchenFishSave) PrintKitchenFish();
+            if (tasvie ? settingModel.IsOtherFishTasvie : settingModel.IsOtherFishSave) PrintOtherFish();
+        }
+
+        protected void btnOk_Click(object sender, EventArgs e)
+        {
+            if (Save())
+            {
+                PrintAfterSave();
+                NewFactor(false);
+            }
+        }
+        protected void btnInsert_Click(object sender, EventArgs e) { NewFactor(true); }
+        protected void btnEdit_Click(object sender, EventArgs e) { UnLockForm(); }
+        protected void btnPrintFish_Click(object sender, EventArgs e) { if (docRef.ID != 0) PrintFish(); }
+        protected void btnPrintFactor_Click(object sender, EventArgs e) { if (docRef.ID != 0) PrintOtherFish(); }
+        protected void btnInsertRow_Click(object sender, EventArgs e) { ComSearch(txtBarcode.Text); }
+
+        protected void btnDeleteRow_Click(object sender, EventArgs e)
+        {
+            if (radGridView1.CurrentRow == null) return;
+            int id = Convert.ToInt32(radGridView1.CurrentRow.Cells["DetailID"].Value);
+            factorBLL.FactorDetail.Remove(factorBLL.FactorDetail.Find(x => x.DetailID == id));
+            FillDataGrid();
+            CalSum();
+        }
+
+        /// <summary>The parked invoices (SaveMovaghat) are walked one slot at a time; the slot is shown 1-based.</summary>
+        protected void ShowMovaghat(int step)
+        {
+            lstMovaghat = FactorBLL.GetMovaghat();
+            if (lstMovaghat == null || lstMovaghat.Count == 0) return;
+            int i = (txtMovaghatNo.Text == "" ? 0 : Convert.ToInt32(txtMovaghatNo.Text)) + step;
+            if (i < 1 || i > lstMovaghat.Count) return;
+            txtMovaghatNo.Text = i.ToString();
+            factorBLL = lstMovaghat[i - 1];
+            IsMovaghat = true;
+            cmbPersons.SelectedValue = factorBLL.TarafTafsiliID;
+            FillDataGrid();
+            CalSum();
+        }
+        protected void btnMovaghatNext_Click(object sender, EventArgs e) { ShowMovaghat(1); }
+        protected void btnMovaghatPrev_Click(object sender, EventArgs e) { ShowMovaghat(-1); }
+
+        protected void btnPayment_Click(object sender, EventArgs e)
+        {
+            if (txtPayablePrice.Text != "")
+                SetTotalPayed(settingModel.PosId, Convert.ToDecimal(txtPayablePrice.Text));
+        }
+        #endregion
     }
 }

@@ -106,7 +106,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             return Convert.ToDecimal(money).ToString("###,###");
         }
 
-        private void CalSum()
+        protected override void CalSum()
         {
             decimal sumRowDiscount = 0;
 

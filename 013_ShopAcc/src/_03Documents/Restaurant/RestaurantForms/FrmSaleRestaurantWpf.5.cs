@@ -274,7 +274,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             }
         }
 
-        private void SetCash(int itemId, decimal price)
+        protected override void SetCash(int itemId, decimal price)
         {
             // A cash payment is recorded only when the remaining-amount box is not empty.
             if (txtMande.Text != "")

@@ -37,7 +37,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
         /// slips and starts a new invoice. Providers 3 and 5 reply through an event, so their lines
         /// are recorded in the response handler rather than here.
         /// </summary>
-        private void SetTotalPayed(int itemId, decimal price)
+        protected override void SetTotalPayed(int itemId, decimal price)
         {
             // An empty payable box means there is nothing to settle, so the method returns without
             // showing the dialog.

@@ -36,7 +36,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
         #region Save, settlement, slips
         /// <summary>Saves the order as FrmSaleRestaurant does: header, invoice, stock, receipt, accounting entry and the
         /// tables it reserves; the document is read back so the slips print what was stored.</summary>
-        bool Save()
+        protected override bool Save()
         {
             if (factorBLL == null || factorBLL.FactorDetail == null || factorBLL.FactorDetail.Count == 0)
                 return false;
@@ -204,28 +204,6 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             NewFactor(true);
             if (lstMovaghat.Count != 0) pnlMovaghat.Visible = true;
         }
-
-        void SetTasvie()
-        {
-            long docRefId = docRef.ID;
-            SetCash(settingModel.CashTafsiliId, Convert.ToDecimal(txtMande.Text));
-            if (settingModel.IsFreeWithTasvie)
-                SetTableFree(docRefId);
-        }
-
-        void PrintKitchenFish()
-        {
-            CynoNix.Models.PrintBLL.PrintKitchenFish(ConnectionString, refId, EditMode, Application.StartupPath);
-        }
-
-        void PrintAfterSave()
-        {
-            if (!IsPrinterOn) return;
-            bool tasvie = factorBLL.PayablePrice == factorBLL.PayedPrice;
-            if (tasvie ? settingModel.IsPrintFishTasvie : settingModel.IsPrintFishSave) PrintFish();
-            if (tasvie ? settingModel.IsPrintKitchenFishTasvie : settingModel.IsPrintKitchenFishSave) PrintKitchenFish();
-            if (tasvie ? settingModel.IsOtherFishTasvie : settingModel.IsOtherFishSave) PrintOtherFish();
-        }
         #endregion
 
         #region Card terminals (Novin, Parsian): the answer becomes the receipt of the order
@@ -384,7 +362,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             if (unlock) UnLockForm();
         }
 
-        private void SetTableFree(long docRefId)
+        protected override void SetTableFree(long docRefId)
         {
             ReservasionBLL.Delete(ConnectionString, docRefId);
             lstReserve = ReservasionBLL.GetList(ConnectionString, txtReserveDate.Text, cmbReserveMeal.SelectedIndex);
@@ -438,55 +416,10 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
         #endregion
 
         #region Events
-        private void btnOk_Click(object sender, EventArgs e)
-        {
-            if (Save())
-            {
-                PrintAfterSave();
-                NewFactor(false);
-            }
-        }
-        private void btnInsert_Click(object sender, EventArgs e) { NewFactor(true); }
-        private void btnEdit_Click(object sender, EventArgs e) { UnLockForm(); }
         private void btnSaveTemp_Click(object sender, EventArgs e) { SaveMovaghat(); }
-        private void btnPrintFish_Click(object sender, EventArgs e) { if (docRef.ID != 0) PrintFish(); }
-        private void btnPrintFactor_Click(object sender, EventArgs e) { if (docRef.ID != 0) PrintOtherFish(); }
         private void btnNextFactor_Click(object sender, EventArgs e) { GetNextFactor(); }
         private void btnPrivFactor_Click(object sender, EventArgs e) { GetPrevFactor(); }
-        private void btnInsertRow_Click(object sender, EventArgs e) { ComSearch(txtBarcode.Text); }
         private void btnScale_Click(object sender, EventArgs e) { GetScaleBarcode(); }
-
-        private void btnDeleteRow_Click(object sender, EventArgs e)
-        {
-            if (radGridView1.CurrentRow == null) return;
-            int id = Convert.ToInt32(radGridView1.CurrentRow.Cells["DetailID"].Value);
-            factorBLL.FactorDetail.Remove(factorBLL.FactorDetail.Find(x => x.DetailID == id));
-            FillDataGrid();
-            CalSum();
-        }
-
-        /// <summary>The parked invoices (SaveMovaghat) are walked one slot at a time; the slot is shown 1-based.</summary>
-        void ShowMovaghat(int step)
-        {
-            lstMovaghat = FactorBLL.GetMovaghat();
-            if (lstMovaghat == null || lstMovaghat.Count == 0) return;
-            int i = (txtMovaghatNo.Text == "" ? 0 : Convert.ToInt32(txtMovaghatNo.Text)) + step;
-            if (i < 1 || i > lstMovaghat.Count) return;
-            txtMovaghatNo.Text = i.ToString();
-            factorBLL = lstMovaghat[i - 1];
-            IsMovaghat = true;
-            cmbPersons.SelectedValue = factorBLL.TarafTafsiliID;
-            FillDataGrid();
-            CalSum();
-        }
-        private void btnMovaghatNext_Click(object sender, EventArgs e) { ShowMovaghat(1); }
-        private void btnMovaghatPrev_Click(object sender, EventArgs e) { ShowMovaghat(-1); }
-
-        private void btnPayment_Click(object sender, EventArgs e)
-        {
-            if (txtPayablePrice.Text != "")
-                SetTotalPayed(settingModel.PosId, Convert.ToDecimal(txtPayablePrice.Text));
-        }
         #endregion
     }
 }
