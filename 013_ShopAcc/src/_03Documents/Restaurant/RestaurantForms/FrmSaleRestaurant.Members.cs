@@ -85,7 +85,6 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
         #endregion
 
         #region Events
-        private void btnSaveTemp_Click(object sender, EventArgs e) { SaveMovaghat(); }
         private void btnNextFactor_Click(object sender, EventArgs e) { GetNextFactor(); }
         private void btnPrivFactor_Click(object sender, EventArgs e) { GetPrevFactor(); }
         private void btnScale_Click(object sender, EventArgs e) { GetScaleBarcode(); }

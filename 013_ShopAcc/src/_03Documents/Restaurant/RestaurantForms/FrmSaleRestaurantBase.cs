@@ -565,6 +565,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             }
         }
         protected void btnInsert_Click(object sender, EventArgs e) { NewFactor(true); }
+        protected void btnSaveTemp_Click(object sender, EventArgs e) { SaveMovaghat(); }
         protected void btnEdit_Click(object sender, EventArgs e) { UnLockForm(); }
         protected void btnPrintFish_Click(object sender, EventArgs e) { if (docRef.ID != 0) PrintFish(); }
         protected void btnPrintFactor_Click(object sender, EventArgs e) { if (docRef.ID != 0) PrintOtherFish(); }
@@ -600,6 +601,151 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
         {
             if (txtPayablePrice.Text != "")
                 SetTotalPayed(settingModel.PosId, Convert.ToDecimal(txtPayablePrice.Text));
+        }
+
+        // SaveMovaghat and SaveFactor moved from FrmSaleRestaurant.4.cs
+        /// <summary>
+        /// Parks the current invoice in the list of unfinished invoices. When IsMovaghat is set,
+        /// txtMovaghatNo holds the 1-based slot being edited and that slot is overwritten;
+        /// otherwise the invoice is appended.
+        /// </summary>
+        protected void SaveMovaghat()
+        {
+
+            if (factorBLL != null)
+            {
+                factorBLL.FactorDate = txtRecordDate.Text;
+                factorBLL.IsReturnFactor = chkIsReturn.Checked;
+                factorBLL.AnbarTafsiliID = settingModel.AnbarTafsiliId;
+                factorBLL.TarafTafsiliID = Convert.ToInt32(cmbPersons.SelectedValue);
+
+                if (txtFactorDiscount.Text != "")
+                    factorBLL.FactorDiscount = Convert.ToDecimal(txtFactorDiscount.Text);
+                factorBLL.TotalDiscount = Convert.ToDecimal(txtTotalDiscount.Text);
+                factorBLL.DiscountTax = Convert.ToDecimal(txtDiscountTax.Text);
+                factorBLL.TotalTax = Convert.ToDecimal(txtTotalTax.Text);
+                factorBLL.TotalPrice = Convert.ToDecimal(txtTotalPrice.Text);
+                factorBLL.PayablePrice = Convert.ToDecimal(txtPayablePrice.Text);
+
+
+
+                factorBLL.Sharh = "";
+
+                string receiptNumber = "";
+                string scaleid = "";
+                // With more than one scale ticket, the ids are joined with a leading dash, so
+                // "-3-7"; a single ticket is stored without the dash.
+                if (lstCasBarcode.Count != 0)
+                {
+                    foreach (var item in lstCasBarcode)
+                    {
+                        if (lstCasBarcode.Count > 1)
+                        {
+                            scaleid = scaleid + "-" + item.scaleId.ToString();
+                            receiptNumber = receiptNumber + "-" + item.receiptNumber.ToString();
+                        }
+                        else
+                        {
+                            scaleid = item.scaleId.ToString();
+                            receiptNumber = item.receiptNumber.ToString();
+                        }
+                    }
+                    factorBLL.receiptNumber = receiptNumber;
+                    factorBLL.ScaleId = scaleid;
+                }
+                lstMovaghat = FactorBLL.GetMovaghat();
+                if (lstMovaghat == null)
+                    lstMovaghat = new List<FactorBLL>();
+                if (!IsMovaghat)
+                    lstMovaghat.Add(factorBLL);
+                else
+                {
+                    // txtMovaghatNo is 1-based, so one is subtracted to index the list.
+                    var i = Convert.ToInt32(txtMovaghatNo.Text) - 1;
+                    lstMovaghat[i] = factorBLL;
+                }
+
+                FactorBLL.SetMovaghat(lstMovaghat);
+
+                // After saving, the box shows the count of parked invoices, not the slot just
+                // written.
+                txtMovaghatNo.Text = lstMovaghat.Count.ToString();
+
+
+                // NewFactor is called after the list is stored, so clearing the form does not
+                // touch the invoice just parked.
+                NewFactor(true);
+                if (lstMovaghat.Count != 0)
+                    pnlMovaghat.Visible = true;
+            }
+        }
+
+        /// <summary>
+        /// Saves the invoice header and replaces all of its lines. Requires SaveDocReference to
+        /// have set refId and docRef.
+        /// </summary>
+        protected void SaveFactor()
+        {
+            if (docRef.Factor != null)
+            {
+                // When an invoice already exists for this reference, its id is reused so the save
+                // updates it rather than adding another.
+                factorBLL.ID = docRef.Factor[0].ID;
+            }
+            factorBLL.DocRefrenceID = refId;
+            factorBLL.DocTypeID = docType._RestaurantSale;
+            factorBLL.FactorNo = "";
+            factorBLL.FactorDate = txtRecordDate.Text;
+            factorBLL.IsReturnFactor = chkIsReturn.Checked;
+            factorBLL.AnbarTafsiliID = settingModel.AnbarTafsiliId;
+            factorBLL.TarafTafsiliID = Convert.ToInt32(cmbPersons.SelectedValue);
+
+            if (txtFactorDiscount.Text != "")
+                factorBLL.FactorDiscount = Convert.ToDecimal(txtFactorDiscount.Text);
+            factorBLL.TotalDiscount = Convert.ToDecimal(txtTotalDiscount.Text);
+            factorBLL.DiscountTax = Convert.ToDecimal(txtDiscountTax.Text);
+            factorBLL.TotalTax = Convert.ToDecimal(txtTotalTax.Text);
+            factorBLL.TotalPrice = Convert.ToDecimal(txtTotalPrice.Text);
+            factorBLL.PayablePrice = Convert.ToDecimal(txtPayablePrice.Text);
+            factorBLL.DeliveryTafsiliID = deliveryTafsiliID;
+            factorBLL.MealID = cmbMeal.SelectedIndex;
+            factorBLL.OutGo = chkOutGo.Checked;
+
+            string receiptNumber = "";
+            string scaleid = "";
+            if (lstCasBarcode.Count != 0)
+            {
+                foreach (var item in lstCasBarcode)
+                {
+                    if (lstCasBarcode.Count > 1)
+                    {
+                        scaleid = scaleid + "-" + item.scaleId.ToString();
+                        receiptNumber = receiptNumber + "-" + item.receiptNumber.ToString();
+                    }
+                    else
+                    {
+                        scaleid = item.scaleId.ToString();
+                        receiptNumber = item.receiptNumber.ToString();
+                    }
+                }
+                factorBLL.receiptNumber = receiptNumber;
+                factorBLL.ScaleId = scaleid;
+            }
+            if (docRef.Resid != null)
+                factorBLL.PayedPrice = docRef.Resid[0].PriceSum;
+            long id = FactorBLL.Insert(ConnectionString, factorBLL);
+            foreach (var item in factorBLL.FactorDetail)
+                item.FactorID = id;
+            // Existing lines are deleted before the current ones are inserted, so lines removed
+            // from the grid do not remain in storage.
+            FactorDetailBLL.Delete(ConnectionString, id);
+            FactorDetailBLL.InsertList(ConnectionString, factorBLL.FactorDetail);
+
+            // Scale tickets are confirmed as sold only after the lines are stored, and the list is
+            // then cleared so the same tickets are not confirmed again on the next invoice.
+            foreach (var item in lstCasBarcode)
+                _04Scales.CasScale.TakinFactorBLL.AcceptToGetSale(ConnectionString, item.barcode);
+            lstCasBarcode = new List<_04Scales.CasScale.CasTotalBarcode>();
         }
         #endregion
     }

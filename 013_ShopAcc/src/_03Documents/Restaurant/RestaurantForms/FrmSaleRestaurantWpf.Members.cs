@@ -9,7 +9,6 @@ using ShopAcc._02Definition.DefinitionBLL;
 using ShopAcc._03Documents.DocumentsBLL;
 using ShopAcc._03Documents.DocumentsForms;
 using ShopAcc._03Documents.Restaurant.RestaurantBLL;
-using ShopAcc._04Scales.CasScale;
 using ShopAcc._05PcPos.Behpardakht;
 using Telerik.WinControls.UI;
 
@@ -66,22 +65,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             no = docRef.OrderYear.ToString();
 
             // the invoice and its lines
-            FillFactor();
-            if (docRef.Factor != null) factorBLL.ID = docRef.Factor[0].ID;
-            factorBLL.DocRefrenceID = refId;
-            factorBLL.DocTypeID = saleType;
-            factorBLL.FactorNo = "";
-            factorBLL.DeliveryTafsiliID = deliveryTafsiliID;
-            factorBLL.MealID = cmbMeal.SelectedIndex;
-            factorBLL.OutGo = chkOutGo.Checked;
-            if (docRef.Resid != null) factorBLL.PayedPrice = docRef.Resid[0].PriceSum;
-            long id = FactorBLL.Insert(ConnectionString, factorBLL);
-            factorBLL.FactorDetail.ForEach(x => x.FactorID = id);
-            FactorDetailBLL.Delete(ConnectionString, id);
-            FactorDetailBLL.InsertList(ConnectionString, factorBLL.FactorDetail);
-            foreach (var item in lstCasBarcode)
-                _04Scales.CasScale.TakinFactorBLL.AcceptToGetSale(ConnectionString, item.barcode);
-            lstCasBarcode = new List<CasTotalBarcode>();
+            SaveFactor();
 
             // the stock: a sale goes out at its discounted price, a return comes in at the first purchase price
             KardexBLL kardex = new KardexBLL { KardexDetail = new List<KardexDetailBLL>() };
@@ -89,7 +73,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             kardex.DocRefrenceID = refId;
             kardex.DocTypeID = saleType;
             kardex.Sharh = "سند انبار فاکتور فروش کافه و رستوران شماره " + no;
-            id = KardexBLL.Insert(ConnectionString, kardex);
+            long id = KardexBLL.Insert(ConnectionString, kardex);
             foreach (FactorDetailBLL item in factorBLL.FactorDetail)
             {
                 KardexDetailBLL row = new KardexDetailBLL { KardexID = id, DetailID = item.DetailID, CommodityID = item.CommodityID, Quantity = item.Quantity,
@@ -166,43 +150,6 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             factorBLL = docRef.Factor[0];
             lstReserve = ReservasionBLL.GetList(ConnectionString, txtReserveDate.Text, cmbReserveMeal.SelectedIndex);
             return true;
-        }
-
-        /// <summary>The invoice's header values from the boxes of the screen, for a save or a parked invoice.</summary>
-        void FillFactor()
-        {
-            factorBLL.FactorDate = txtRecordDate.Text;
-            factorBLL.IsReturnFactor = chkIsReturn.Checked;
-            factorBLL.AnbarTafsiliID = settingModel.AnbarTafsiliId;
-            factorBLL.TarafTafsiliID = Convert.ToInt32(cmbPersons.SelectedValue);
-            if (txtFactorDiscount.Text != "")
-                factorBLL.FactorDiscount = Convert.ToDecimal(txtFactorDiscount.Text);
-            factorBLL.TotalDiscount = Convert.ToDecimal(txtTotalDiscount.Text);
-            factorBLL.DiscountTax = Convert.ToDecimal(txtDiscountTax.Text);
-            factorBLL.TotalTax = Convert.ToDecimal(txtTotalTax.Text);
-            factorBLL.TotalPrice = Convert.ToDecimal(txtTotalPrice.Text);
-            factorBLL.PayablePrice = Convert.ToDecimal(txtPayablePrice.Text);
-            if (lstCasBarcode.Count != 0)
-            {
-                string join(Func<CasTotalBarcode, string> f) => lstCasBarcode.Count > 1 ? string.Concat(lstCasBarcode.ConvertAll(x => "-" + f(x))) : f(lstCasBarcode[0]);
-                factorBLL.receiptNumber = join(x => x.receiptNumber.ToString());
-                factorBLL.ScaleId = join(x => x.scaleId.ToString());
-            }
-        }
-
-        /// <summary>Parks the invoice among the unfinished ones (the slot shown when one was taken out).</summary>
-        void SaveMovaghat()
-        {
-            if (factorBLL == null) return;
-            FillFactor();
-            factorBLL.Sharh = "";
-            lstMovaghat = FactorBLL.GetMovaghat() ?? new List<FactorBLL>();
-            if (!IsMovaghat) lstMovaghat.Add(factorBLL);
-            else lstMovaghat[Convert.ToInt32(txtMovaghatNo.Text) - 1] = factorBLL;
-            FactorBLL.SetMovaghat(lstMovaghat);
-            txtMovaghatNo.Text = lstMovaghat.Count.ToString();
-            NewFactor(true);
-            if (lstMovaghat.Count != 0) pnlMovaghat.Visible = true;
         }
         #endregion
 
@@ -416,7 +363,6 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
         #endregion
 
         #region Events
-        private void btnSaveTemp_Click(object sender, EventArgs e) { SaveMovaghat(); }
         private void btnNextFactor_Click(object sender, EventArgs e) { GetNextFactor(); }
         private void btnPrivFactor_Click(object sender, EventArgs e) { GetPrevFactor(); }
         private void btnScale_Click(object sender, EventArgs e) { GetScaleBarcode(); }
