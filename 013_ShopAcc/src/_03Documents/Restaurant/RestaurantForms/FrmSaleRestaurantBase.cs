@@ -523,5 +523,230 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             stiReport.Print(false);
         }
         #endregion
+
+        #region Save, settlement and the buttons both screens wire (moved from FrmSaleRestaurant(Wpf).Members.cs; each form gives the calls below)
+        protected abstract bool Save();
+        protected abstract void CalSum();
+        protected abstract void SetCash(int itemId, decimal price);
+        protected abstract void SetTableFree(long docRefId);
+        protected abstract void SetTotalPayed(int itemId, decimal price);
+
+        /// <summary>Settles the loaded order: what remains of it is paid in cash to the default cash box; the table is
+        /// freed when the setting says so.</summary>
+        protected void SetTasvie()
+        {
+            long docRefId = docRef.ID;
+            SetCash(settingModel.CashTafsiliId, Convert.ToDecimal(txtMande.Text));
+            if (settingModel.IsFreeWithTasvie)
+                SetTableFree(docRefId);
+        }
+
+        /// <summary>One slip per kitchen of the saved order, through 008's PrintBLL.</summary>
+        protected void PrintKitchenFish()
+        {
+            CynoNix.Models.PrintBLL.PrintKitchenFish(ConnectionString, refId, EditMode, Application.StartupPath);
+        }
+
+        protected void PrintAfterSave()
+        {
+            if (!IsPrinterOn) return;
+            bool tasvie = factorBLL.PayablePrice == factorBLL.PayedPrice;
+            if (tasvie ? settingModel.IsPrintFishTasvie : settingModel.IsPrintFishSave) PrintFish();
+            if (tasvie ? settingModel.IsPrintKitchenFishTasvie : settingModel.IsPrintKitchenFishSave) PrintKitchenFish();
+            if (tasvie ? settingModel.IsOtherFishTasvie : settingModel.IsOtherFishSave) PrintOtherFish();
+        }
+
+        protected void btnOk_Click(object sender, EventArgs e)
+        {
+            if (Save())
+            {
+                PrintAfterSave();
+                NewFactor(false);
+            }
+        }
+        protected void btnInsert_Click(object sender, EventArgs e) { NewFactor(true); }
+        protected void btnSaveTemp_Click(object sender, EventArgs e) { SaveMovaghat(); }
+        protected void btnEdit_Click(object sender, EventArgs e) { UnLockForm(); }
+        protected void btnPrintFish_Click(object sender, EventArgs e) { if (docRef.ID != 0) PrintFish(); }
+        protected void btnPrintFactor_Click(object sender, EventArgs e) { if (docRef.ID != 0) PrintOtherFish(); }
+        protected void btnInsertRow_Click(object sender, EventArgs e) { ComSearch(txtBarcode.Text); }
+
+        protected void btnDeleteRow_Click(object sender, EventArgs e)
+        {
+            if (radGridView1.CurrentRow == null) return;
+            int id = Convert.ToInt32(radGridView1.CurrentRow.Cells["DetailID"].Value);
+            factorBLL.FactorDetail.Remove(factorBLL.FactorDetail.Find(x => x.DetailID == id));
+            FillDataGrid();
+            CalSum();
+        }
+
+        /// <summary>The parked invoices (SaveMovaghat) are walked one slot at a time; the slot is shown 1-based.</summary>
+        protected void ShowMovaghat(int step)
+        {
+            lstMovaghat = FactorBLL.GetMovaghat();
+            if (lstMovaghat == null || lstMovaghat.Count == 0) return;
+            int i = (txtMovaghatNo.Text == "" ? 0 : Convert.ToInt32(txtMovaghatNo.Text)) + step;
+            if (i < 1 || i > lstMovaghat.Count) return;
+            txtMovaghatNo.Text = i.ToString();
+            factorBLL = lstMovaghat[i - 1];
+            IsMovaghat = true;
+            cmbPersons.SelectedValue = factorBLL.TarafTafsiliID;
+            FillDataGrid();
+            CalSum();
+        }
+        protected void btnMovaghatNext_Click(object sender, EventArgs e) { ShowMovaghat(1); }
+        protected void btnMovaghatPrev_Click(object sender, EventArgs e) { ShowMovaghat(-1); }
+
+        protected void btnPayment_Click(object sender, EventArgs e)
+        {
+            if (txtPayablePrice.Text != "")
+                SetTotalPayed(settingModel.PosId, Convert.ToDecimal(txtPayablePrice.Text));
+        }
+
+        // SaveMovaghat and SaveFactor moved from FrmSaleRestaurant.4.cs
+        /// <summary>
+        /// Parks the current invoice in the list of unfinished invoices. When IsMovaghat is set,
+        /// txtMovaghatNo holds the 1-based slot being edited and that slot is overwritten;
+        /// otherwise the invoice is appended.
+        /// </summary>
+        protected void SaveMovaghat()
+        {
+
+            if (factorBLL != null)
+            {
+                factorBLL.FactorDate = txtRecordDate.Text;
+                factorBLL.IsReturnFactor = chkIsReturn.Checked;
+                factorBLL.AnbarTafsiliID = settingModel.AnbarTafsiliId;
+                factorBLL.TarafTafsiliID = Convert.ToInt32(cmbPersons.SelectedValue);
+
+                if (txtFactorDiscount.Text != "")
+                    factorBLL.FactorDiscount = Convert.ToDecimal(txtFactorDiscount.Text);
+                factorBLL.TotalDiscount = Convert.ToDecimal(txtTotalDiscount.Text);
+                factorBLL.DiscountTax = Convert.ToDecimal(txtDiscountTax.Text);
+                factorBLL.TotalTax = Convert.ToDecimal(txtTotalTax.Text);
+                factorBLL.TotalPrice = Convert.ToDecimal(txtTotalPrice.Text);
+                factorBLL.PayablePrice = Convert.ToDecimal(txtPayablePrice.Text);
+
+
+
+                factorBLL.Sharh = "";
+
+                string receiptNumber = "";
+                string scaleid = "";
+                // With more than one scale ticket, the ids are joined with a leading dash, so
+                // "-3-7"; a single ticket is stored without the dash.
+                if (lstCasBarcode.Count != 0)
+                {
+                    foreach (var item in lstCasBarcode)
+                    {
+                        if (lstCasBarcode.Count > 1)
+                        {
+                            scaleid = scaleid + "-" + item.scaleId.ToString();
+                            receiptNumber = receiptNumber + "-" + item.receiptNumber.ToString();
+                        }
+                        else
+                        {
+                            scaleid = item.scaleId.ToString();
+                            receiptNumber = item.receiptNumber.ToString();
+                        }
+                    }
+                    factorBLL.receiptNumber = receiptNumber;
+                    factorBLL.ScaleId = scaleid;
+                }
+                lstMovaghat = FactorBLL.GetMovaghat();
+                if (lstMovaghat == null)
+                    lstMovaghat = new List<FactorBLL>();
+                if (!IsMovaghat)
+                    lstMovaghat.Add(factorBLL);
+                else
+                {
+                    // txtMovaghatNo is 1-based, so one is subtracted to index the list.
+                    var i = Convert.ToInt32(txtMovaghatNo.Text) - 1;
+                    lstMovaghat[i] = factorBLL;
+                }
+
+                FactorBLL.SetMovaghat(lstMovaghat);
+
+                // After saving, the box shows the count of parked invoices, not the slot just
+                // written.
+                txtMovaghatNo.Text = lstMovaghat.Count.ToString();
+
+
+                // NewFactor is called after the list is stored, so clearing the form does not
+                // touch the invoice just parked.
+                NewFactor(true);
+                if (lstMovaghat.Count != 0)
+                    pnlMovaghat.Visible = true;
+            }
+        }
+
+        /// <summary>
+        /// Saves the invoice header and replaces all of its lines. Requires SaveDocReference to
+        /// have set refId and docRef.
+        /// </summary>
+        protected void SaveFactor()
+        {
+            if (docRef.Factor != null)
+            {
+                // When an invoice already exists for this reference, its id is reused so the save
+                // updates it rather than adding another.
+                factorBLL.ID = docRef.Factor[0].ID;
+            }
+            factorBLL.DocRefrenceID = refId;
+            factorBLL.DocTypeID = docType._RestaurantSale;
+            factorBLL.FactorNo = "";
+            factorBLL.FactorDate = txtRecordDate.Text;
+            factorBLL.IsReturnFactor = chkIsReturn.Checked;
+            factorBLL.AnbarTafsiliID = settingModel.AnbarTafsiliId;
+            factorBLL.TarafTafsiliID = Convert.ToInt32(cmbPersons.SelectedValue);
+
+            if (txtFactorDiscount.Text != "")
+                factorBLL.FactorDiscount = Convert.ToDecimal(txtFactorDiscount.Text);
+            factorBLL.TotalDiscount = Convert.ToDecimal(txtTotalDiscount.Text);
+            factorBLL.DiscountTax = Convert.ToDecimal(txtDiscountTax.Text);
+            factorBLL.TotalTax = Convert.ToDecimal(txtTotalTax.Text);
+            factorBLL.TotalPrice = Convert.ToDecimal(txtTotalPrice.Text);
+            factorBLL.PayablePrice = Convert.ToDecimal(txtPayablePrice.Text);
+            factorBLL.DeliveryTafsiliID = deliveryTafsiliID;
+            factorBLL.MealID = cmbMeal.SelectedIndex;
+            factorBLL.OutGo = chkOutGo.Checked;
+
+            string receiptNumber = "";
+            string scaleid = "";
+            if (lstCasBarcode.Count != 0)
+            {
+                foreach (var item in lstCasBarcode)
+                {
+                    if (lstCasBarcode.Count > 1)
+                    {
+                        scaleid = scaleid + "-" + item.scaleId.ToString();
+                        receiptNumber = receiptNumber + "-" + item.receiptNumber.ToString();
+                    }
+                    else
+                    {
+                        scaleid = item.scaleId.ToString();
+                        receiptNumber = item.receiptNumber.ToString();
+                    }
+                }
+                factorBLL.receiptNumber = receiptNumber;
+                factorBLL.ScaleId = scaleid;
+            }
+            if (docRef.Resid != null)
+                factorBLL.PayedPrice = docRef.Resid[0].PriceSum;
+            long id = FactorBLL.Insert(ConnectionString, factorBLL);
+            foreach (var item in factorBLL.FactorDetail)
+                item.FactorID = id;
+            // Existing lines are deleted before the current ones are inserted, so lines removed
+            // from the grid do not remain in storage.
+            FactorDetailBLL.Delete(ConnectionString, id);
+            FactorDetailBLL.InsertList(ConnectionString, factorBLL.FactorDetail);
+
+            // Scale tickets are confirmed as sold only after the lines are stored, and the list is
+            // then cleared so the same tickets are not confirmed again on the next invoice.
+            foreach (var item in lstCasBarcode)
+                _04Scales.CasScale.TakinFactorBLL.AcceptToGetSale(ConnectionString, item.barcode);
+            lstCasBarcode = new List<_04Scales.CasScale.CasTotalBarcode>();
+        }
+        #endregion
     }
 }

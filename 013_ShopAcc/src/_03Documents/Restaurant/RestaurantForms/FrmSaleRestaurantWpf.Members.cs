@@ -9,7 +9,6 @@ using ShopAcc._02Definition.DefinitionBLL;
 using ShopAcc._03Documents.DocumentsBLL;
 using ShopAcc._03Documents.DocumentsForms;
 using ShopAcc._03Documents.Restaurant.RestaurantBLL;
-using ShopAcc._04Scales.CasScale;
 using ShopAcc._05PcPos.Behpardakht;
 using Telerik.WinControls.UI;
 
@@ -36,7 +35,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
         #region Save, settlement, slips
         /// <summary>Saves the order as FrmSaleRestaurant does: header, invoice, stock, receipt, accounting entry and the
         /// tables it reserves; the document is read back so the slips print what was stored.</summary>
-        bool Save()
+        protected override bool Save()
         {
             if (factorBLL == null || factorBLL.FactorDetail == null || factorBLL.FactorDetail.Count == 0)
                 return false;
@@ -66,22 +65,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             no = docRef.OrderYear.ToString();
 
             // the invoice and its lines
-            FillFactor();
-            if (docRef.Factor != null) factorBLL.ID = docRef.Factor[0].ID;
-            factorBLL.DocRefrenceID = refId;
-            factorBLL.DocTypeID = saleType;
-            factorBLL.FactorNo = "";
-            factorBLL.DeliveryTafsiliID = deliveryTafsiliID;
-            factorBLL.MealID = cmbMeal.SelectedIndex;
-            factorBLL.OutGo = chkOutGo.Checked;
-            if (docRef.Resid != null) factorBLL.PayedPrice = docRef.Resid[0].PriceSum;
-            long id = FactorBLL.Insert(ConnectionString, factorBLL);
-            factorBLL.FactorDetail.ForEach(x => x.FactorID = id);
-            FactorDetailBLL.Delete(ConnectionString, id);
-            FactorDetailBLL.InsertList(ConnectionString, factorBLL.FactorDetail);
-            foreach (var item in lstCasBarcode)
-                _04Scales.CasScale.TakinFactorBLL.AcceptToGetSale(ConnectionString, item.barcode);
-            lstCasBarcode = new List<CasTotalBarcode>();
+            SaveFactor();
 
             // the stock: a sale goes out at its discounted price, a return comes in at the first purchase price
             KardexBLL kardex = new KardexBLL { KardexDetail = new List<KardexDetailBLL>() };
@@ -89,7 +73,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             kardex.DocRefrenceID = refId;
             kardex.DocTypeID = saleType;
             kardex.Sharh = "سند انبار فاکتور فروش کافه و رستوران شماره " + no;
-            id = KardexBLL.Insert(ConnectionString, kardex);
+            long id = KardexBLL.Insert(ConnectionString, kardex);
             foreach (FactorDetailBLL item in factorBLL.FactorDetail)
             {
                 KardexDetailBLL row = new KardexDetailBLL { KardexID = id, DetailID = item.DetailID, CommodityID = item.CommodityID, Quantity = item.Quantity,
@@ -166,65 +150,6 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             factorBLL = docRef.Factor[0];
             lstReserve = ReservasionBLL.GetList(ConnectionString, txtReserveDate.Text, cmbReserveMeal.SelectedIndex);
             return true;
-        }
-
-        /// <summary>The invoice's header values from the boxes of the screen, for a save or a parked invoice.</summary>
-        void FillFactor()
-        {
-            factorBLL.FactorDate = txtRecordDate.Text;
-            factorBLL.IsReturnFactor = chkIsReturn.Checked;
-            factorBLL.AnbarTafsiliID = settingModel.AnbarTafsiliId;
-            factorBLL.TarafTafsiliID = Convert.ToInt32(cmbPersons.SelectedValue);
-            if (txtFactorDiscount.Text != "")
-                factorBLL.FactorDiscount = Convert.ToDecimal(txtFactorDiscount.Text);
-            factorBLL.TotalDiscount = Convert.ToDecimal(txtTotalDiscount.Text);
-            factorBLL.DiscountTax = Convert.ToDecimal(txtDiscountTax.Text);
-            factorBLL.TotalTax = Convert.ToDecimal(txtTotalTax.Text);
-            factorBLL.TotalPrice = Convert.ToDecimal(txtTotalPrice.Text);
-            factorBLL.PayablePrice = Convert.ToDecimal(txtPayablePrice.Text);
-            if (lstCasBarcode.Count != 0)
-            {
-                string join(Func<CasTotalBarcode, string> f) => lstCasBarcode.Count > 1 ? string.Concat(lstCasBarcode.ConvertAll(x => "-" + f(x))) : f(lstCasBarcode[0]);
-                factorBLL.receiptNumber = join(x => x.receiptNumber.ToString());
-                factorBLL.ScaleId = join(x => x.scaleId.ToString());
-            }
-        }
-
-        /// <summary>Parks the invoice among the unfinished ones (the slot shown when one was taken out).</summary>
-        void SaveMovaghat()
-        {
-            if (factorBLL == null) return;
-            FillFactor();
-            factorBLL.Sharh = "";
-            lstMovaghat = FactorBLL.GetMovaghat() ?? new List<FactorBLL>();
-            if (!IsMovaghat) lstMovaghat.Add(factorBLL);
-            else lstMovaghat[Convert.ToInt32(txtMovaghatNo.Text) - 1] = factorBLL;
-            FactorBLL.SetMovaghat(lstMovaghat);
-            txtMovaghatNo.Text = lstMovaghat.Count.ToString();
-            NewFactor(true);
-            if (lstMovaghat.Count != 0) pnlMovaghat.Visible = true;
-        }
-
-        void SetTasvie()
-        {
-            long docRefId = docRef.ID;
-            SetCash(settingModel.CashTafsiliId, Convert.ToDecimal(txtMande.Text));
-            if (settingModel.IsFreeWithTasvie)
-                SetTableFree(docRefId);
-        }
-
-        void PrintKitchenFish()
-        {
-            CynoNix.Models.PrintBLL.PrintKitchenFish(ConnectionString, refId, EditMode, Application.StartupPath);
-        }
-
-        void PrintAfterSave()
-        {
-            if (!IsPrinterOn) return;
-            bool tasvie = factorBLL.PayablePrice == factorBLL.PayedPrice;
-            if (tasvie ? settingModel.IsPrintFishTasvie : settingModel.IsPrintFishSave) PrintFish();
-            if (tasvie ? settingModel.IsPrintKitchenFishTasvie : settingModel.IsPrintKitchenFishSave) PrintKitchenFish();
-            if (tasvie ? settingModel.IsOtherFishTasvie : settingModel.IsOtherFishSave) PrintOtherFish();
         }
         #endregion
 
@@ -384,7 +309,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             if (unlock) UnLockForm();
         }
 
-        private void SetTableFree(long docRefId)
+        protected override void SetTableFree(long docRefId)
         {
             ReservasionBLL.Delete(ConnectionString, docRefId);
             lstReserve = ReservasionBLL.GetList(ConnectionString, txtReserveDate.Text, cmbReserveMeal.SelectedIndex);
@@ -438,55 +363,9 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
         #endregion
 
         #region Events
-        private void btnOk_Click(object sender, EventArgs e)
-        {
-            if (Save())
-            {
-                PrintAfterSave();
-                NewFactor(false);
-            }
-        }
-        private void btnInsert_Click(object sender, EventArgs e) { NewFactor(true); }
-        private void btnEdit_Click(object sender, EventArgs e) { UnLockForm(); }
-        private void btnSaveTemp_Click(object sender, EventArgs e) { SaveMovaghat(); }
-        private void btnPrintFish_Click(object sender, EventArgs e) { if (docRef.ID != 0) PrintFish(); }
-        private void btnPrintFactor_Click(object sender, EventArgs e) { if (docRef.ID != 0) PrintOtherFish(); }
         private void btnNextFactor_Click(object sender, EventArgs e) { GetNextFactor(); }
         private void btnPrivFactor_Click(object sender, EventArgs e) { GetPrevFactor(); }
-        private void btnInsertRow_Click(object sender, EventArgs e) { ComSearch(txtBarcode.Text); }
         private void btnScale_Click(object sender, EventArgs e) { GetScaleBarcode(); }
-
-        private void btnDeleteRow_Click(object sender, EventArgs e)
-        {
-            if (radGridView1.CurrentRow == null) return;
-            int id = Convert.ToInt32(radGridView1.CurrentRow.Cells["DetailID"].Value);
-            factorBLL.FactorDetail.Remove(factorBLL.FactorDetail.Find(x => x.DetailID == id));
-            FillDataGrid();
-            CalSum();
-        }
-
-        /// <summary>The parked invoices (SaveMovaghat) are walked one slot at a time; the slot is shown 1-based.</summary>
-        void ShowMovaghat(int step)
-        {
-            lstMovaghat = FactorBLL.GetMovaghat();
-            if (lstMovaghat == null || lstMovaghat.Count == 0) return;
-            int i = (txtMovaghatNo.Text == "" ? 0 : Convert.ToInt32(txtMovaghatNo.Text)) + step;
-            if (i < 1 || i > lstMovaghat.Count) return;
-            txtMovaghatNo.Text = i.ToString();
-            factorBLL = lstMovaghat[i - 1];
-            IsMovaghat = true;
-            cmbPersons.SelectedValue = factorBLL.TarafTafsiliID;
-            FillDataGrid();
-            CalSum();
-        }
-        private void btnMovaghatNext_Click(object sender, EventArgs e) { ShowMovaghat(1); }
-        private void btnMovaghatPrev_Click(object sender, EventArgs e) { ShowMovaghat(-1); }
-
-        private void btnPayment_Click(object sender, EventArgs e)
-        {
-            if (txtPayablePrice.Text != "")
-                SetTotalPayed(settingModel.PosId, Convert.ToDecimal(txtPayablePrice.Text));
-        }
         #endregion
     }
 }
