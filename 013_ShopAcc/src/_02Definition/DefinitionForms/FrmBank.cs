@@ -34,16 +34,16 @@ namespace ShopAcc._02Definition.DefinitionForms
             BankBLL.Insert(ConnectionString, Entry);
         }
 
-        protected override void ShowRow(BankBLL row)
+        protected override void ShowRow()
         {
-            txtBankName.Text = row.BankName;
-            txtName.Text = row.Name;
-            txtShobe.Text = row.Shobe;
-            txtHesabNo.Text = row.HesabNo;
-            txtKartNo.Text = row.KartNo;
-            txtShabaNo.Text = row.ShabaNo;
-            txtSharh.Text = row.Sharh;
-            chkIsActive.Checked = row.IsActive;
+            txtBankName.Text = OriginalBLL.BankName;
+            txtName.Text = OriginalBLL.Name;
+            txtShobe.Text = OriginalBLL.Shobe;
+            txtHesabNo.Text = OriginalBLL.HesabNo;
+            txtKartNo.Text = OriginalBLL.KartNo;
+            txtShabaNo.Text = OriginalBLL.ShabaNo;
+            txtSharh.Text = OriginalBLL.Sharh;
+            chkIsActive.Checked = OriginalBLL.IsActive;
         }
 
         protected override void Choose(BankBLL row)

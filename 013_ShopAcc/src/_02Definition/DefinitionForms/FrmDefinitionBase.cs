@@ -146,7 +146,7 @@ namespace ShopAcc._02Definition.DefinitionForms
     /// What the lists of bank accounts, card terminals, users, scales (and through FrmTafsiliList warehouses, cash boxes and
     /// petty cash) share: the list; the fields above it saved as a new row (Insert) or onto the row double-clicked (Edit);
     /// with IsFast also a lookup: Ok hands back the chosen row. The form gives its BLL's GetList and Delete, the row's ID and
-    /// the refusal of an empty name, and writes the fields into a row and saves it (Store), shows a row (ShowRow), hands one
+    /// the refusal of an empty name, and writes the fields into a row and saves it (Store), shows the row double-clicked (ShowRow), hands one
     /// back (Choose) and deletes what goes with a row (Removed).
     /// </summary>
     public abstract class FrmRowList<T> : FrmDefinitionBase where T : new()
@@ -168,7 +168,7 @@ namespace ShopAcc._02Definition.DefinitionForms
         }
 
         protected abstract void Store(T Entry);
-        protected abstract void ShowRow(T row);
+        protected abstract void ShowRow();
         protected abstract void Choose(T row);
         protected virtual void Removed(T row) { }
 
@@ -201,18 +201,11 @@ namespace ShopAcc._02Definition.DefinitionForms
         {
             if (radGridView1.CurrentRow == null) return;
             OriginalBLL = (T)radGridView1.CurrentRow.DataBoundItem;
-            ShowRow(OriginalBLL);
+            ShowRow();
         }
 
-        protected void btnInsert_Click(object sender, EventArgs e)
-        {
-            Save(new T());
-        }
-
-        protected void btnEdit_Click(object sender, EventArgs e)
-        {
-            if (id(OriginalBLL) != 0) Save(OriginalBLL);
-        }
+        protected void btnInsert_Click(object sender, EventArgs e) { Save(new T()); }
+        protected void btnEdit_Click(object sender, EventArgs e) { if (id(OriginalBLL) != 0) Save(OriginalBLL); }
 
         protected void btnDelete_Click(object sender, EventArgs e)
         {
@@ -223,15 +216,8 @@ namespace ShopAcc._02Definition.DefinitionForms
             FillGrid();
         }
 
-        protected void btnRefresh_Click(object sender, EventArgs e)
-        {
-            FillGrid();
-        }
-
-        protected void btnClose_Click(object sender, EventArgs e)
-        {
-            Close();
-        }
+        protected void btnRefresh_Click(object sender, EventArgs e) { FillGrid(); }
+        protected void btnClose_Click(object sender, EventArgs e) { Close(); }
 
         protected void btnOk_Click(object sender, EventArgs e)
         {
@@ -240,10 +226,7 @@ namespace ShopAcc._02Definition.DefinitionForms
             DialogResult = DialogResult.OK;
         }
 
-        protected void btnCancel_Click(object sender, EventArgs e)
-        {
-            DialogResult = DialogResult.Cancel;
-        }
+        protected void btnCancel_Click(object sender, EventArgs e) { DialogResult = DialogResult.Cancel; }
         #endregion
     }
 
@@ -315,10 +298,7 @@ namespace ShopAcc._02Definition.DefinitionForms
             FillGrid();
         }
 
-        private void btnClose_Click(object sender, EventArgs e)
-        {
-            Close();
-        }
+        private void btnClose_Click(object sender, EventArgs e) { Close(); }
 
         private void FrmNameList_Load(object sender, EventArgs e)
         {

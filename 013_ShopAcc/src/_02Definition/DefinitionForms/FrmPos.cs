@@ -34,18 +34,18 @@ namespace ShopAcc._02Definition.DefinitionForms
             PosBLL.Insert(ConnectionString, Entry);
         }
 
-        protected override void ShowRow(PosBLL row)
+        protected override void ShowRow()
         {
-            txtName.Text = row.Name;
-            cmbBank.SelectedValue = row.BankTafsiliID;
-            cmbPosCompany.SelectedIndex = row.PosCompany;
-            cmbSendProtocol.SelectedIndex = row.SendProtocol;
-            txtIPAddress.Text = row.IPAddress;
-            numLanPortNo.Value = row.LanPortNo;
-            txtComPort.Text = row.ComPort;
-            txtTerminalId.Text = row.TerminalId;
-            txtAcceptorId.Text = row.AcceptorId;
-            chkIsActive.Checked = row.IsActive;
+            txtName.Text = OriginalBLL.Name;
+            cmbBank.SelectedValue = OriginalBLL.BankTafsiliID;
+            cmbPosCompany.SelectedIndex = OriginalBLL.PosCompany;
+            cmbSendProtocol.SelectedIndex = OriginalBLL.SendProtocol;
+            txtIPAddress.Text = OriginalBLL.IPAddress;
+            numLanPortNo.Value = OriginalBLL.LanPortNo;
+            txtComPort.Text = OriginalBLL.ComPort;
+            txtTerminalId.Text = OriginalBLL.TerminalId;
+            txtAcceptorId.Text = OriginalBLL.AcceptorId;
+            chkIsActive.Checked = OriginalBLL.IsActive;
         }
 
         protected override void Choose(PosBLL row)

@@ -46,9 +46,9 @@ namespace ShopAcc._02Definition.DefinitionForms
             insert(ConnectionString, Entry);
         }
 
-        protected override void ShowRow(T item)
+        protected override void ShowRow()
         {
-            dynamic row = item;
+            dynamic row = OriginalBLL;
             txtName.Text = row.Name;
             txtSharh.Text = row.Sharh;
             chkIsActive.Checked = row.IsActive;

@@ -39,14 +39,14 @@ namespace ShopAcc._02Definition.DefinitionForms
             }
         }
 
-        protected override void ShowRow(UserTableBLL row)
+        protected override void ShowRow()
         {
-            txtName.Text = row.Name;
-            txtMobile.Text = row.Mobile;
-            txtPass.Text = row.Pass;
-            chkIsAdmin.Checked = row.IsAdmin;
-            chkIsActive.Checked = row.IsActive;
-            List<UserAllowBLL> allow = UserAllowBLL.Retrieve(ConnectionString, row.ID);
+            txtName.Text = OriginalBLL.Name;
+            txtMobile.Text = OriginalBLL.Mobile;
+            txtPass.Text = OriginalBLL.Pass;
+            chkIsAdmin.Checked = OriginalBLL.IsAdmin;
+            chkIsActive.Checked = OriginalBLL.IsActive;
+            List<UserAllowBLL> allow = UserAllowBLL.Retrieve(ConnectionString, OriginalBLL.ID);
             for (int i = 0; i < chkForms.Items.Count; i++)
                 chkForms.SetItemChecked(i, allow.Exists(x => x.FormsId == ((FormsTableBLL)chkForms.Items[i]).Code));
         }

@@ -36,20 +36,20 @@ namespace ShopAcc._04Scales.ScalesForms
             ScalesModel.Insert(ConnectionString, Entry);
         }
 
-        protected override void ShowRow(ScalesModel row)
+        protected override void ShowRow()
         {
-            txtName.Text = row.Name;
-            numCode.Value = row.Code;
-            numCompanyId.Value = row.CompanyId;
-            txtBrand.Text = row.Brand;
-            txtModel.Text = row.Model;
-            txtScaleType.Text = row.ScaleType;
-            numRelationMode.Value = row.RelationMode;
-            txtIPAddress.Text = row.IPAddress;
-            numNetworkPort.Value = row.NetworkPort;
-            txtComPortName.Text = row.ComPortName;
-            numBaudRate.Value = row.BaudRate;
-            chkIsToman.Checked = row.IsToman;
+            txtName.Text = OriginalBLL.Name;
+            numCode.Value = OriginalBLL.Code;
+            numCompanyId.Value = OriginalBLL.CompanyId;
+            txtBrand.Text = OriginalBLL.Brand;
+            txtModel.Text = OriginalBLL.Model;
+            txtScaleType.Text = OriginalBLL.ScaleType;
+            numRelationMode.Value = OriginalBLL.RelationMode;
+            txtIPAddress.Text = OriginalBLL.IPAddress;
+            numNetworkPort.Value = OriginalBLL.NetworkPort;
+            txtComPortName.Text = OriginalBLL.ComPortName;
+            numBaudRate.Value = OriginalBLL.BaudRate;
+            chkIsToman.Checked = OriginalBLL.IsToman;
         }
 
         protected override void Choose(ScalesModel row)
