@@ -147,7 +147,7 @@ namespace ShopAcc._02Definition.DefinitionForms
     /// petty cash) share: the list; the fields above it saved as a new row (Insert) or onto the row double-clicked (Edit);
     /// with IsFast also a lookup: Ok hands back the chosen row. The form gives its BLL's GetList and Delete, the row's ID and
     /// the refusal of an empty name, and writes the fields into a row and saves it (Store), shows the row double-clicked (ShowRow), hands one
-    /// back (Choose) and deletes what goes with a row (Removed).
+    /// back (Choose, lookups only) and deletes what goes with a row (Removed).
     /// </summary>
     public abstract class FrmRowList<T> : FrmDefinitionBase where T : new()
     {
@@ -169,7 +169,7 @@ namespace ShopAcc._02Definition.DefinitionForms
 
         protected abstract void Store(T Entry);
         protected abstract void ShowRow();
-        protected abstract void Choose(T row);
+        protected virtual void Choose(T row) { }
         protected virtual void Removed(T row) { }
 
         protected void FillGrid()
@@ -177,7 +177,7 @@ namespace ShopAcc._02Definition.DefinitionForms
             radGridView1.DataSource = getList(ConnectionString);
         }
 
-        private void Save(T Entry)
+        protected void Save(T Entry)
         {
             if (txtName.Text.Trim() == "")
             {
@@ -231,80 +231,43 @@ namespace ShopAcc._02Definition.DefinitionForms
     }
 
     /// <summary>
-    /// A list of names (colours, sizes, commodity units): Ok saves the field as a new row, or onto the row double-clicked;
-    /// Delete removes the current row. The form gives its BLL's GetList, Insert and Delete, the row's ID and name, the
-    /// caption of the field, the refusal of an empty name and its title.
+    /// A list of names (colours, sizes, commodity units): a FrmRowList whose Ok saves the field as a new row, or onto the row
+    /// double-clicked. The form gives its BLL's GetList, Insert and Delete, the row's ID and name, the caption of the field,
+    /// the refusal of an empty name and its title.
     /// </summary>
-    public class FrmNameList<T> : FrmDefinitionBase where T : new()
+    public class FrmNameList<T> : FrmRowList<T> where T : new()
     {
-        T OriginalBLL = new T();
-        RadTextBox txtName;
-        readonly Func<string, List<T>> getList;
         readonly Func<string, T, int> insert;
-        readonly Action<string, int> delete;
-        readonly Func<T, int> id;
         readonly Func<T, string> getName;
         readonly Action<T, string> setName;
-        readonly string emptyName;
 
         protected FrmNameList(Func<string, List<T>> getList, Func<string, T, int> insert, Action<string, int> delete, Func<T, int> id,
             Func<T, string> getName, Action<T, string> setName, string caption, string emptyName, string text)
+            : base(getList, delete, id, emptyName)
         {
-            this.getList = getList;
             this.insert = insert;
-            this.delete = delete;
-            this.id = id;
             this.getName = getName;
             this.setName = setName;
-            this.emptyName = emptyName;
-            AddSaveButtons(btnOk_Click, btnDelete_Click, btnClose_Click);
+            AddSaveButtons((sender, e) => Save(OriginalBLL), btnDelete_Click, btnClose_Click);
             txtName = Row(caption, new RadTextBox(), "txtName");
             AddGrid(radGridView1_CellDoubleClick, "Name", "عنوان");
             EndLayout(GetType().Name, text, 520, 480, FrmNameList_Load);
         }
 
-        private void FillGrid()
+        protected override void Store(T Entry)
         {
-            radGridView1.DataSource = getList(ConnectionString);
-        }
-
-        #region Events
-        protected void radGridView1_CellDoubleClick(object sender, GridViewCellEventArgs e)
-        {
-            if (radGridView1.CurrentRow == null) return;
-            OriginalBLL = (T)radGridView1.CurrentRow.DataBoundItem;
-            txtName.Text = getName(OriginalBLL);
-        }
-
-        private void btnOk_Click(object sender, EventArgs e)
-        {
-            if (txtName.Text.Trim() == "")
-            {
-                FormButtons.Refuse(emptyName);
-                return;
-            }
-            setName(OriginalBLL, txtName.Text);
-            insert(ConnectionString, OriginalBLL);
-            OriginalBLL = new T();
+            setName(Entry, txtName.Text);
+            insert(ConnectionString, Entry);
             txtName.Text = "";
-            FillGrid();
         }
 
-        private void btnDelete_Click(object sender, EventArgs e)
-        {
-            if (radGridView1.CurrentRow == null || !FormButtons.AskDelete()) return;
-            delete(ConnectionString, id((T)radGridView1.CurrentRow.DataBoundItem));
-            OriginalBLL = new T();
-            FillGrid();
-        }
-
-        private void btnClose_Click(object sender, EventArgs e) { Close(); }
+        protected override void ShowRow() { txtName.Text = getName(OriginalBLL); }
+        protected override void Removed(T row) { OriginalBLL = new T(); }
 
         private void FrmNameList_Load(object sender, EventArgs e)
         {
             FormButtons.Set(this, contextMenuStrip1, ConnectionString, IsAdmin, lstUserAllow, iconColor, iconHoverColor, enterBackColor, leaveBackColor);
             FillGrid();
         }
-        #endregion
     }
 }
