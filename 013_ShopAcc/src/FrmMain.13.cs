@@ -71,11 +71,10 @@ namespace ShopAcc
             SoftwareUpdateBLL.Set(systemBll);
         }
 
-        /// <summary>The system settings with the cheque alert periods they give, and the cheques still open:
+        /// <summary>The cheque alert periods of the system settings GetConnection read, and the cheques still open:
         /// received ones not collected, issued ones not cleared.</summary>
         void GetSystemSetting()
         {
-            systemSettingModel = SystemSettingModel.Get() ?? new SystemSettingModel();
             LimitDayIn = systemSettingModel.CheckAlertInDay;
             LimitDayOut = systemSettingModel.CheckAlertOutDay;
             checkListIn = CheckBLL.Current(CheckBLL.GetList(ConnectionString, false))
