@@ -63,18 +63,7 @@ namespace ShopAcc._03Documents.DocumentsForms
         public static DocRefrenceBLL SaveDocRefrence(string ConnectionString, string SalMali, int UserId, int DocTypeID, long refId, string RecordDate, string Sharh)
         {
             DocRefrenceBLL docRef = refId == 0 ? new DocRefrenceBLL() : DocRefrenceBLL.Retrieve(ConnectionString, refId);
-            if (refId == 0)
-                docRef.OrderYear = DocRefrenceBLL.GetOrderNo(ConnectionString, "", SalMali, DocTypeID);
-            if (refId == 0 || docRef.RecordDate != RecordDate)
-                docRef.OrderDay = DocRefrenceBLL.GetOrderNo(ConnectionString, RecordDate, SalMali, DocTypeID);
-            docRef.DocTypeID = DocTypeID;
-            docRef.SalMali = SalMali;
-            docRef.RecordDate = RecordDate;
-            docRef.RecordTime = DateTime.Now.TimeOfDay;
-            docRef.RecordDateTime = DateTime.Now;
-            docRef.Sharh = Sharh;
-            docRef.UserID = UserId;
-            docRef.ID = DocRefrenceBLL.Insert(ConnectionString, docRef);
+            docRef.ID = InvoiceForm.SaveHeader(ConnectionString, docRef, refId, DocTypeID, SalMali, RecordDate, Sharh, UserId);
             return docRef;
         }
     }

@@ -149,8 +149,8 @@ namespace ShopAcc._03Documents.DocumentsForms
         }
 
         /// <summary>
-        /// The invoice header: a new one takes the next yearly number, a new one or one whose date
-        /// changed the next daily number. Returns its id.
+        /// A document's header (invoices, and through FrmDocBase.SaveDocRefrence the other documents): a new one takes
+        /// the next yearly number, a new one or one whose date changed the next daily number. Returns its id.
         /// </summary>
         public static long SaveHeader(string cs, DocRefrenceBLL docRef, long refId, int docTypeId, string salMali, string recordDate, string sharh, int userId)
         {

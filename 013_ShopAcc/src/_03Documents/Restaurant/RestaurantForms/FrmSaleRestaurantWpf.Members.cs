@@ -44,23 +44,9 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             bool isReturn = chkIsReturn.Checked;
             string no = docRef.OrderYear.ToString();
             // the header: a new one takes today and both order numbers; an old one a new daily number when its date moved
-            if (refId == 0)
-            {
-                txtRecordDate.Text = now;
-                docRef.OrderDay = DocRefrenceBLL.GetOrderNo(ConnectionString, txtRecordDate.Text, SalMali, saleType);
-                docRef.OrderYear = DocRefrenceBLL.GetOrderNo(ConnectionString, "", SalMali, saleType);
-            }
-            else if (docRef.RecordDate != txtRecordDate.Text)
-                docRef.OrderDay = DocRefrenceBLL.GetOrderNo(ConnectionString, txtRecordDate.Text, SalMali, saleType);
-            docRef.ID = refId;
-            docRef.DocTypeID = saleType;
-            docRef.SalMali = SalMali;
-            docRef.RecordDate = txtRecordDate.Text;
-            docRef.RecordTime = DateTime.Now.TimeOfDay;
-            docRef.RecordDateTime = DateTime.Now;
-            docRef.Sharh = isReturn ? "فاکتور برگشت از فروش کافه و رستوران" : "فاکتور فروش کافه و رستوران";
-            docRef.UserID = UserId;
-            refId = docRef.ID = DocRefrenceBLL.Insert(ConnectionString, docRef);
+            if (refId == 0) txtRecordDate.Text = now;
+            refId = docRef.ID = InvoiceForm.SaveHeader(ConnectionString, docRef, refId, saleType, SalMali, txtRecordDate.Text,
+                isReturn ? "فاکتور برگشت از فروش کافه و رستوران" : "فاکتور فروش کافه و رستوران", UserId);
             OrderYear = docRef.OrderYear;
             no = docRef.OrderYear.ToString();
 
