@@ -143,8 +143,8 @@ namespace ShopAcc._02Definition.DefinitionForms
     }
 
     /// <summary>
-    /// What the lists of bank accounts, card terminals, users, scales (and through FrmTafsiliList warehouses, cash boxes and
-    /// petty cash) share: the list; the fields above it saved as a new row (Insert) or onto the row double-clicked (Edit);
+    /// What the lists of bank accounts, card terminals, users, scales, fiscal years, project centres, manufacturers (and through
+    /// FrmTafsiliList warehouses, cash boxes and petty cash, through FrmNameList colours, sizes and units) share: the list; the fields above it saved as a new row (Insert) or onto the row double-clicked (Edit);
     /// with IsFast also a lookup: Ok hands back the chosen row. The form gives its BLL's GetList and Delete, the row's ID and
     /// the refusal of an empty name, and writes the fields into a row and saves it (Store), shows the row double-clicked (ShowRow), hands one
     /// back (Choose, lookups only) and deletes what goes with a row (Removed).

@@ -6,13 +6,13 @@ namespace ShopAcc._02Definition.DefinitionForms
     {
         private void InitializeComponent()
         {
-            AddSaveButtons(btnOk_Click, btnDelete_Click, btnClose_Click);
+            AddSaveButtons((sender, e) => Save(OriginalBLL), btnDelete_Click, btnClose_Click);
             txtSharh = Row("شرح :", new RadTextBox(), "txtSharh");
             txtName = Row("عنوان :", new RadTextBox(), "txtName");
             AddGrid(radGridView1_CellDoubleClick, "Name", "عنوان", "Sharh", "شرح");
             EndLayout("FrmProjectCenters", "تعریف مراکز پروژه", 600, 480, FrmProjectCenters_Load);
         }
 
-        private RadTextBox txtSharh, txtName;
+        private RadTextBox txtSharh;
     }
 }

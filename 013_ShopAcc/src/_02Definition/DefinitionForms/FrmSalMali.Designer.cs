@@ -7,17 +7,16 @@ namespace ShopAcc._02Definition.DefinitionForms
     {
         private void InitializeComponent()
         {
-            AddSaveButtons(btnOk_Click, btnDelete_Click, btnClose_Click);
+            AddSaveButtons((sender, e) => Save(OriginalBLL), btnDelete_Click, btnClose_Click);
             chkIsLocked = Row("قفل :", new CheckBox(), "chkIsLocked");
             numAvarezPercent = Row("درصد عوارض :", Number(), "numAvarezPercent");
             numMaliatPercent = Row("درصد مالیات :", Number(), "numMaliatPercent");
-            txtSalMali = Row("سال مالی :", new RadTextBox(), "txtSalMali");
+            txtName = Row("سال مالی :", new RadTextBox(), "txtSalMali"); // FrmRowList's name field, checked before a save
             AddGrid(radGridView1_CellDoubleClick, "SalMali", "سال مالی", "MaliatPercent", "مالیات", "AvarezPercent", "عوارض", "IsLocked", "قفل");
             EndLayout("FrmSalMali", "تعریف سال مالی", 600, 480, FrmSalMali_Load);
         }
 
         private CheckBox chkIsLocked;
         private NumericUpDown numAvarezPercent, numMaliatPercent;
-        private RadTextBox txtSalMali;
     }
 }

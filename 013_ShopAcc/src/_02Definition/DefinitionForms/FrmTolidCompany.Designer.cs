@@ -6,7 +6,7 @@ namespace ShopAcc._02Definition.DefinitionForms
     {
         private void InitializeComponent()
         {
-            AddSaveButtons(btnOk_Click, btnDelete_Click, btnClose_Click);
+            AddSaveButtons((sender, e) => Save(OriginalBLL), btnDelete_Click, btnClose_Click);
             txtSharh = Row("شرح :", new RadTextBox(), "txtSharh");
             txtAddress = Row("آدرس :", new RadTextBox(), "txtAddress");
             txtPhone = Row("تلفن :", new RadTextBox(), "txtPhone");
@@ -15,6 +15,6 @@ namespace ShopAcc._02Definition.DefinitionForms
             EndLayout("FrmTolidCompany", "تعریف شرکت های تولید کننده", 700, 520, FrmTolidCompany_Load);
         }
 
-        private RadTextBox txtSharh, txtAddress, txtPhone, txtName;
+        private RadTextBox txtSharh, txtAddress, txtPhone;
     }
 }
