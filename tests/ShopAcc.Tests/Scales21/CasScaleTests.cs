@@ -2,8 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net.Http;
+using System.Reflection;
 using System.Text;
+using System.Windows.Forms;
+using ShopAcc._00Settings.SettingForms;
 using ShopAcc._00Settings.SettingsBLL;
+using ShopAcc._02Definition.DefinitionForms;
 using ShopAcc._03Documents.DocumentsBLL;
 using ShopAcc._03Documents.DocumentsForms;
 using ShopAcc._04Scales.CasScale;
@@ -18,6 +22,40 @@ namespace ShopAcc.Tests.Scales21
     /// which keeps its sales in its TAKIN tables of the shop database, read back by the comparison report.</summary>
     public class CasScaleTests
     {
+        [Fact]
+        public void CommoditiesSentFromTheListReachTheScaleDefinedInFrmScales()
+        {
+            string cs = ShopDb.New();
+            var cheese = GalvaTorCommodityTests.SaveCommodity(cs, "پنیر", "6260000000017", 40000m);
+            var butter = GalvaTorCommodityTests.SaveCommodity(cs, "کره", "6260000000024", 90000m);
+            var scales = new FrmScales { ConnectionString = cs, IsAdmin = true };
+            scales.Show();
+            scales.Controls.Find("txtName", true)[0].Text = "ترازوی ۱";
+            scales.Controls.Find("txtBrand", true)[0].Text = "CAS";
+            scales.Controls.Find("txtSystemIPAddress", true)[0].Text = "127.0.0.1";
+            scales.contextMenuStrip1.Items["tsInsert"].PerformClick();
+            scales.Close();
+            var service = new global::CasScale.ScaleService();
+            service.Start("127.0.0.1");
+            ShortcutModel.SetDefaultShortcut(cs);
+            var list = new FrmCommodityV1 { ConnectionString = cs, IsAdmin = true };
+            list.Show();
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) => Application.OpenForms.OfType<FrmMessageOk>().ToList().ForEach(box => box.Close());
+            timer.Start();
+            try
+            {
+                // Each commodity's group chosen, its row current, then the send button.
+                foreach (int group in new[] { 0, 1 })
+                {
+                    ((ComboBox)list.Controls.Find("cmbCommodityGroup", true)[0]).SelectedIndex = group;
+                    typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list.Controls.Find("btnSendScale", true)[0], new object[] { EventArgs.Empty });
+                }
+                Assert.Equal(new[] { cheese.ID + " پنیر", butter.ID + " کره" }, TAKIN_Products.GetProduct(cs).Select(p => p.ItemCode + " " + p.Name1).OrderBy(x => x));
+            }
+            finally { timer.Dispose(); list.Close(); service.Stop(); }
+        }
+
         [Fact]
         public void ScaleSalesAreComparedWithTheCashDeskPerCommodity()
         {

@@ -13,6 +13,7 @@ namespace ShopAcc._04Scales.ScalesForms
             numBaudRate = Row("سرعت پورت :", Number(), "numBaudRate");
             txtComPortName = Row("پورت سریال :", new RadTextBox(), "txtComPortName");
             numNetworkPort = Row("پورت شبکه :", Number(), "numNetworkPort");
+            txtSystemIPAddress = Row("آدرس IP سیستم :", new RadTextBox(), "txtSystemIPAddress");
             txtIPAddress = Row("آدرس IP :", new RadTextBox(), "txtIPAddress");
             numRelationMode = Row("نحوه ارتباط :", Number(), "numRelationMode");
             txtScaleType = Row("نوع ترازو :", new RadTextBox(), "txtScaleType");
@@ -27,6 +28,6 @@ namespace ShopAcc._04Scales.ScalesForms
 
         private CheckBox chkIsToman;
         private NumericUpDown numBaudRate, numNetworkPort, numRelationMode, numCompanyId, numCode;
-        private RadTextBox txtComPortName, txtIPAddress, txtScaleType, txtModel, txtBrand;
+        private RadTextBox txtComPortName, txtSystemIPAddress, txtIPAddress, txtScaleType, txtModel, txtBrand;
     }
 }

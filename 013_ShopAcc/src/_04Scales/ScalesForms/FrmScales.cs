@@ -29,6 +29,7 @@ namespace ShopAcc._04Scales.ScalesForms
             Entry.ScaleType = txtScaleType.Text;
             Entry.RelationMode = (int)numRelationMode.Value;
             Entry.IPAddress = txtIPAddress.Text;
+            Entry.SystemIPAddress = txtSystemIPAddress.Text;
             Entry.NetworkPort = (int)numNetworkPort.Value;
             Entry.ComPortName = txtComPortName.Text;
             Entry.BaudRate = (int)numBaudRate.Value;
@@ -46,6 +47,7 @@ namespace ShopAcc._04Scales.ScalesForms
             txtScaleType.Text = OriginalBLL.ScaleType;
             numRelationMode.Value = OriginalBLL.RelationMode;
             txtIPAddress.Text = OriginalBLL.IPAddress;
+            txtSystemIPAddress.Text = OriginalBLL.SystemIPAddress;
             numNetworkPort.Value = OriginalBLL.NetworkPort;
             txtComPortName.Text = OriginalBLL.ComPortName;
             numBaudRate.Value = OriginalBLL.BaudRate;
