@@ -66,12 +66,12 @@ namespace ShopAcc.Tests.Scales21
             service.Start("127.0.0.1", cs);
             try
             {
-                Assert.True(TAKIN_Products.Send(cs, new List<TAKIN_Products> { new TAKIN_Products { ItemCode = 12, Name1 = com.Name, UnitPrice = 40000 } }));
-                Assert.Equal("پنیر", TAKIN_Products.GetProduct(cs).Single(p => p.ItemCode == 12).Name1);
+                Assert.True(TAKIN_Products.Send(cs, new List<TAKIN_Products> { new TAKIN_Products { ItemCode = com.ID, Name1 = com.Name, UnitPrice = 40000 } }));
+                Assert.Equal("پنیر", TAKIN_Products.GetProduct(cs).Single(p => p.ItemCode == com.ID).Name1);
 
-                // Two receipt labels the scale prints: 1250 g and 500 g of the commodity (item code = its fast code).
-                ScaleSale("111", 1, 1250, 50000);
-                ScaleSale("112", 2, 500, 20000);
+                // Two receipt labels the scale prints: 1250 g and 500 g of the commodity (item code = its ID, as the commodity list sends it).
+                ScaleSale("111", 1, com.ID, 1250, 50000);
+                ScaleSale("112", 2, com.ID, 500, 20000);
                 TakinFactorBLL read = TakinFactorBLL.GetSale(cs, "111");
                 Assert.Equal(1250, read.items.Single().weight);
                 Assert.True(TakinFactorBLL.AcceptToGetSale(cs, "111"));
@@ -89,6 +89,7 @@ namespace ShopAcc.Tests.Scales21
                 {
                     var row = ((List<CasComparisonReport>)frm.radGridView1.DataSource).Single();
                     Assert.Equal(com.ID, row.ComId);
+                    Assert.Equal("پنیر", row.ComName);
                     Assert.Equal(70000m, row.CasPrice);
                     Assert.Equal(1.75f, row.CasWeigth);
                     Assert.Equal(50000m, row.SystemPriceKhales);
@@ -100,10 +101,10 @@ namespace ShopAcc.Tests.Scales21
             finally { service.Stop(); }
         }
 
-        static void ScaleSale(string barCode, int receipt, int weight, int price)
+        static void ScaleSale(string barCode, int receipt, int itemCode, int weight, int price)
         {
             string sale = "{\"barCode\":\"" + barCode + "\",\"receiptNumber\":" + receipt + ",\"sceleId\":1,\"totalPrice\":" + price + ",\"transactionNumber\":" + receipt
-                + ",\"isRead\":false,\"items\":[{\"itemCode\":12,\"weight\":" + weight + ",\"quantity\":0,\"price\":" + price + "}]}";
+                + ",\"isRead\":false,\"items\":[{\"itemCode\":" + itemCode + ",\"weight\":" + weight + ",\"quantity\":0,\"price\":" + price + "}]}";
             using (var http = new HttpClient())
                 Assert.True(http.PostAsync("http://127.0.0.1:2016/api/Sale/AddSale", new StringContent(sale, Encoding.UTF8, "application/json")).Result.IsSuccessStatusCode);
         }

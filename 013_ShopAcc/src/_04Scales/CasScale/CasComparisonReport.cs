@@ -32,7 +32,7 @@ namespace ShopAcc._04Scales.CasScale
     
         /// <summary>
         /// One row per commodity sold between the two days, on the scales (the CAS software's sales,
-        /// SP_TakinSale, item code = the commodity's fast code; weights in grams) or at the cash desk
+        /// SP_TakinSale, item code = the commodity's ID, as sent; weights in grams) or at the cash desk
         /// (SP_SaleReport's sale per commodity of the fiscal year of FromDate, returns apart).
         /// </summary>
         public static List<CasComparisonReport> GetList(string ConnectionString, string ScaleConnectionString, DateTime FromDate, DateTime ToDate)
@@ -47,11 +47,11 @@ namespace ShopAcc._04Scales.CasScale
             foreach (TAKIN_SaleDetail d in TAKIN_SaleMaster.GetList(ScaleConnectionString, FromDate.Date, ToDate.Date.AddDays(1).AddTicks(-1))
                 .SelectMany(m => m.TAKIN_SaleDetail ?? new List<TAKIN_SaleDetail>()))
             {
-                CasComparisonReport row = rows.Find(x => x.FastCode == d.ItemCode.ToString());
+                CasComparisonReport row = rows.Find(x => x.ComId == d.ItemCode);
                 if (row == null)
                 {
-                    CommodityBLL com = CommodityBLL.Retrieve(ConnectionString, d.ItemCode.ToString()).FirstOrDefault() ?? new CommodityBLL();
-                    row = new CasComparisonReport { FastCode = d.ItemCode.ToString(), ComId = com.ID, ComName = com.Name };
+                    CommodityBLL com = CommodityBLL.Retrieve(ConnectionString, d.ItemCode) ?? new CommodityBLL();
+                    row = new CasComparisonReport { FastCode = com.FastCode, ComId = d.ItemCode, ComName = com.Name };
                     rows.Add(row);
                 }
                 row.CasPrice += d.TotalPrice;
