@@ -365,8 +365,8 @@ namespace SolriVel
 
         /// <summary>
         /// Writes one item to the scale. Numbers go little-endian (code 2 bytes, price 8, years 2);
-        /// texts in code page 1256, each after its length byte and cut to 60 bytes so the frame
-        /// stays within its one-byte length.
+        /// texts in code page 1256 (the Persian ی, which it lacks, as its ي), each after its length
+        /// byte and cut to 60 bytes so the frame stays within its one-byte length.
         /// </summary>
         public bool _SetKala(short Code, bool Active, string DesK, byte LenBarcode, string Barcode, byte Vaziat, long FiForoosh, byte Gorooh, int YearTarikhTolid, byte MonthTarikhTolid, byte DayTarikhTolid, short YearTarikhEngheza, byte MonthTarikhEngheza, byte DayTarikhEngheza, byte GoroohTakhfif, string Sharh)
         {
@@ -386,7 +386,7 @@ namespace SolriVel
             data.Add(LenBarcode);
             foreach (string text in new string[] { Barcode, DesK, Sharh })
             {
-                byte[] b = Encoding.GetEncoding(1256).GetBytes(text ?? "");
+                byte[] b = Encoding.GetEncoding(1256).GetBytes((text ?? "").Replace('ی', 'ي'));
                 int len = Math.Min(b.Length, 60);
                 data.Add((byte)len);
                 data.AddRange(new ArraySegment<byte>(b, 0, len));

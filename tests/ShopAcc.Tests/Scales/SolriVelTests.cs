@@ -36,7 +36,7 @@ namespace ShopAcc.Tests.Scales
             return b;
         }
 
-        static bool SetCheese(SolriVel.SolriVel s) => s._SetKala(Code: 12, Active: true, DesK: "گوشت", LenBarcode: 8, Barcode: "12345678", Vaziat: 0,
+        static bool SetCheese(SolriVel.SolriVel s) => s._SetKala(Code: 12, Active: true, DesK: "پنیر لیقوان", LenBarcode: 8, Barcode: "12345678", Vaziat: 0,
             FiForoosh: 250000, Gorooh: 1, YearTarikhTolid: 1402, MonthTarikhTolid: 1, DayTarikhTolid: 1, YearTarikhEngheza: 1402,
             MonthTarikhEngheza: 12, DayTarikhEngheza: 1, GoroohTakhfif: 0, Sharh: "تازه");
 
@@ -50,7 +50,7 @@ namespace ShopAcc.Tests.Scales
                 var s = PcSide(listener, true);
                 Assert.True(SetCheese(s));
                 Item item = scale.Items[12];
-                Assert.Equal(new object[] { "گوشت", "12345678", 250000L, "تازه", "1402/12/1", 0 },
+                Assert.Equal(new object[] { "پنير ليقوان", "12345678", 250000L, "تازه", "1402/12/1", 0 },
                     new object[] { item.Name, item.Barcode, item.Price, item.Sharh, item.Expires, scale.BadFrames });
                 s.Dispose();
             }
