@@ -579,9 +579,9 @@ namespace ShopAcc
             frm.UserId = UserId;
             frm.ConnectionString = ConnectionString;
             frm.SalMali = SalMali;
-            // This menu combines the general _Sale type with SaleType "PishFactor". The form reads
+            // This menu combines the sale invoices' _SaleOnly type with SaleType "PishFactor". The form reads
             // the two together to pick the pre-invoice view.
-            frm._docTypeId = docType._Sale;
+            frm._docTypeId = docType._SaleOnly;
             frm.SaleType = "PishFactor";
             int DeskHeight, DeskWidth;
             GetScreenRes();

@@ -1,6 +1,8 @@
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using ShopAcc._00Settings.SettingsBLL;
+using ShopAcc._01System.SystemBLL;
 using ShopAcc._03Documents.DocumentsBLL;
 using ShopAcc._03Documents.DocumentsForms;
 using Xunit;
@@ -9,7 +11,9 @@ namespace ShopAcc.Tests.Kharid
 {
     public class SaleTests
     {
-        static void Sell(InvoiceDb db, bool isReturn, params string[] codes)
+        static void Sell(InvoiceDb db, bool isReturn, params string[] codes) => Sell(db, isReturn, false, codes);
+
+        static void Sell(InvoiceDb db, bool isReturn, bool isPishFactor, string[] codes)
         {
             SaleSettingModel.Set(new SaleSettingModel { DateNow = true });
             var frm = new FrmSale { ConnectionString = db.Cs, SalMali = InvoiceDb.SalMali, IsAdmin = true, UserId = 1, isMain = true };
@@ -20,6 +24,22 @@ namespace ShopAcc.Tests.Kharid
             InvoiceDb.Find<CheckBox>(frm, "chkIsReturn").Checked = isReturn;
             foreach (string code in codes)
                 InvoiceDb.Scan(frm, code);
+            if (isPishFactor)
+            {
+                // the additional-info dialog, "پیش فاکتور" ticked and confirmed
+                var timer = new Timer { Interval = 100 };
+                timer.Tick += (s, e) =>
+                {
+                    var info = Application.OpenForms.OfType<FrmSaleAdditionalInfo>().FirstOrDefault();
+                    if (info == null) return;
+                    timer.Stop();
+                    InvoiceDb.Find<CheckBox>(info, "chkPishFactor").Checked = true;
+                    InvoiceDb.Find<Button>(info, "btnOk").PerformClick();
+                };
+                timer.Start();
+                InvoiceDb.Find<Button>(frm, "btnAddisionalInfo").PerformClick();
+                timer.Dispose();
+            }
             KharidTests.Ok(frm);
             frm.Dispose();
         }
@@ -66,6 +86,26 @@ namespace ShopAcc.Tests.Kharid
             var opened = Application.OpenForms.OfType<FrmSale>().Single();
             Assert.Equal("1", InvoiceDb.Find<TextBox>(opened, "txtOrderYear").Text);
             foreach (var f in new Form[] { opened, kharid, sale, pishFactor }) f.Dispose();
+        }
+
+        [Fact]
+        public void PishFactorMenuListsTheInvoiceTickedPreInvoiceOnly()
+        {
+            var db = new InvoiceDb();
+            KharidTests.PurchaseOfTwoItemsRaisesStockOn(db);
+            Sell(db, false, "11");
+            Sell(db, false, true, new[] { "12" });
+
+            // the main window as the login leaves it, and its menu
+            SoftwareUpdateBLL.Set(new SoftwareUpdateBLL { IsDatabaseUpdated = true });
+            SystemSettingModel.Set(new SystemSettingModel { UserId = 1, SalMali = 1 });
+            var main = new FrmMain { UserId = 1 };
+            main.Show();
+            ((ToolStripItem)typeof(FrmMain).GetField("mnuPishFactor", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main)).PerformClick();
+            var list = main.MdiChildren.OfType<FrmSaleList>().Single();
+            Assert.Equal(1, list.radGridView1.RowCount);
+            Assert.Equal(15000m, list.radGridView1.Rows[0].Cells["PayablePrice"].Value);
+            main.Dispose();
         }
     }
 }
