@@ -1,8 +1,11 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using ShopAcc._00Settings.SettingsBLL;
 using ShopAcc._01System.SystemBLL;
+using ShopAcc._03Documents.DocumentReports.ReportBLL;
+using ShopAcc._03Documents.DocumentReports.SaleReports;
 using ShopAcc._03Documents.DocumentsBLL;
 using ShopAcc._03Documents.DocumentsForms;
 using Xunit;
@@ -106,6 +109,22 @@ namespace ShopAcc.Tests.Kharid
             Assert.Equal(1, list.radGridView1.RowCount);
             Assert.Equal(15000m, list.radGridView1.Rows[0].Cells["PayablePrice"].Value);
             main.Dispose();
+        }
+
+        [Fact]
+        public void InvoiceStockLinesAtSalePriceMakeTheProfitReport()
+        {
+            var db = new InvoiceDb();
+            KharidTests.PurchaseOfTwoItemsRaisesStockOn(db);
+            Sell(db, false, "11", "11");
+
+            var total = new rptCommoditySoodTotal { ConnectionString = db.Cs, SalMali = InvoiceDb.SalMali, IsAdmin = true };
+            total.Show();
+            InvoiceDb.Find<Button>(total, "btnRefresh").PerformClick();
+            var milk = ((List<AnbarReportBLL>)total.radGridView1.DataSource).Single(x => x.CommodityID == db.Milk.ID);
+            Assert.Equal(100000m, milk.SumSalePrice);
+            Assert.Equal(20000m, milk.Sood);
+            total.Dispose();
         }
     }
 }

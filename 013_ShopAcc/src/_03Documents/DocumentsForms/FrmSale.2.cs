@@ -409,11 +409,11 @@ namespace ShopAcc._03Documents.DocumentsForms
             factorBLL.TotalTax = Convert.ToDecimal(txtTotalTax.Text);
             factorBLL.TotalPrice = Convert.ToDecimal(txtTotalPrice.Text);
             factorBLL.PayablePrice = Convert.ToDecimal(txtPayablePrice.Text);
-            // Stock leaves the warehouse at its purchase price and a receipt is taken; a return brings
+            // Stock leaves the warehouse at its sale price, as the cash sale writes it, and a receipt is taken; a return brings
             // it back and is paid out. Accounting: the customer debited with the payable amount and the
             // discount debited, sales and sales tax credited; a return takes the other sides.
             InvoiceForm.SaveFactor(ConnectionString, docRef, refId, factorBLL, docType._SaleOnly, isReturn, title,
-                isReturn, x => x.KharidPrice, x => x.KharidPrice * (decimal)x.Quantity, !isReturn,
+                isReturn, x => x.SalePrice - x.RowDiscount, x => x.RowPayablePrice, !isReturn,
                 (moein._HesabDaryaftani, factorBLL.TarafTafsiliID, factorBLL.PayablePrice, !isReturn),
                 (moein._ForooshReturn, 1, factorBLL.TotalDiscount, !isReturn),
                 (isReturn ? moein._ForooshReturn : moein._Foroosh, 1, factorBLL.TotalPrice, isReturn),
