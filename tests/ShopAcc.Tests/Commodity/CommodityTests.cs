@@ -103,6 +103,32 @@ namespace ShopAcc.Tests.Commodity
         }
 
         [Fact]
+        public void UnitAddedThroughPlusIsListedInTheUnitCombo()
+        {
+            string cs;
+            using (FrmCommodityV1 frm = CommodityForm<FrmCommodityV1>(out cs))
+            {
+                // the unit list dialog: a unit saved, then the dialog closed
+                var timer = new Timer { Interval = 100 };
+                timer.Tick += (s, e) =>
+                {
+                    var units = Application.OpenForms.OfType<FrmCommodityUnit>().FirstOrDefault();
+                    if (units == null) return;
+                    timer.Stop();
+                    Set(units, "txtName", "کارتن");
+                    Click(units, "btnOk");
+                    Click(units, "btnClose");
+                };
+                timer.Start();
+                Click(frm, "btnUnitAdd");
+                timer.Dispose();
+
+                ComboBox unit = (ComboBox)frm.Controls.Find("cmbCommodityUnit", true)[0];
+                Assert.Contains("کارتن", unit.Items.Cast<CommodityUnitBLL>().Select(x => x.Name));
+            }
+        }
+
+        [Fact]
         public void CommoditySavedThroughFrmCommodityWithBarcodeAndSalePriceIsFoundByBarcode()
         {
             string cs;

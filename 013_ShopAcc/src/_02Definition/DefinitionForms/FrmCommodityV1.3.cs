@@ -479,7 +479,8 @@ namespace ShopAcc._02Definition.DefinitionForms
 
         private void btnUnitAdd_Click(object sender, EventArgs e)
         {
-            if (DefFormTools.OpenDefinition(new FrmCommodityUnit(), ConnectionString, 0)) btnUnitRefresh_Click(sender, e);
+            DefFormTools.OpenDefinition(new FrmCommodityUnit(), ConnectionString, 0);
+            btnUnitRefresh_Click(sender, e);
         }
 
         private void btnUnitRefresh_Click(object sender, EventArgs e)
@@ -489,7 +490,8 @@ namespace ShopAcc._02Definition.DefinitionForms
 
         private void btnSubUnitAdd_Click(object sender, EventArgs e)
         {
-            if (DefFormTools.OpenDefinition(new FrmCommodityUnit(), ConnectionString, 0)) btnSubUnitRefresh_Click(sender, e);
+            DefFormTools.OpenDefinition(new FrmCommodityUnit(), ConnectionString, 0);
+            btnSubUnitRefresh_Click(sender, e);
         }
 
         private void btnSubUnitRefresh_Click(object sender, EventArgs e)
