@@ -263,6 +263,14 @@ namespace Telerik.WinControls.UI
         public new GridDataCellElement CurrentCell =>
             base.CurrentCell == null ? null : (GridDataCellElement)Element(new GridDataCellElement(), base.CurrentCell.RowIndex, base.CurrentCell.ColumnIndex);
 
+        // Telerik ends an edit before the current cell moves, so an end-edit handler may rebuild the columns; Mono's
+        // DataGridView takes the new cell first and enters it after the handler left it behind.
+        protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+        {
+            if (IsCurrentCellInEditMode && new Point(columnIndex, rowIndex) != CurrentCellAddress && !EndEdit()) return false;
+            return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+        }
+
         public new event CellFormattingEventHandler CellFormatting;
         public event CellFormattingEventHandler ViewCellFormatting;
         public event RowFormattingEventHandler RowFormatting;

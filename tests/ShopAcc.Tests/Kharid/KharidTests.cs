@@ -68,6 +68,23 @@ namespace ShopAcc.Tests.Kharid
         }
 
         [Fact]
+        public void QuantityTypedInTheGridUpdatesTheTotals()
+        {
+            var db = new InvoiceDb();
+            var frm = Open(db);
+            InvoiceDb.Scan(frm, "11");
+            var grid = frm.radGridView1;
+            ((DataGridView)grid).CurrentCell = ((DataGridView)grid).Rows[0].Cells["Quantity"];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = "3";
+            ((DataGridView)grid).CurrentCell = ((DataGridView)grid).Rows[0].Cells["KharidPrice"];
+
+            Assert.Equal(120000m, System.Convert.ToDecimal(grid.Rows[0].Cells["RowPayablePrice"].Value));
+            Assert.Equal(120000m, System.Convert.ToDecimal(InvoiceDb.Find<TextBox>(frm, "txtPayablePrice").Text));
+            frm.Dispose();
+        }
+
+        [Fact]
         public void SaveWithNoRowsIsRefused()
         {
             var db = new InvoiceDb();
