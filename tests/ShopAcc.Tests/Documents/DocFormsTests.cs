@@ -66,6 +66,27 @@ namespace ShopAcc.Tests.Documents
             Click(frm, "btnInsertRow");
         }
 
+        /// <summary>Double-clicks the list's one row and reads the document it opens: its two warehouses and its rows.</summary>
+        static string Reopen(FrmDocList list)
+        {
+            string shown = null;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var doc = Application.OpenForms.OfType<FrmEnteghalAnbar>().FirstOrDefault(f => f.Modal);
+                if (doc == null) return;
+                timer.Stop();
+                shown = Get<ComboBox>(doc, "cmbFromAnbar").SelectedValue + ">" + Get<ComboBox>(doc, "cmbToAnbar").SelectedValue + ":"
+                    + string.Join(",", doc.radGridView1.Rows.Select(r => r.Cells["CommodityID"].Value + "x" + r.Cells["Quantity"].Value));
+                doc.Close();
+            };
+            timer.Start();
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(list.radGridView1, new object[] { new DataGridViewCellEventArgs(0, 0) });
+            timer.Dispose();
+            return shown;
+        }
+
         [Fact]
         public void TransferMovesTwoItemsBetweenWarehousesAndIsListed()
         {
@@ -90,6 +111,7 @@ namespace ShopAcc.Tests.Documents
                 var row = (FrmDocList.DocListRow)list.radGridView1.Rows.Single().DataBoundItem;
                 Assert.Equal(1, row.OrderYear);
                 Assert.Equal(7f, row.Quantity);
+                Assert.Equal(a + ">" + b + ":" + rice + "x3," + oil + "x4", Reopen(list));
             }
         }
 
@@ -169,6 +191,8 @@ namespace ShopAcc.Tests.Documents
             }
 
             Assert.Equal(new[] { 4f, 7f, 3f }, new[] { Stock(cs, flour, raw), Stock(cs, sugar, raw), Stock(cs, cake, made) });
+            using (var list = Open(new FrmProductionList(), cs))
+                Assert.Equal(raw + ">" + made + ":" + cake + "x3", Reopen(list));
         }
     }
 }

@@ -52,8 +52,7 @@ namespace ShopAcc._03Documents.DocumentsForms
             cmbFromAnbar.DataSource = AnbarBLL.GetList(ConnectionString);
             cmbToAnbar.DataSource = AnbarBLL.GetList(ConnectionString);
             cmbCommodity.DataSource = Commodities();
-            NewDoc();
-            if (refId == 0) return;
+            if (refId == 0) { NewDoc(); return; }
             DocRefrenceBLL docRef = DocRefrenceBLL.Retrieve(ConnectionString, refId);
             txtRecordDate.Text = docRef.RecordDate;
             txtSharh.Text = docRef.Sharh;
