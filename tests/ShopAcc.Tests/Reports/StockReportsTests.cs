@@ -5,6 +5,8 @@ using ShopAcc._02Definition.DefinitionBLL;
 using ShopAcc._03Documents.DocumentReports.AnbarReports;
 using ShopAcc._03Documents.DocumentReports.ReportBLL;
 using ShopAcc._03Documents.DocumentReports.SaleReports;
+using ShopAcc._03Documents.DocumentsBLL;
+using ShopAcc._03Documents.DocumentsForms;
 using Xunit;
 
 namespace ShopAcc.Tests.Reports
@@ -44,6 +46,35 @@ namespace ShopAcc.Tests.Reports
             rows = (List<AnbarReportBLL>)mojudi.radGridView1.DataSource;
             Assert.Equal(6.0, rows.Single().Mande);
             mojudi.Dispose();
+        }
+
+        [Fact]
+        public void OpeningStockCountsInTheStockReportKardexAndStockTaking()
+        {
+            var db = new ReportDb();
+            int anbar = db.Account("انبار مرکزی", new TafsiliLevel1Const()._Anbar);
+            AnbarBLL.Insert(db.Cs, new AnbarBLL { TafsiliID = anbar, Name = "انبار مرکزی", IsActive = true });
+            int milk = db.Commodity("شیر", "11");
+            var first = ReportDb.Open(new FrmFirstMojudi(), db.Cs);
+            ReportDb.Find<System.Windows.Forms.ComboBox>(first, "cmbCommodity").SelectedValue = milk;
+            ReportDb.Find<System.Windows.Forms.NumericUpDown>(first, "numQuantity").Value = 7;
+            first.contextMenuStrip1.Items["tsOk"].PerformClick();
+            first.Dispose();
+            db.Kardex(ReportDb.Type._Kharid, ReportDb.SalMali + "/02/10", anbar, milk, 3, 40000, true);
+
+            var mojudi = ReportDb.Open(new RptMojudi(), db.Cs);
+            ReportDb.Find<System.Windows.Forms.Button>(mojudi, "btnPreview").PerformClick();
+            Assert.Equal(10.0, ((List<AnbarReportBLL>)mojudi.radGridView1.DataSource).Single().Mande);
+            mojudi.Dispose();
+            var gardesh = ReportDb.Open(new RptCommodityGardesh { CommodityID = milk }, db.Cs);
+            Assert.Equal(10.0, ((List<AnbarReportBLL>)gardesh.radGridView1.DataSource).Last().Mande);
+            Assert.Contains("موجودی ابتدای دوره\t" + ReportDb.SalMali + "/01/01\tانبار مرکزی", ReportDb.Print(gardesh, "CommodityGardesh"));
+            gardesh.Dispose();
+            var counting = ReportDb.Open(new FrmAnbarGardani(), db.Cs);
+            ReportDb.Find<System.Windows.Forms.ComboBox>(counting, "cmbAnbar").SelectedValue = anbar;
+            ReportDb.Find<System.Windows.Forms.Button>(counting, "btnLoad").PerformClick();
+            Assert.Equal(10f, ((List<AnbarGardaniBLL>)counting.radGridView1.DataSource).Single().SystemMojudi);
+            counting.Dispose();
         }
     }
 }

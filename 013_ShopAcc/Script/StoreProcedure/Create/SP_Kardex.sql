@@ -4,7 +4,7 @@ CREATE PROCEDURE [dbo].[SP_Kardex]
 AS
 BEGIN
     -- 1: stock documents of one type between two dates. 2 (all goods) / 201 (one): stock in and out of one
-    -- warehouse in the fiscal year and the last purchase price, per commodity.
+    -- warehouse in the fiscal year (the year's opening stock, FirstMojudi, in the first warehouse) and the last purchase price, per commodity.
     IF @GetType = 1
         SELECT k.*,
             (SELECT d.*,
@@ -21,9 +21,11 @@ BEGIN
         ORDER BY k.ID FOR JSON PATH
     ELSE
         SELECT c.ID AS CommodityID, c.Name AS CommodityName, c.FastCode,
-            (SELECT SUM(d.Quantity) FROM KardexDetail d JOIN Kardex k ON k.ID = d.KardexID JOIN DocRefrence r ON r.ID = k.DocRefrenceID
+            ISNULL((SELECT SUM(d.Quantity) FROM KardexDetail d JOIN Kardex k ON k.ID = d.KardexID JOIN DocRefrence r ON r.ID = k.DocRefrenceID
               WHERE d.CommodityID = c.ID AND d.AnbarTafsiliID = @AnbarTafsiliID AND d.IsAnbarIn = 1
-                AND r.SalMali = @SalMali AND ISNULL(r.IsDeleted, 0) = 0) AS anbarIn,
+                AND r.SalMali = @SalMali AND ISNULL(r.IsDeleted, 0) = 0), 0)
+              + ISNULL((SELECT SUM(f.Quantity) FROM FirstMojudi f WHERE f.CommodityID = c.ID AND f.SalMali = @SalMali
+                AND @AnbarTafsiliID = (SELECT MIN(a.TafsiliID) FROM Anbar a)), 0) AS anbarIn,
             (SELECT SUM(d.Quantity) FROM KardexDetail d JOIN Kardex k ON k.ID = d.KardexID JOIN DocRefrence r ON r.ID = k.DocRefrenceID
               WHERE d.CommodityID = c.ID AND d.AnbarTafsiliID = @AnbarTafsiliID AND d.IsAnbarIn = 0
                 AND r.SalMali = @SalMali AND ISNULL(r.IsDeleted, 0) = 0) AS anbarOut,

@@ -142,12 +142,13 @@ namespace ShopAcc._03Documents.DocumentReports.ReportBLL
         }
 
         /// <summary>
-        /// The stock movements of one commodity in fiscal year SalMali in date order (GetType 2),
-        /// with running quantity and value balances.
+        /// The stock movements of one commodity in fiscal year SalMali in date order (GetType 2), after
+        /// the year's opening stock (GetType 3), with running quantity and value balances.
         /// </summary>
         public static List<AnbarReportBLL> Gardesh(string ConnectionString, int CommodityID, string SalMali)
         {
-            List<AnbarReportBLL> rows = Read(ConnectionString, 2, SalMali, CommodityID, 0, 0, 0);
+            List<AnbarReportBLL> rows = Read(ConnectionString, 3, SalMali, CommodityID, 0, 0, 0);
+            rows.AddRange(Read(ConnectionString, 2, SalMali, CommodityID, 0, 0, 0));
             Calculate(rows);
             return rows;
         }
@@ -164,7 +165,7 @@ namespace ShopAcc._03Documents.DocumentReports.ReportBLL
         public static List<AnbarReportBLL> CommoditySood(string ConnectionString, string SalMali)
         {
             List<AnbarReportBLL> result = new List<AnbarReportBLL>();
-            foreach (var rows in Read(ConnectionString, 2, SalMali, 0, 0, 0, 0).GroupBy(x => x.CommodityID))
+            foreach (var rows in Read(ConnectionString, 3, SalMali, 0, 0, 0, 0).Concat(Read(ConnectionString, 2, SalMali, 0, 0, 0, 0)).GroupBy(x => x.CommodityID))
             {
                 List<AnbarReportBLL> lst = rows.ToList();
                 Calculate(lst);
