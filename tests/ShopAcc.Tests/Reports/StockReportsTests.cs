@@ -76,5 +76,29 @@ namespace ShopAcc.Tests.Reports
             Assert.Equal(10f, ((List<AnbarGardaniBLL>)counting.radGridView1.DataSource).Single().SystemMojudi);
             counting.Dispose();
         }
+
+        [Fact]
+        public void TransferKeepsTheRialKardexValue()
+        {
+            var db = new ReportDb();
+            int a = db.Account("انبار مرکزی", new TafsiliLevel1Const()._Anbar), b = db.Account("انبار فروشگاه", new TafsiliLevel1Const()._Anbar);
+            AnbarBLL.Insert(db.Cs, new AnbarBLL { TafsiliID = a, Name = "انبار مرکزی", IsActive = true });
+            AnbarBLL.Insert(db.Cs, new AnbarBLL { TafsiliID = b, Name = "انبار فروشگاه", IsActive = true });
+            int milk = db.Commodity("شیر", "11");
+            db.Kardex(ReportDb.Type._Kharid, ReportDb.SalMali + "/02/10", a, milk, 6, 30000, true);
+            db.Kardex(ReportDb.Type._Kharid, ReportDb.SalMali + "/02/11", a, milk, 4, 55000, true);
+            var transfer = ReportDb.Open(new FrmEnteghalAnbar(), db.Cs);
+            ReportDb.Find<System.Windows.Forms.ComboBox>(transfer, "cmbFromAnbar").SelectedValue = a;
+            ReportDb.Find<System.Windows.Forms.ComboBox>(transfer, "cmbToAnbar").SelectedValue = b;
+            ReportDb.Find<System.Windows.Forms.ComboBox>(transfer, "cmbCommodity").SelectedValue = milk;
+            ReportDb.Find<System.Windows.Forms.TextBox>(transfer, "txtQuantity").Text = "5";
+            ReportDb.Find<System.Windows.Forms.Button>(transfer, "btnInsertRow").PerformClick();
+            ReportDb.Find<System.Windows.Forms.Button>(transfer, "btnOk").PerformClick();
+            transfer.Dispose();
+
+            var gardesh = ReportDb.Open(new RptCommodityGardeshPrice { CommodityID = milk }, db.Cs);
+            Assert.Equal(400000m, ((List<AnbarReportBLL>)gardesh.radGridView1.DataSource).Last().PriceMande);
+            gardesh.Dispose();
+        }
     }
 }

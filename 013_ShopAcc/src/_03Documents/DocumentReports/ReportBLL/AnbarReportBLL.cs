@@ -111,17 +111,21 @@ namespace ShopAcc._03Documents.DocumentReports.ReportBLL
 
         /// <summary>
         /// Walks the movements of one commodity in order. A receipt adds its quantity and value at
-        /// its purchase price; an issue takes the current average cost (FixPrice) out of the stock
+        /// its purchase price (a transfer's receipt, which its stock document issued just before, at
+        /// that issue's cost); an issue takes the current average cost (FixPrice) out of the stock
         /// value, and its profit is its sale value less that cost.
         /// </summary>
         private static void Calculate(List<AnbarReportBLL> rows)
         {
             double mande = 0;
             decimal priceMande = 0;
+            AnbarReportBLL last = null;
             foreach (AnbarReportBLL row in rows)
             {
                 if (row.QuantityIn != 0)
                 {
+                    if (last != null && last.QuantityOut != 0 && last.Kardex?[0].ID == row.Kardex?[0].ID)
+                        row.KharidPrice = last.FixPrice;
                     row.TotalFixPriceIn = (decimal)row.QuantityIn * row.KharidPrice;
                     priceMande += row.TotalFixPriceIn;
                     mande += row.QuantityIn;
@@ -138,6 +142,7 @@ namespace ShopAcc._03Documents.DocumentReports.ReportBLL
                 }
                 row.Mande = mande;
                 row.PriceMande = priceMande;
+                last = row;
             }
         }
 
