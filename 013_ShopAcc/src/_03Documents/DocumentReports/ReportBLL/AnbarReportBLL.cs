@@ -111,17 +111,21 @@ namespace ShopAcc._03Documents.DocumentReports.ReportBLL
 
         /// <summary>
         /// Walks the movements of one commodity in order. A receipt adds its quantity and value at
-        /// its purchase price; an issue takes the current average cost (FixPrice) out of the stock
+        /// its purchase price (a transfer's receipt, which its stock document issued just before, at
+        /// that issue's cost); an issue takes the current average cost (FixPrice) out of the stock
         /// value, and its profit is its sale value less that cost.
         /// </summary>
         private static void Calculate(List<AnbarReportBLL> rows)
         {
             double mande = 0;
             decimal priceMande = 0;
+            AnbarReportBLL last = null;
             foreach (AnbarReportBLL row in rows)
             {
                 if (row.QuantityIn != 0)
                 {
+                    if (last != null && last.QuantityOut != 0 && last.Kardex?[0].ID == row.Kardex?[0].ID)
+                        row.KharidPrice = last.FixPrice;
                     row.TotalFixPriceIn = (decimal)row.QuantityIn * row.KharidPrice;
                     priceMande += row.TotalFixPriceIn;
                     mande += row.QuantityIn;
@@ -138,16 +142,18 @@ namespace ShopAcc._03Documents.DocumentReports.ReportBLL
                 }
                 row.Mande = mande;
                 row.PriceMande = priceMande;
+                last = row;
             }
         }
 
         /// <summary>
-        /// The stock movements of one commodity in fiscal year SalMali in date order (GetType 2),
-        /// with running quantity and value balances.
+        /// The stock movements of one commodity in fiscal year SalMali in date order (GetType 2), after
+        /// the year's opening stock (GetType 3), with running quantity and value balances.
         /// </summary>
         public static List<AnbarReportBLL> Gardesh(string ConnectionString, int CommodityID, string SalMali)
         {
-            List<AnbarReportBLL> rows = Read(ConnectionString, 2, SalMali, CommodityID, 0, 0, 0);
+            List<AnbarReportBLL> rows = Read(ConnectionString, 3, SalMali, CommodityID, 0, 0, 0);
+            rows.AddRange(Read(ConnectionString, 2, SalMali, CommodityID, 0, 0, 0));
             Calculate(rows);
             return rows;
         }
@@ -164,7 +170,7 @@ namespace ShopAcc._03Documents.DocumentReports.ReportBLL
         public static List<AnbarReportBLL> CommoditySood(string ConnectionString, string SalMali)
         {
             List<AnbarReportBLL> result = new List<AnbarReportBLL>();
-            foreach (var rows in Read(ConnectionString, 2, SalMali, 0, 0, 0, 0).GroupBy(x => x.CommodityID))
+            foreach (var rows in Read(ConnectionString, 3, SalMali, 0, 0, 0, 0).Concat(Read(ConnectionString, 2, SalMali, 0, 0, 0, 0)).GroupBy(x => x.CommodityID))
             {
                 List<AnbarReportBLL> lst = rows.ToList();
                 Calculate(lst);
