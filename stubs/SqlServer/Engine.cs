@@ -30,7 +30,7 @@ class Engine
     static readonly CultureInfo Inv = CultureInfo.InvariantCulture;
     const string JsonCol = "JSON_F52E2B61-18A1-11d1-B105-00805F49916B";
     readonly Session ses; SqliteConnection con; public string Db; int tranCount; bool quiet;
-    Dictionary<string, Dictionary<string, string>> tables;
+    Dictionary<string, Dictionary<string, string>> tables; long schemaVersion;
     Session Out => quiet ? null : ses;
 
     public Engine(Session s) { ses = s; }
@@ -228,8 +228,10 @@ class Engine
 
     Dictionary<string, Dictionary<string, string>> Tables()
     {
-        if (tables != null) return tables;
-        tables = new(StringComparer.OrdinalIgnoreCase);
+        // Read again when the schema changed since, also through another connection (tables another session made).
+        long version = (long)Query("PRAGMA schema_version")[0][0];
+        if (tables != null && version == schemaVersion) return tables;
+        tables = new(StringComparer.OrdinalIgnoreCase); schemaVersion = version;
         foreach (var n in Query("SELECT name FROM sqlite_master WHERE type='table'").Select(r => (string)r[0]).ToList())
         {
             var cols = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);

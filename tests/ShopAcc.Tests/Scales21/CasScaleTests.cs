@@ -4,6 +4,7 @@ using System.Linq;
 using System.Net.Http;
 using System.Text;
 using ShopAcc._00Settings.SettingsBLL;
+using ShopAcc._02Definition.DefinitionBLL;
 using ShopAcc._03Documents.DocumentsBLL;
 using ShopAcc._03Documents.DocumentsForms;
 using ShopAcc._04Scales.CasScale;
@@ -57,6 +58,26 @@ namespace ShopAcc.Tests.Scales21
                     Assert.Equal(0.5f, row.QntDiff, 3);
                     Assert.Equal(20000m, row.PriceDiff);
                 }
+                finally { frm.Close(); }
+            }
+            finally { service.Stop(); }
+        }
+
+        [Fact]
+        public void ScaleSaleWrittenAfterTheProgramConnectedIsListed()
+        {
+            string cs = ShopDb.New();
+            GalvaTorCommodityTests.SaveCommodity(cs, "پنیر", "6260000000017", 40000m);
+            Assert.Single(CommodityBLL.GetList(cs));
+            // The CAS software makes its tables and writes through connections of its own, after the program's (pooled) one has read.
+            var service = new global::CasScale.ScaleService();
+            service.Start("127.0.0.1", cs + ";Application Name=CasScale");
+            try
+            {
+                ScaleSale("111", 1, 1250, 50000);
+                var frm = new FrmCasComparisonReport { ConnectionString = cs, IsAdmin = true, UserId = 1 };
+                frm.Show();
+                try { Assert.Equal(50000m, ((List<CasComparisonReport>)frm.radGridView1.DataSource).Sum(x => x.CasPrice)); }
                 finally { frm.Close(); }
             }
             finally { service.Stop(); }
