@@ -328,6 +328,10 @@ namespace ShopAcc.Tests.Settings
             Find<Button>(frm, "btnClear").PerformClick();
             Find<Button>(frm, "btnOk").PerformClick();
             Assert.Equal("12", frm.res);
+            // 125: one hundred, twenty, five, each played from its file beside the program
+            Find<Button>(frm, "button5").PerformClick();
+            Find<Button>(frm, "btnOk").PerformClick();
+            Assert.All(new[] { 100, 20, 5 }, word => Assert.True(File.Exists(Path.Combine(Application.StartupPath, "NumSound", word + ".wav"))));
             frm.Close();
         }
     }
