@@ -343,7 +343,57 @@ namespace ShopAcc
         }
         private void mnuSetting_Click(object sender, EventArgs e)
         {
+            SettingForms.FrmSetting FrmSetting = new SettingForms.FrmSetting();
 
+            if (!IsAdmin)
+            {
+                if (lstUserAllow.FindAll(x => x.FormsId == FormsTableBLL.FrmSetting).Count == 0)
+                {
+                    string message = "کاربر عزیز؛ شما به این فرم دسترسی ندارید";
+                    SettingForms.FrmMessageOk frmMessageOk = new SettingForms.FrmMessageOk();
+                    frmMessageOk.message = message;
+                    frmMessageOk.caption = "خطای دسترسی";
+                    frmMessageOk.font = softFont;
+                    frmMessageOk.iconText = "info-circle";
+                    frmMessageOk.iconColor = Color.Blue;
+                    frmMessageOk.Width = 480;
+                    frmMessageOk.Height = 200;
+                    frmMessageOk.iconColor = this.iconColor;
+                    frmMessageOk.iconHoverColor = this.iconHoverColor;
+                    CommonSetting.FormSetting(frmMessageOk);
+                    frmMessageOk.ShowDialog();
+                    return;
+                }
+                else
+                {
+                    FrmSetting.lstUserAllow = lstUserAllow.FindAll(x => x.FormsId == FormsTableBLL.FrmSetting);
+                }
+            }
+
+            CommonSetting.FormSetting(FrmSetting, FrmSetting.contextMenuStrip1);
+
+            FrmSetting.MdiParent = this;
+            FrmSetting.IsAdmin = IsAdmin;
+            FrmSetting.ConnectionString = ConnectionString;
+            FrmSetting.enterBackColor = this.enterBackColor;
+            FrmSetting.leaveBackColor = this.leaveBackColor;
+            FrmSetting.enterForeColor = this.enterForeColor;
+            FrmSetting.leaveForeColor = this.leaveForeColor;
+            FrmSetting.iconColor = this.iconColor;
+            FrmSetting.iconHoverColor = this.iconHoverColor;
+
+            GetScreenRes();
+
+            int Height = deskHeight - deskHeight / 3;
+            int Width = deskWidth - deskWidth / 3;
+            if (Width < 800)
+                Width = 800;
+            FrmSetting.Height = Height;
+            FrmSetting.Width = Width;
+            var clientSize = new System.Drawing.Size(Width, Height);
+            FrmSetting.MinimumSize = clientSize;
+
+            FrmSetting.Show();
         }
 
         private void mnuRestaurantSetting_Click(object sender, EventArgs e)

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -10,6 +11,7 @@ using ShopAcc._00Settings.SettingsBLL;
 using ShopAcc._01System.SystemForms;
 using ShopAcc._02Definition.DefinitionBLL;
 using ShopAcc._03Documents.DocumentsBLL;
+using ShopAcc.Tests.Start;
 using Telerik.WinControls.UI;
 using Xunit;
 
@@ -149,6 +151,32 @@ namespace ShopAcc.Tests.Settings
                 Assert.Equal(20, Find<NumericUpDown>(frm, "numLockTimeCashSale").Value);
                 Assert.Equal("تخفیف ویژه", Find<ComboBox>(frm, "cmbAdvertising").Text);
                 frm.Close();
+            });
+        }
+
+        [Fact]
+        public void SettingMenuOpensFrmSettingWhoseSavedIconColourIsReadBack()
+        {
+            OnNewShop(cs =>
+            {
+                FrmMainTests.NewShop();
+                FrmMain main = FrmMainTests.OpenMain(1);
+                try
+                {
+                    var menu = (RadMenuItem)typeof(FrmMain).GetField("mnuSetting", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
+                    FieldInfo iconColor = typeof(FrmSetting).GetField("radIconColor", BindingFlags.NonPublic | BindingFlags.Instance);
+                    menu.PerformClick();
+                    var frm = main.MdiChildren.OfType<FrmSetting>().Single();
+                    ((RadColorBox)iconColor.GetValue(frm)).Value = Color.Teal;
+                    Assert.True(ClosingMessage(() => frm.contextMenuStrip1.Items[0].PerformClick()));
+                    frm.Close();
+
+                    Assert.Equal(Color.Teal.ToArgb(), FontColorSettingModel.GetIconColor().ToArgb());
+                    menu.PerformClick();
+                    frm = main.MdiChildren.OfType<FrmSetting>().Single();
+                    Assert.Equal(Color.Teal.ToArgb(), ((RadColorBox)iconColor.GetValue(frm)).Value.ToArgb());
+                }
+                finally { main.Dispose(); File.Delete(Path.Combine(Application.StartupPath, "Reg.dll")); }
             });
         }
 

@@ -63,7 +63,7 @@ namespace ShopAcc.Tests.Start
         }
 
         /// <summary>A shop database with the store's licence file the screens read their header from.</summary>
-        static string NewShop()
+        internal static string NewShop()
         {
             string cs = ShopDb.New();
             SoftwareUpdateBLL.Set(new SoftwareUpdateBLL { IsDatabaseUpdated = true });
@@ -73,7 +73,7 @@ namespace ShopAcc.Tests.Start
         }
 
         /// <summary>The main window as the login leaves it: its choice of user and year in the system setting.</summary>
-        static FrmMain OpenMain(int userId)
+        internal static FrmMain OpenMain(int userId)
         {
             SystemSettingModel setting = SystemSettingModel.Get() ?? new SystemSettingModel();
             setting.UserId = userId;

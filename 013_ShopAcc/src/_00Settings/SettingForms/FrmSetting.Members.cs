@@ -57,7 +57,7 @@ namespace ShopAcc._00Settings.SettingForms
             FillSystemSetting();
             FillKiosk();
             // pageName names the page to open on (its group box); without it the first page shows.
-            Control[] page = Controls.Find(pageName, false);
+            Control[] page = pageName == "" ? new Control[0] : Controls.Find(pageName, false);
             ShowPage(page.Length > 0 && page[0] is GroupBox ? (GroupBox)page[0] : gbColor);
         }
 
