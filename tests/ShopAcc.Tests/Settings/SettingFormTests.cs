@@ -11,6 +11,7 @@ using ShopAcc._00Settings.SettingsBLL;
 using ShopAcc._01System.SystemForms;
 using ShopAcc._02Definition.DefinitionBLL;
 using ShopAcc._03Documents.DocumentsBLL;
+using ShopAcc._03Documents.DocumentsForms;
 using ShopAcc.Tests.Start;
 using Telerik.WinControls.UI;
 using Xunit;
@@ -175,6 +176,36 @@ namespace ShopAcc.Tests.Settings
                     menu.PerformClick();
                     frm = main.MdiChildren.OfType<FrmSetting>().Single();
                     Assert.Equal(Color.Teal.ToArgb(), ((RadColorBox)iconColor.GetValue(frm)).Value.ToArgb());
+                }
+                finally { main.Dispose(); File.Delete(Path.Combine(Application.StartupPath, "Reg.dll")); }
+            });
+        }
+
+        [Fact]
+        public void FontSizesSavedInTheSecondDisplaySettingShowOnTheDisplayTheCashSaleOpens()
+        {
+            OnNewShop(cs =>
+            {
+                FrmMainTests.NewShop();
+                CashSaleModel.Set(new CashSaleModel { ColumnCount = 4, IsActiveSaleCash2 = true });
+                FrmMain main = FrmMainTests.OpenMain(1);
+                Func<string, RadMenuItem> menu = name => (RadMenuItem)typeof(FrmMain).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
+                try
+                {
+                    menu("mnuCashSale2Setting").PerformClick();
+                    var frm = main.MdiChildren.OfType<FrmCashSale2Setting>().Single();
+                    Find<NumericUpDown>(frm, "numGridFontSize").Value = 24;
+                    Find<NumericUpDown>(frm, "numStoreFontSize").Value = 30;
+                    Assert.True(ClosingMessage(() => frm.contextMenuStrip1.Items[0].PerformClick()));
+                    frm.Close();
+
+                    menu("mnuSaleCash").PerformClick();
+                    var display = Application.OpenForms.OfType<FrmCashSale2>().Single();
+                    Assert.Equal(24, display.radGridView1.Font.Size);
+                    Assert.Equal(30, Find<Label>(display, "lblStoreName").Font.Size);
+                    Assert.Equal("فروشگاه نمونه", Find<Label>(display, "lblStoreName").Text);
+                    display.Close();
+                    Application.OpenForms.OfType<FrmSaleCash>().Single().Close();
                 }
                 finally { main.Dispose(); File.Delete(Path.Combine(Application.StartupPath, "Reg.dll")); }
             });

@@ -1,5 +1,7 @@
+using ShopAcc._00Settings.SettingsBLL;
 using ShopAcc._03Documents.DocumentsBLL;
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -8,11 +10,13 @@ using Telerik.WinControls.UI;
 namespace ShopAcc._03Documents.DocumentsForms
 {
     /// <summary>
-    /// The customer's display: mirrors the invoice the sale screen shares in factorBLL.
+    /// The customer's display: mirrors the invoice the sale screen shares in factorBLL, and the
+    /// scale's weight it shares in weight.
     /// </summary>
     public partial class FrmCashSale2 : RadForm
     {
         public static FactorBLL factorBLL;
+        public static string weight = "";
         public string ConnectionString = "";
         public bool IsAdmin = false;
         public Color iconColor, iconHoverColor, enterBackColor, leaveBackColor, enterForeColor, leaveForeColor;
@@ -24,10 +28,29 @@ namespace ShopAcc._03Documents.DocumentsForms
         }
 
         /// <summary>
+        /// What تنظیمات نمایشگر دوم saved (CashSale2Model): the logo, the shop's name and the grid in
+        /// their font sizes, the weight when the scale is on, the advertising (only the chosen one
+        /// when IsSelectedAd).
+        /// </summary>
+        private void FrmCashSale2_Load(object sender, EventArgs e)
+        {
+            lblStoreName.Text = AlriLio.RegData.CustomersBLL.Get()?.StoreName;
+            CashSale2Model model = CashSale2Model.Get();
+            if (model == null) return;
+            picLogo.ImageLocation = model.LogoPath;
+            if (model.GridFontSize != 0) radGridView1.Font = new Font(radGridView1.Font.FontFamily, model.GridFontSize);
+            if (model.StoreFontSize != 0) lblStoreName.Font = new Font(lblStoreName.Font.FontFamily, model.StoreFontSize, FontStyle.Bold);
+            lblWeight.Visible = model.IsScale;
+            lblAdvertising.Text = string.Join("   ", (model.Advertising ?? new List<CashSale2AdvertisingModel>())
+                .Where(x => !model.IsSelectedAd || x.Id == model.AdActiveId).Select(x => x.Sharh));
+        }
+
+        /// <summary>
         /// Redraws when the shared invoice has changed since the last look.
         /// </summary>
         private void tmRefresh_Tick(object sender, EventArgs e)
         {
+            lblWeight.Text = weight;
             FactorBLL factor = factorBLL;
             var rows = factor?.FactorDetail?.Select(x => new
             {

@@ -698,6 +698,7 @@ namespace ShopAcc._03Documents.DocumentsForms
 
         private void lblWeigth_TextChanged(object sender, EventArgs e)
         {
+            FrmCashSale2.weight = lblWeigth.Text;
             tmWeigthStable.Stop();
             tmWeigthStable.Start();
         }
