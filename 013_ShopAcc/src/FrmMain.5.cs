@@ -232,6 +232,7 @@ namespace ShopAcc
             frm.IsAdmin = IsAdmin;
             frm.UserId = UserId;
             frm.ConnectionString = ConnectionString;
+            frm.SalMali = SalMali;
             frm.iconColor = iconColor;
             frm.iconHoverColor = iconHoverColor;
             frm.enterBackColor = enterBackColor;

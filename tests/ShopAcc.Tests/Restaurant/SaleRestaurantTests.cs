@@ -9,10 +9,14 @@ using ShopAcc._00Settings.KioskDesign;
 using ShopAcc._00Settings.SettingForms;
 using ShopAcc._00Settings.SettingsBLL;
 using ShopAcc._02Definition.DefinitionBLL;
+using ShopAcc._01System.SystemBLL;
+using ShopAcc._03Documents.DocumentReports.SaleReports;
 using ShopAcc._03Documents.DocumentsBLL;
 using ShopAcc._03Documents.DocumentsForms;
 using ShopAcc._03Documents.Restaurant.RestaurantBLL;
 using ShopAcc._03Documents.Restaurant.RestaurantForms;
+using ShopAcc.Tests.Reports;
+using ShopAcc.Tests.Start;
 using Telerik.WinControls.UI;
 using Xunit;
 
@@ -115,7 +119,7 @@ namespace ShopAcc.Tests.Restaurant
         }
     
         [Fact]
-        public void KioskOrderOfTwoItemsPaidByCardIsSavedAsAFactor()
+        public void KioskOrderOfTwoItemsPaidByCardIsSavedAsAFactorOfTheYearInTheDailySale()
         {
             int pos = PosBLL.Insert(cs, new PosBLL { Name = "ملت", BankTafsiliID = 3201, PosCompany = 0, SendProtocol = 0, IPAddress = "127.0.0.1", LanPortNo = 1024, IsActive = true });
             // the setting is written, then sent to the setting server, which does not run here
@@ -135,9 +139,12 @@ namespace ShopAcc.Tests.Restaurant
             var timer = new Timer { Interval = 200 };
             timer.Tick += (s, e) => { foreach (var m in Application.OpenForms.OfType<FrmMessageOk>().ToList()) { message = m.message; m.Close(); } };
             timer.Start();
-            var frm = new FrmKiosk { IsAdmin = true, UserId = 1, ConnectionString = cs };
-            CommonSetting.FormSetting(frm);
-            frm.Show();
+            // opened from the main menu as the login leaves it (year 1405)
+            SoftwareUpdateBLL.Set(new SoftwareUpdateBLL { IsDatabaseUpdated = true });
+            FrmMain main = FrmMainTests.OpenMain(1);
+            Func<string, RadMenuItem> menu = name => (RadMenuItem)typeof(FrmMain).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
+            menu("mnuKiosk").PerformClick();
+            var frm = main.MdiChildren.OfType<FrmKiosk>().Single();
             Find<TextBox>(frm, "Qnt1").Text = "1";
             Find<TextBox>(frm, "Qnt2").Text = "2";
             Find<Button>(frm, "btnPayment").PerformClick();
@@ -145,10 +152,14 @@ namespace ShopAcc.Tests.Restaurant
             frm.Dispose();
 
             Assert.StartsWith("ذخیره موفق", message);
-            DocRefrenceBLL doc = DocRefrenceBLL.RetrieveLastDoc(cs, 204, "");
+            DocRefrenceBLL doc = DocRefrenceBLL.RetrieveLastDoc(cs, 204, "1405");
             Assert.Equal(new[] { 1f, 2f }, doc.Factor.Single().FactorDetail.OrderBy(x => x.DetailID).Select(x => x.Quantity));
             Assert.Equal(380000m, doc.Factor[0].PayablePrice);
             Assert.Equal(380000m, doc.Resid.Single().BankSum);
+            menu("mnuSaleDaily").PerformClick();
+            var daily = main.MdiChildren.OfType<RptDailySale>().Single();
+            Assert.Equal(380000m, ReportDb.Sum(ReportDb.Show(daily, ReportDb.Today, ReportDb.Today, 0), "SumPriceKhales"));
+            main.Dispose();
         }
     }
 }
