@@ -271,6 +271,15 @@ namespace Telerik.WinControls.UI
             return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
         }
 
+        // The cells take the grid's font when it changes, rows high enough for it, as Telerik's do; Mono's DataGridView
+        // keeps the font it had first.
+        protected override void OnFontChanged(EventArgs e)
+        {
+            DefaultCellStyle.Font = Font;
+            RowTemplate.Height = Math.Max(RowTemplate.Height, Font.Height + 9);
+            base.OnFontChanged(e);
+        }
+
         public new event CellFormattingEventHandler CellFormatting;
         public event CellFormattingEventHandler ViewCellFormatting;
         public event RowFormattingEventHandler RowFormatting;
