@@ -20,8 +20,8 @@ namespace ShopAcc
     {
         /// <summary>
         /// Reads the stored connection (a new installation names the database on this machine) and the
-        /// year and user the login chose. A database that does not exist yet is created by the program's
-        /// own path and marked for the update. True when the database answers.
+        /// year and user the login chose (the login creates a database that does not exist yet). True
+        /// when the database answers.
         /// </summary>
         bool GetConnection()
         {
@@ -33,16 +33,6 @@ namespace ShopAcc
             if (systemSettingModel.UserId != 0) UserId = systemSettingModel.UserId;
             try
             {
-                try
-                {
-                    using (SqlConnection db = new SqlConnection(ConnectionString)) db.Open();
-                }
-                catch (SqlException ex) when (ex.Number == 4060)
-                {
-                    // 4060: the server answers but has no such database.
-                    UpdateDataBase.CreateDatabase(new SqlConnectionStringBuilder(ConnectionString) { InitialCatalog = "master" }.ConnectionString, conn.DatabaseName);
-                    SoftwareUpdateBLL.Set(new SoftwareUpdateBLL { IsDatabaseUpdated = false });
-                }
                 UserTableBLL user = UserTableBLL.GetList(ConnectionString).Find(x => x.ID == UserId);
                 if (user != null) IsAdmin = user.IsAdmin;
                 // The login keeps the year's ID; the forms are given its text.

@@ -84,6 +84,26 @@ namespace ShopAcc.Tests.Start
             return main;
         }
 
+        /// <summary>Signs in at the login (user and year chosen by name, the password typed); the refusal shown, or null.</summary>
+        static string SignIn(FrmLogin login, string user, string pass)
+        {
+            string refused = null;
+            bool typed = false;
+            // The refusal is answered by a timer of its own: Mono runs no tick while one is busy, and it opens inside the click's.
+            Answering(f => { if (f is FrmMessageOk m) { refused = m.message; m.Close(); login.Close(); } }, () => Answering(f =>
+            {
+                if (f == login && f.Visible && !typed)
+                {
+                    typed = true;
+                    login.Controls.Find("cmbUser", true)[0].Text = user;
+                    login.Controls.Find("cmbSalMali", true)[0].Text = "1405";
+                    login.Controls.Find("txtPass", true)[0].Text = pass;
+                    ((Button)login.Controls.Find("btnOk", true)[0]).PerformClick();
+                }
+            }, () => login.ShowDialog()));
+            return refused;
+        }
+
         static IEnumerable<RadMenuItem> Leaves(ToolStripItemCollection items)
         {
             foreach (RadMenuItem item in items.OfType<RadMenuItem>())
@@ -154,6 +174,22 @@ namespace ShopAcc.Tests.Start
                 Assert.True(silent.Count == 0, string.Join("\n", silent));
             }
             finally { main.Dispose(); File.Delete(RegFile); }
+        }
+
+        /// <summary>A new installation: the stored connection names a database not made yet. The login, opened as the program
+        /// opens it, lists the admin and the first year, and the admin signs in to the main window.</summary>
+        [Fact]
+        public void NewInstallationListsTheAdminAndTheYearAndTheAdminSignsIn()
+        {
+            ConnectionBLL.Set(new ConnectionBLL { ServerName = StandIn.Server, DatabaseName = "new" + Guid.NewGuid().ToString("N").Substring(0, 8) });
+            FontColorSettingModel.FontColorDefault();
+            var login = new FrmLogin { HowOpen = "Start" };
+            Assert.Null(SignIn(login, "مدیر", ""));
+            Assert.Equal(new[] { "مدیر", "1405" }, new[] { "cmbUser", "cmbSalMali" }.Select(n => (ComboBox)login.Controls.Find(n, true)[0]).SelectMany(c => c.Items.Cast<object>().Select(c.GetItemText)));
+            var main = new FrmMain { UserId = login.UserId, IsAdmin = login.IsAdmin };
+            main.Show();
+            try { Assert.Equal("مدیر", main.Controls.Find("lblUserName", true)[0].Text); }
+            finally { main.Dispose(); }
         }
 
         /// <summary>The admin is shown the cheque due today, signs in again as a user without the bank permission,

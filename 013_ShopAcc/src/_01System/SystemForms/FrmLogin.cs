@@ -1,8 +1,10 @@
 using ShopAcc._00Settings.SettingForms;
 using ShopAcc._00Settings.SettingsBLL;
+using ShopAcc._01System.SystemBLL;
 using ShopAcc._02Definition.DefinitionBLL;
 using System;
 using System.Collections.Generic;
+using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -39,6 +41,19 @@ namespace ShopAcc._01System.SystemForms
                 c.Font = softFont;
             if (HowOpen == "Edit")
                 Text = "تغییر کاربر / سال مالی";
+            try
+            {
+                using (SqlConnection db = new SqlConnection(ConnectionString)) db.Open();
+            }
+            catch (SqlException ex) when (ex.Number == 4060)
+            {
+                // 4060: the server answers but has no such database (a new installation): it is created by the
+                // program's own path and marked for the update the main form runs. The pool keeps the failed open's
+                // error for a while, so it is cleared first.
+                SqlConnection.ClearPool(new SqlConnection(ConnectionString));
+                UpdateDataBase.CreateDatabase(new SqlConnectionStringBuilder(ConnectionString) { InitialCatalog = "master" }.ConnectionString, new SqlConnectionStringBuilder(ConnectionString).InitialCatalog);
+                SoftwareUpdateBLL.Set(new SoftwareUpdateBLL { IsDatabaseUpdated = false });
+            }
             lstUser = UserTableBLL.GetList(ConnectionString);
             cmbUser.ValueMember = "ID";
             cmbUser.DisplayMember = "Name";
