@@ -152,6 +152,7 @@ namespace ShopAcc.Tests.Definitions
             Assert.Equal(Enumerable.Range(1, 7), UserAllowBLL.Retrieve(cs, user.ID).Where(a => a.FormsId == FormsTableBLL.FrmAnbar).Select(a => a.ButtonsId).OrderBy(b => b));
 
             Choose(frm, Grid(frm).Rows.Count - 1);
+            Assert.Equal("123", Find(frm, "txtPass").Text);
             Assert.True(forms.GetItemChecked(anbar));
             forms.SetItemChecked(anbar, false);
             Press(frm, "Edit");

@@ -12,6 +12,7 @@ using ShopAcc._01System.SystemBLL;
 using ShopAcc._01System.SystemForms;
 using ShopAcc._00Constant;
 using ShopAcc._02Definition.DefinitionBLL;
+using ShopAcc._02Definition.DefinitionForms;
 using ShopAcc._03Documents.DocumentsBLL;
 using ShopAcc.Tests.SqlServer;
 using Telerik.WinControls.UI;
@@ -190,6 +191,29 @@ namespace ShopAcc.Tests.Start
             main.Show();
             try { Assert.Equal("مدیر", main.Controls.Find("lblUserName", true)[0].Text); }
             finally { main.Dispose(); }
+        }
+
+        /// <summary>Users added in the users form, one with a password and one without, sign in with them and no other.</summary>
+        [Fact]
+        public void UsersAddedInTheUsersFormSignInWithTheirPasswords()
+        {
+            NewShop();
+            FrmMain main = OpenMain(1);
+            try
+            {
+                Leaves(((RadMenu)main.Controls.Find("menuStrip1", true)[0]).Items).First(x => x.Name == "mnuUserTable").PerformClick();
+                var users = (FrmUserTable)main.MdiChildren.Single(f => f is FrmUserTable);
+                foreach (var (name, pass) in new[] { ("فروشنده", "1234"), ("مهمان", "") })
+                {
+                    users.Controls.Find("txtName", true)[0].Text = name;
+                    users.Controls.Find("txtPass", true)[0].Text = pass;
+                    users.contextMenuStrip1.Items["tsInsert"].PerformClick();
+                }
+                Assert.Equal("نام کاربری یا رمز عبور نادرست است", SignIn(new FrmLogin { HowOpen = "Start" }, "فروشنده", "4321"));
+                Assert.Null(SignIn(new FrmLogin { HowOpen = "Start" }, "فروشنده", "1234"));
+                Assert.Null(SignIn(new FrmLogin { HowOpen = "Start" }, "مهمان", ""));
+            }
+            finally { main.Dispose(); File.Delete(RegFile); }
         }
 
         /// <summary>The admin is shown the cheque due today, signs in again as a user without the bank permission,

@@ -25,7 +25,8 @@ namespace ShopAcc._02Definition.DefinitionForms
         {
             Entry.Name = txtName.Text;
             Entry.Mobile = txtMobile.Text;
-            Entry.Pass = txtPass.Text;
+            // Kept AES-encrypted with the "En1" key as FrmChangePassword writes it; none is NULL, as the schema's admin.
+            Entry.Pass = txtPass.Text == "" ? null : CommonSetting.EncryptStringAES(txtPass.Text, "En1");
             Entry.IsAdmin = chkIsAdmin.Checked;
             Entry.IsActive = chkIsActive.Checked;
             Entry.ID = UserTableBLL.Insert(ConnectionString, Entry);
@@ -43,7 +44,7 @@ namespace ShopAcc._02Definition.DefinitionForms
         {
             txtName.Text = OriginalBLL.Name;
             txtMobile.Text = OriginalBLL.Mobile;
-            txtPass.Text = OriginalBLL.Pass;
+            txtPass.Text = OriginalBLL.Pass == null ? "" : CommonSetting.DecryptStringAES(OriginalBLL.Pass, "En1");
             chkIsAdmin.Checked = OriginalBLL.IsAdmin;
             chkIsActive.Checked = OriginalBLL.IsActive;
             List<UserAllowBLL> allow = UserAllowBLL.Retrieve(ConnectionString, OriginalBLL.ID);
