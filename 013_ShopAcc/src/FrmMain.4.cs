@@ -387,6 +387,7 @@ namespace ShopAcc
             frm.MdiParent = this;
             frm.IsAdmin = IsAdmin;
             frm.UserId = UserId;
+            frm.SalMali = SalMali;
             frm.ConnectionString = ConnectionString;
             GetScreenRes();
             int formHeight = deskHeight - (deskHeight / 3);

@@ -216,6 +216,20 @@ namespace ShopAcc.Tests.Start
             finally { main.Dispose(); File.Delete(RegFile); }
         }
 
+        [Fact]
+        public void SoftwareInfoShowsTheYear()
+        {
+            NewShop();
+            FrmMain main = OpenMain(1);
+            try
+            {
+                Leaves(((RadMenu)main.Controls.Find("menuStrip1", true)[0]).Items).First(x => x.Name == "mnuSoftwareInfo").PerformClick();
+                var rows = ((ListView)main.MdiChildren.Single(f => f is FrmSoftwareInfo).Controls.Find("lstInfo", true)[0]).Items.Cast<ListViewItem>();
+                Assert.Equal("1405", rows.Single(r => r.Text == "سال مالی").SubItems[1].Text);
+            }
+            finally { main.Dispose(); File.Delete(RegFile); }
+        }
+
         /// <summary>The admin is shown the cheque due today, signs in again as a user without the bank permission,
         /// is refused that form, and exits with a backup.</summary>
         [Fact]
