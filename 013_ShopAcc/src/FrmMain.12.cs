@@ -317,8 +317,6 @@ namespace ShopAcc {
             ShowAlert();
         }
         private void FrmMain_FormClosed(object sender,System.Windows.Forms.FormClosedEventArgs e) {
-            // Final backup only when the user asked for it in the exit dialog.
-            if(isBackup) _01System.SystemBLL.CalsatoBackUp.GetBackUp(ConnectionString,systemSettingModel.BackUpFolder);
             // Stops a helper process by id; errors are swallowed because the process may already
             // have ended.
             if(serviceProcId != 0) {
@@ -329,8 +327,8 @@ namespace ShopAcc {
             }
         }
         /// <summary>
-        /// Unless IsUpdate is set, asks for confirmation; No cancels closing. The backup choice is
-        /// stored for FormClosed.
+        /// Unless IsUpdate is set, asks for confirmation; No cancels closing. The backup is taken here
+        /// (Mono's Application.Exit, which mnuExit calls, raises FormClosing but no FormClosed).
         /// </summary>
         private void FrmMain_FormClosing(object sender,System.Windows.Forms.FormClosingEventArgs e) {
             if(!IsUpdate) {
@@ -342,6 +340,8 @@ namespace ShopAcc {
                 isBackup = frm.isBackup;
                 if(frm.DialogResult == System.Windows.Forms.DialogResult.No) e.Cancel = true;
             }
+            // Final backup only when the user asked for it in the exit dialog and closing goes on.
+            if(isBackup && !e.Cancel) _01System.SystemBLL.CalsatoBackUp.GetBackUp(ConnectionString,systemSettingModel.BackUpFolder);
         }
         private void button1_Click(object sender,EventArgs e) {
             ShopAcc._03Documents.DocumentsForms.TestForm frm = new _03Documents.DocumentsForms.TestForm();

@@ -230,6 +230,31 @@ namespace ShopAcc.Tests.Start
             finally { main.Dispose(); File.Delete(RegFile); }
         }
 
+        /// <summary>Exit through the menu with a backup ticked (Application.Exit, which under Mono raises no FormClosed).</summary>
+        [Fact]
+        public void ExitThroughTheMenuWithBackupLeavesOneBackup()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "backup" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            NewShop();
+            SystemSettingModel.Set(new SystemSettingModel { BackUpFolder = folder });
+            FrmMain main = OpenMain(1);
+            try
+            {
+                Answering(f =>
+                {
+                    if (f is FrmMessageExit x && x.Visible)
+                    {
+                        ((RadCheckBox)x.Controls.Find("chkBackup", true)[0]).Checked = true;
+                        ((Button)x.Controls.Find("btnYes", true)[0]).PerformClick();
+                    }
+                }, () => Leaves(((RadMenu)main.Controls.Find("menuStrip1", true)[0]).Items).First(x => x.Name == "mnuExit").PerformClick());
+                Application.DoEvents(); // takes the quit message Application.Exit posts, which would end the next test's dialog
+                Assert.Single(Directory.GetFiles(folder, "*.bak"));
+            }
+            finally { main.Dispose(); File.Delete(RegFile); Directory.Delete(folder, true); }
+        }
+
         /// <summary>The admin is shown the cheque due today, signs in again as a user without the bank permission,
         /// is refused that form, and exits with a backup.</summary>
         [Fact]
