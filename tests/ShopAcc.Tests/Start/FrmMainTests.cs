@@ -12,6 +12,7 @@ using ShopAcc._01System.SystemBLL;
 using ShopAcc._01System.SystemForms;
 using ShopAcc._00Constant;
 using ShopAcc._02Definition.DefinitionBLL;
+using ShopAcc._02Definition.DefinitionForms;
 using ShopAcc._03Documents.DocumentsBLL;
 using ShopAcc.Tests.SqlServer;
 using Telerik.WinControls.UI;
@@ -84,6 +85,26 @@ namespace ShopAcc.Tests.Start
             return main;
         }
 
+        /// <summary>Signs in at the login (user and year chosen by name, the password typed); the refusal shown, or null.</summary>
+        static string SignIn(FrmLogin login, string user, string pass)
+        {
+            string refused = null;
+            bool typed = false;
+            // The refusal is answered by a timer of its own: Mono runs no tick while one is busy, and it opens inside the click's.
+            Answering(f => { if (f is FrmMessageOk m) { refused = m.message; m.Close(); login.Close(); } }, () => Answering(f =>
+            {
+                if (f == login && f.Visible && !typed)
+                {
+                    typed = true;
+                    login.Controls.Find("cmbUser", true)[0].Text = user;
+                    login.Controls.Find("cmbSalMali", true)[0].Text = "1405";
+                    login.Controls.Find("txtPass", true)[0].Text = pass;
+                    ((Button)login.Controls.Find("btnOk", true)[0]).PerformClick();
+                }
+            }, () => login.ShowDialog()));
+            return refused;
+        }
+
         static IEnumerable<RadMenuItem> Leaves(ToolStripItemCollection items)
         {
             foreach (RadMenuItem item in items.OfType<RadMenuItem>())
@@ -154,6 +175,84 @@ namespace ShopAcc.Tests.Start
                 Assert.True(silent.Count == 0, string.Join("\n", silent));
             }
             finally { main.Dispose(); File.Delete(RegFile); }
+        }
+
+        /// <summary>A new installation: the stored connection names a database not made yet. The login, opened as the program
+        /// opens it, lists the admin and the first year, and the admin signs in to the main window.</summary>
+        [Fact]
+        public void NewInstallationListsTheAdminAndTheYearAndTheAdminSignsIn()
+        {
+            ConnectionBLL.Set(new ConnectionBLL { ServerName = StandIn.Server, DatabaseName = "new" + Guid.NewGuid().ToString("N").Substring(0, 8) });
+            FontColorSettingModel.FontColorDefault();
+            var login = new FrmLogin { HowOpen = "Start" };
+            Assert.Null(SignIn(login, "مدیر", ""));
+            Assert.Equal(new[] { "مدیر", "1405" }, new[] { "cmbUser", "cmbSalMali" }.Select(n => (ComboBox)login.Controls.Find(n, true)[0]).SelectMany(c => c.Items.Cast<object>().Select(c.GetItemText)));
+            var main = new FrmMain { UserId = login.UserId, IsAdmin = login.IsAdmin };
+            main.Show();
+            try { Assert.Equal("مدیر", main.Controls.Find("lblUserName", true)[0].Text); }
+            finally { main.Dispose(); }
+        }
+
+        /// <summary>Users added in the users form, one with a password and one without, sign in with them and no other.</summary>
+        [Fact]
+        public void UsersAddedInTheUsersFormSignInWithTheirPasswords()
+        {
+            NewShop();
+            FrmMain main = OpenMain(1);
+            try
+            {
+                Leaves(((RadMenu)main.Controls.Find("menuStrip1", true)[0]).Items).First(x => x.Name == "mnuUserTable").PerformClick();
+                var users = (FrmUserTable)main.MdiChildren.Single(f => f is FrmUserTable);
+                foreach (var (name, pass) in new[] { ("فروشنده", "1234"), ("مهمان", "") })
+                {
+                    users.Controls.Find("txtName", true)[0].Text = name;
+                    users.Controls.Find("txtPass", true)[0].Text = pass;
+                    users.contextMenuStrip1.Items["tsInsert"].PerformClick();
+                }
+                Assert.Equal("نام کاربری یا رمز عبور نادرست است", SignIn(new FrmLogin { HowOpen = "Start" }, "فروشنده", "4321"));
+                Assert.Null(SignIn(new FrmLogin { HowOpen = "Start" }, "فروشنده", "1234"));
+                Assert.Null(SignIn(new FrmLogin { HowOpen = "Start" }, "مهمان", ""));
+            }
+            finally { main.Dispose(); File.Delete(RegFile); }
+        }
+
+        [Fact]
+        public void SoftwareInfoShowsTheYear()
+        {
+            NewShop();
+            FrmMain main = OpenMain(1);
+            try
+            {
+                Leaves(((RadMenu)main.Controls.Find("menuStrip1", true)[0]).Items).First(x => x.Name == "mnuSoftwareInfo").PerformClick();
+                var rows = ((ListView)main.MdiChildren.Single(f => f is FrmSoftwareInfo).Controls.Find("lstInfo", true)[0]).Items.Cast<ListViewItem>();
+                Assert.Equal("1405", rows.Single(r => r.Text == "سال مالی").SubItems[1].Text);
+            }
+            finally { main.Dispose(); File.Delete(RegFile); }
+        }
+
+        /// <summary>Exit through the menu with a backup ticked (Application.Exit, which under Mono raises no FormClosed).</summary>
+        [Fact]
+        public void ExitThroughTheMenuWithBackupLeavesOneBackup()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "backup" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            NewShop();
+            SystemSettingModel.Set(new SystemSettingModel { BackUpFolder = folder });
+            FrmMain main = OpenMain(1);
+            try
+            {
+                Answering(f =>
+                {
+                    if (f is FrmMessageExit x && x.Visible)
+                    {
+                        ((RadCheckBox)x.Controls.Find("chkBackup", true)[0]).Checked = true;
+                        ((Button)x.Controls.Find("btnYes", true)[0]).PerformClick();
+                    }
+                }, () => Leaves(((RadMenu)main.Controls.Find("menuStrip1", true)[0]).Items).First(x => x.Name == "mnuExit").PerformClick());
+                Application.DoEvents(); // takes the quit message Application.Exit posts, which would end the next test's dialog
+                Assert.Single(Directory.GetFiles(folder, "*.bak"));
+            }
+            finally { main.Dispose(); File.Delete(RegFile); Directory.Delete(folder, true); }
         }
 
         /// <summary>The admin is shown the cheque due today, signs in again as a user without the bank permission,
