@@ -255,6 +255,33 @@ namespace ShopAcc.Tests.Start
             finally { main.Dispose(); File.Delete(RegFile); Directory.Delete(folder, true); }
         }
 
+        /// <summary>A restore on a shop whose system settings name no backup folder: the program closes after it.</summary>
+        [Fact]
+        public void RestoreWithNoBackupFolderClosesTheProgram()
+        {
+            string cs = NewShop(), folder = Path.Combine(Path.GetTempPath(), "backup" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            CalsatoBackUp.GetBackUp(cs, folder);
+            SystemSettingModel.Set(new SystemSettingModel());
+            FrmMain main = OpenMain(1);
+            try
+            {
+                Answering(f =>
+                {
+                    // Mono's open-file dialog: the file's path typed in its file name box, then Open.
+                    if (f.GetType().Name == "DialogForm" && f.Visible)
+                    {
+                        f.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = Directory.GetFiles(folder)[0];
+                        f.AcceptButton.PerformClick();
+                    }
+                    else if (f is FrmMessageOk m) m.Close();
+                }, () => Leaves(((RadMenu)main.Controls.Find("menuStrip1", true)[0]).Items).First(x => x.Name == "mnuRestoreBackup").PerformClick());
+                Application.DoEvents();
+                Assert.True(main.IsDisposed);
+            }
+            finally { main.Dispose(); File.Delete(RegFile); Directory.Delete(folder, true); }
+        }
+
         /// <summary>The admin is shown the cheque due today, signs in again as a user without the bank permission,
         /// is refused that form, and exits with a backup.</summary>
         [Fact]

@@ -7,12 +7,13 @@ namespace ShopAcc._01System.SystemBLL
     /// <summary>
     /// Backs the database of the given connection up into a folder through the server's BACKUP
     /// DATABASE, one file per run named after the database and the time (restore:
-    /// UpdateDataBase.RestoreBackup).
+    /// UpdateDataBase.RestoreBackup). With no folder given, nothing is written.
     /// </summary>
     public class CalsatoBackUp
     {
         public static void GetBackUp(string ConnectionString, string BackUpFolder)
         {
+            if (string.IsNullOrEmpty(BackUpFolder)) return;
             using (SqlConnection conn = new SqlConnection(ConnectionString))
             {
                 string database = conn.Database;
