@@ -194,18 +194,46 @@ namespace ShopAcc.Tests.Settings
                 {
                     menu("mnuCashSale2Setting").PerformClick();
                     var frm = main.MdiChildren.OfType<FrmCashSale2Setting>().Single();
-                    Find<NumericUpDown>(frm, "numGridFontSize").Value = 24;
-                    Find<NumericUpDown>(frm, "numStoreFontSize").Value = 30;
+                    Find<NumericUpDown>(frm, "numGridFontSize").Value = 16;
+                    Find<NumericUpDown>(frm, "numStoreFontSize").Value = 24;
                     Assert.True(ClosingMessage(() => frm.contextMenuStrip1.Items[0].PerformClick()));
                     frm.Close();
 
                     menu("mnuSaleCash").PerformClick();
                     var display = Application.OpenForms.OfType<FrmCashSale2>().Single();
-                    Assert.Equal(24, display.radGridView1.Font.Size);
-                    Assert.Equal(30, Find<Label>(display, "lblStoreName").Font.Size);
+                    Assert.Equal(16, display.radGridView1.Font.Size);
+                    Assert.Equal(24, Find<Label>(display, "lblStoreName").Font.Size);
                     Assert.Equal("فروشگاه نمونه", Find<Label>(display, "lblStoreName").Text);
                     display.Close();
                     Application.OpenForms.OfType<FrmSaleCash>().Single().Close();
+                }
+                finally { main.Dispose(); File.Delete(Path.Combine(Application.StartupPath, "Reg.dll")); }
+            });
+        }
+
+        [Fact]
+        public void HighestFontSizesSavedInTheSecondDisplaySettingOpenInFrmSetting()
+        {
+            OnNewShop(cs =>
+            {
+                FrmMainTests.NewShop();
+                FrmMain main = FrmMainTests.OpenMain(1);
+                Func<string, RadMenuItem> menu = name => (RadMenuItem)typeof(FrmMain).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
+                try
+                {
+                    menu("mnuCashSale2Setting").PerformClick();
+                    var frm = main.MdiChildren.OfType<FrmCashSale2Setting>().Single();
+                    foreach (string name in new[] { "numGridFontSize", "numStoreFontSize" })
+                        Find<NumericUpDown>(frm, name).Value = Find<NumericUpDown>(frm, name).Maximum;
+                    Assert.True(ClosingMessage(() => frm.contextMenuStrip1.Items[0].PerformClick()));
+                    frm.Close();
+
+                    // it opens without an error (under Mono an unhandled one asks to close the program)
+                    Assert.False(Answering<FrmMessageExit>(() => menu("mnuSetting").PerformClick()));
+                    var setting = main.MdiChildren.OfType<FrmSetting>().Single();
+                    Func<string, decimal> shown = name => ((NumericUpDown)typeof(FrmSetting).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(setting)).Value;
+                    Assert.Equal(16, shown("numGridFontSize"));
+                    Assert.Equal(24, shown("numStoreFontSize"));
                 }
                 finally { main.Dispose(); File.Delete(Path.Combine(Application.StartupPath, "Reg.dll")); }
             });

@@ -8,8 +8,8 @@ namespace ShopAcc._00Settings.SettingForms
         {
             this.SuspendLayout();
             AddRow("مسیر لوگوی مجموعه :", new System.Windows.Forms.TextBox(), "LogoPath");
-            AddRow("سایز فونت نمایشگر دوم :", new System.Windows.Forms.NumericUpDown(), "GridFontSize");
-            AddRow("سایز فونت نام فروشگاه :", new System.Windows.Forms.NumericUpDown(), "StoreFontSize");
+            AddRow("سایز فونت نمایشگر دوم :", new System.Windows.Forms.NumericUpDown { Minimum = 10 }, "GridFontSize").Maximum = 16;
+            AddRow("سایز فونت نام فروشگاه :", new System.Windows.Forms.NumericUpDown { Minimum = 10 }, "StoreFontSize").Maximum = 24;
             AddRow("ترازو در نمایشگر دوم فعال باشد", new System.Windows.Forms.CheckBox(), "IsScale");
             AddRow("فقط تبلیغات انتخاب شده نمایش داده شود", new System.Windows.Forms.CheckBox(), "IsSelectedAd");
             this.Name = "FrmCashSale2Setting";
