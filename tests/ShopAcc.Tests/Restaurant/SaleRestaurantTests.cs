@@ -131,9 +131,8 @@ namespace ShopAcc.Tests.Restaurant
             catch (System.Net.WebException) { }
             GroupControlModel.SetDefault();
             var groups = GroupControlModel.Get();
-            // no pictures: the default ones (KioskImage/*/Default.png) are not in the repository
-            groups[0].ImagePath = "";
-            for (int i = 0; i < 2; i++) { groups[0].SubGroupControls[i].ItemId = commodities[i]; groups[0].SubGroupControls[i].ImagePath = ""; }
+            // the tiles keep their default pictures (KioskImage/*/Default.png)
+            for (int i = 0; i < 2; i++) groups[0].SubGroupControls[i].ItemId = commodities[i];
             GroupControlModel.Set(groups);
             string message = null;
             var timer = new Timer { Interval = 200 };

@@ -353,13 +353,11 @@ namespace ShopAcc.Tests.Settings
                 // the setting is written, then sent to the setting server, which does not run here
                 try { KioskSettingModel.Set(new KioskSettingModel { GroupItemsCount = 2, SubGroupItemsCount = 5, ColumnCount = 2 }, new RadProgressBar()); }
                 catch (WebException) { }
-                var groups = GroupControlModel.Get();
-                // no pictures: the default ones (KioskImage/*/Default.png) are not in the repository
-                groups.ForEach(g => g.ImagePath = "");
-                GroupControlModel.Set(groups);
 
                 frm = OpenKioskDesign(cs);
                 Control tile = frm.Controls.Find("2", true)[0];
+                // the group tiles show their default picture (KioskImage/GroupImage/Default.png)
+                Assert.NotNull(((PictureBox)tile).Image);
                 typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
                     .Invoke(tile, new object[] { new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0) });
                 Assert.True(Answering<FrmKioskGroupAdd>(() => tile.ContextMenuStrip.Items["tsGroupAdd"].PerformClick(), add =>

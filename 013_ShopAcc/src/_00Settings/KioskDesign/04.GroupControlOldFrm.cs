@@ -94,7 +94,7 @@ namespace ShopAcc._00Settings.KioskDesign
                     GroupMenuItem.Id = i + 1;
                     GroupMenuItem.Name = (i + 1).ToString();
                     GroupMenuItem.Caption = "گروه " + (i + 1).ToString();
-                    GroupMenuItem.ImagePath = Application.StartupPath + @"\KioskImage\GroupImage\Default.png";
+                    GroupMenuItem.ImagePath = Application.StartupPath + "/KioskImage/GroupImage/Default.png";
                     lstGroupDefault.Add(GroupMenuItem);
 
                     for (int j = 0; j < kioskModel.SubGroupItemsCount; j++)
@@ -108,7 +108,7 @@ namespace ShopAcc._00Settings.KioskDesign
                         SubGroup.ItemId = 0;
                         SubGroup.ItemName = "";
                         SubGroup.ItemType = "Commodity";
-                        SubGroup.ImagePath = Application.StartupPath + @"\KioskImage\SubGroupImage\Default.png";
+                        SubGroup.ImagePath = Application.StartupPath + "/KioskImage/SubGroupImage/Default.png";
                         // The list is created only when the first slot is added, so it stays null
                         // when SubGroupItemsCount is zero or less.
                         if (GroupMenuItem.SubGroupControls == null) GroupMenuItem.SubGroupControls = new List<SubGroupControlsModel>();

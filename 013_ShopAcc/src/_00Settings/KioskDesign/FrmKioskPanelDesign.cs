@@ -748,7 +748,7 @@ namespace ShopAcc._00Settings.KioskDesign
                 if (OpenFile(o.FileName))
                 {
                     string from = o.FileName;
-                    string to = $"{Application.StartupPath}\\KioskImage\\GroupImage\\{groupId.ToString()}.jpg";
+                    string to = $"{Application.StartupPath}/KioskImage/GroupImage/{groupId.ToString()}.jpg";
                     try
                     {
                         // The Bitmap in the picture box keeps its source file locked. It is
@@ -787,8 +787,8 @@ namespace ShopAcc._00Settings.KioskDesign
         /// </summary>
         bool AddComImage(int itemId)
         {
-            if (!Directory.Exists($"{Application.StartupPath}\\KioskImage\\SubGroupImage\\{groupId.ToString()}"))
-                Directory.CreateDirectory($"{Application.StartupPath}\\KioskImage\\SubGroupImage\\{groupId.ToString()}");
+            if (!Directory.Exists($"{Application.StartupPath}/KioskImage/SubGroupImage/{groupId.ToString()}"))
+                Directory.CreateDirectory($"{Application.StartupPath}/KioskImage/SubGroupImage/{groupId.ToString()}");
 
             OpenFileDialog o = new OpenFileDialog();
             if (o.ShowDialog() == DialogResult.OK)
@@ -796,7 +796,7 @@ namespace ShopAcc._00Settings.KioskDesign
                 if (OpenFile(o.FileName))
                 {
                     string from = o.FileName;
-                    string to = $"{Application.StartupPath}\\KioskImage\\SubGroupImage\\{groupId.ToString()}\\{itemId.ToString()}.jpg";
+                    string to = $"{Application.StartupPath}/KioskImage/SubGroupImage/{groupId.ToString()}/{itemId.ToString()}.jpg";
                     try
                     {
                         ComImage[itemId - 1].Image.Dispose();
@@ -835,7 +835,7 @@ namespace ShopAcc._00Settings.KioskDesign
         {
             string path = groupList.Find(x => x.Id == groupId).SubGroupControls.Find(x => x.Id == subGroupId).ImagePath;
             //Set Default Image
-            string defaultImage = $"{Application.StartupPath}\\KioskImage\\SubGroupImage\\Default.png";
+            string defaultImage = $"{Application.StartupPath}/KioskImage/SubGroupImage/Default.png";
             groupList.Find(x => x.Id == groupId).SubGroupControls.Find(x => x.Id == subGroupId).ImagePath = defaultImage;
             Bitmap image = new Bitmap(defaultImage);
             if (ComImage[subGroupId - 1].Image != null)
@@ -859,7 +859,7 @@ namespace ShopAcc._00Settings.KioskDesign
         {
             string path = groupList.Find(x => x.Id == groupId).ImagePath;
             //Set Default Image
-            string defaultImage = $"{Application.StartupPath}\\KioskImage\\GroupImage\\Default.png";
+            string defaultImage = $"{Application.StartupPath}/KioskImage/GroupImage/Default.png";
             groupList = GroupControlModel.Get();
             groupList.Find(x => x.Id == groupId).ImagePath = defaultImage;
 

@@ -1318,7 +1318,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                 if (OpenFile(ofd.FileName))
                 {
                     string sourceFilePath = ofd.FileName;
-                    string destinationPath = Application.StartupPath + "\\KioskImage\\GroupImage\\" + groupId.ToString() + ".jpg";
+                    string destinationPath = Application.StartupPath + "/KioskImage/GroupImage/" + groupId.ToString() + ".jpg";
                     DeleteGroupImage();
                     try
                     {
@@ -1343,14 +1343,14 @@ namespace ShopAcc._03Documents.DocumentsForms
         }
         private bool AddComImage(int itemId)
         {
-            if (!Directory.Exists(Application.StartupPath + "\\KioskImage\\SubGroupImage\\" + groupId.ToString())) Directory.CreateDirectory(Application.StartupPath + "\\KioskImage\\SubGroupImage\\" + groupId.ToString());
+            if (!Directory.Exists(Application.StartupPath + "/KioskImage/SubGroupImage/" + groupId.ToString())) Directory.CreateDirectory(Application.StartupPath + "/KioskImage/SubGroupImage/" + groupId.ToString());
             OpenFileDialog ofd = new OpenFileDialog();
             if (ofd.ShowDialog() == DialogResult.OK)
             {
                 if (OpenFile(ofd.FileName))
                 {
                     string sourceFilePath = ofd.FileName;
-                    string destinationPath = Application.StartupPath + "\\KioskImage\\SubGroupImage\\" + groupId.ToString() + "\\" + itemId.ToString() + ".jpg";
+                    string destinationPath = Application.StartupPath + "/KioskImage/SubGroupImage/" + groupId.ToString() + "/" + itemId.ToString() + ".jpg";
                     DeleteComImage();
                     try
                     {
@@ -1377,7 +1377,7 @@ namespace ShopAcc._03Documents.DocumentsForms
         }
         private void DeleteComImage()
         {
-            string destinationPath = Application.StartupPath + "\\KioskImage\\SubGroupImage\\Default.png";
+            string destinationPath = Application.StartupPath + "/KioskImage/SubGroupImage/Default.png";
             groupList = GroupControlModel.Get();
             groupList.Find(x => x.Id == groupId).SubGroupControls.Find(x => x.Id == subGroupId).ImagePath = destinationPath;
             GroupControlModel.Set(groupList);
@@ -1385,7 +1385,7 @@ namespace ShopAcc._03Documents.DocumentsForms
         }
         private void DeleteGroupImage()
         {
-            string destinationPath = Application.StartupPath + "\\KioskImage\\GroupImage\\Default.png";
+            string destinationPath = Application.StartupPath + "/KioskImage/GroupImage/Default.png";
             groupList = GroupControlModel.Get();
             groupList.Find(x => x.Id == groupId).ImagePath = destinationPath;
             GroupControlModel.Set(groupList);
