@@ -264,10 +264,17 @@ namespace Telerik.WinControls.UI
             base.CurrentCell == null ? null : (GridDataCellElement)Element(new GridDataCellElement(), base.CurrentCell.RowIndex, base.CurrentCell.ColumnIndex);
 
         // Telerik ends an edit before the current cell moves, so an end-edit handler may rebuild the columns; Mono's
-        // DataGridView takes the new cell first and enters it after the handler left it behind.
+        // DataGridView takes the new cell first and enters it after the handler left it behind. A key's move gives way
+        // to an editor the handler opened, which keeps the keys; a click, whose edit Mono ended before, closes that
+        // editor unsaved and moves to its cell.
         protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
         {
-            if (IsCurrentCellInEditMode && new Point(columnIndex, rowIndex) != CurrentCellAddress && !EndEdit()) return false;
+            if (IsCurrentCellInEditMode && new Point(columnIndex, rowIndex) != CurrentCellAddress)
+            {
+                if (throughMouseClick) CancelEdit();
+                else if (!EndEdit()) return false;
+                else if (IsCurrentCellInEditMode) { EditingControl.Focus(); return false; }
+            }
             return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
         }
 
@@ -306,7 +313,9 @@ namespace Telerik.WinControls.UI
             base.OnCellFormatting(e);
             if (e.ColumnIndex < 0 || e.RowIndex < 0) return;
             var format = base.Columns[e.ColumnIndex].Tag as string;
-            if (!string.IsNullOrEmpty(format) && e.Value != null && e.Value != DBNull.Value)
+            // Telerik's format is for show: the editor gets the plain value, which its commit can read back.
+            if (!string.IsNullOrEmpty(format) && e.Value != null && e.Value != DBNull.Value
+                && !(IsCurrentCellInEditMode && CurrentCellAddress == new Point(e.ColumnIndex, e.RowIndex)))
             {
                 e.Value = string.Format(format, e.Value);
                 e.FormattingApplied = true;

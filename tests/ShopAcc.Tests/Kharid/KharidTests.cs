@@ -1,4 +1,6 @@
+using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using ShopAcc._00Settings.SettingsBLL;
 using ShopAcc._03Documents.DocumentsBLL;
@@ -82,6 +84,50 @@ namespace ShopAcc.Tests.Kharid
             Assert.Equal(120000m, System.Convert.ToDecimal(grid.Rows[0].Cells["RowPayablePrice"].Value));
             Assert.Equal(120000m, System.Convert.ToDecimal(InvoiceDb.Find<TextBox>(frm, "txtPayablePrice").Text));
             frm.Dispose();
+        }
+
+        [Fact]
+        public void QuantitiesClickedTypedAndEnteredGoToTheirRows()
+        {
+            var db = new InvoiceDb();
+            var frm = Open(db);
+            InvoiceDb.Scan(frm, "11");
+            InvoiceDb.Scan(frm, "12");
+            var grid = (DataGridView)frm.radGridView1;
+            foreach (var (row, digit) in new[] { (0, '3'), (1, '2') })
+            {
+                Click(grid, grid.Columns["Quantity"].Index, row);
+                Key(frm, 0x100, digit); // WM_KEYDOWN
+                Key(frm, 0x102, digit); // WM_CHAR
+                Key(frm, 0x100, (int)Keys.Enter);
+            }
+
+            Assert.Equal(2m, Convert.ToDecimal(grid.Rows[1].Cells["Quantity"].Value));
+            Assert.Equal(40000m, Convert.ToDecimal(grid.Rows[0].Cells["KharidPrice"].Value));
+            Assert.Equal(140000m, Convert.ToDecimal(InvoiceDb.Find<TextBox>(frm, "txtPayablePrice").Text));
+            frm.Dispose();
+        }
+
+        static readonly MethodInfo WndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+
+        /// <summary>A left click on a cell, as the grid's window gets it.</summary>
+        static void Click(DataGridView grid, int column, int row)
+        {
+            var cell = grid.GetCellDisplayRectangle(column, row, false);
+            var at = (IntPtr)((cell.Y + cell.Height / 2) << 16 | (cell.X + cell.Width / 2));
+            foreach (int message in new[] { 0x201, 0x202 }) // WM_LBUTTONDOWN, WM_LBUTTONUP
+                WndProc.Invoke(grid, new object[] { Message.Create(grid.Handle, message, (IntPtr)1, at) });
+        }
+
+        /// <summary>A key message as the message loop hands it on (Application.DoEvents under Mono pre-processes none,
+        /// and SendKeys finds no active window without a window manager): the focused control pre-processes it (Enter,
+        /// Tab) or else takes it.</summary>
+        static bool Key(Control control, int message, int key)
+        {
+            if (!control.Focused) return control.Controls.Cast<Control>().Any(c => Key(c, message, key));
+            var m = Message.Create(control.Handle, message, (IntPtr)key, IntPtr.Zero);
+            if (!control.PreProcessMessage(ref m)) WndProc.Invoke(control, new object[] { m });
+            return true;
         }
 
         [Fact]
