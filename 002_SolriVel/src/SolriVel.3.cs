@@ -15,23 +15,23 @@ namespace SolriVel
 			// Clearing the flag skips the shape lookup and leaves -1, so the fallback at the end
 			// passes the raw character code through.
 			bool flag = true;
-			if (Convert.ToChar(ch2) == 'Ø' || Convert.ToChar(ch2) == 'Û' || Convert.ToChar(ch2) == 'Ó')
+			if (ch2 == "Ø" || ch2 == "Û" || ch2 == "Ó")
 			{
 				if (Convert.ToChar(ch3) == ' ' || Convert.ToChar(ch3) == 'Ü')
 				{
 					flag = false;
 				}
 			}
-			if (Convert.ToChar(ch2) == 'Ù' || Convert.ToChar(ch2) == 'Ú' || Convert.ToChar(ch2) == 'Ô')
+			if (ch2 == "Ù" || ch2 == "Ú" || ch2 == "Ô")
 			{
-				if (Convert.ToChar(ch1) == ' ' || Convert.ToChar(ch1) == 'Ü')
+				if (ch1 == " " || ch1 == "Ü")
 				{
 					flag = false;
 				}
 			}
-			if (Convert.ToChar(ch2) == 'Ò')
+			if (ch2 == "Ò")
 			{
-				if (Convert.ToChar(ch1) == ' ' || Convert.ToChar(ch1) == 'Ü')
+				if (ch1 == " " || ch1 == "Ü")
 				{
 					flag = false;
 				}
@@ -73,7 +73,7 @@ namespace SolriVel
 					{
 						num = 145;
 					}
-					else if (separated || (medial && Convert.ToChar(ch1) == 'ø') || ch1 == "áÇ")
+					else if (separated || (medial && ch1 == "ø") || ch1 == "áÇ")
 					{
 						num = 144;
 					}
