@@ -86,8 +86,14 @@ public partial class SolriVel
                             {                                
                                 netWorkStream = tcpClient.GetStream();
                                 // Read blocks until data arrives. A result of 0 means the peer
-                                // closed the link, and that 0 is still passed on below.
+                                // closed the link, and the loop then ends.
                                 result= tcpClient.GetStream().Read(receivedList, 0, receivedList.Length);
+                                if (result == 0)
+                                {
+                                    tcpClient.Close();
+                                    started = false;
+                                    continue;
+                                }
                                 netWorkStream = tcpClient.GetStream();
                                 lastOnlineCheck = DateTime.Now;
                                 int last = new IPEndPoint(IPAddress.Parse(addressIP), Convert.ToInt32(addressIPport)).Address.GetAddressBytes()[3];
@@ -974,6 +980,11 @@ public partial class SolriVel
                     }
                 }
             }
+        }
+        if (!flag)
+        {
+            isPortOpen = false;
+            isActiveSerialPort = false;
         }
         return flag;
     }

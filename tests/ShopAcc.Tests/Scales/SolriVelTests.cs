@@ -73,6 +73,21 @@ namespace ShopAcc.Tests.Scales
         }
 
         [Fact]
+        public void ScaleClosingTheLinkEndsTheListener()
+        {
+            var listener = Listen();
+            var scaleSide = new TcpClient();
+            scaleSide.Connect(IPAddress.Loopback, Port(listener));
+            var s = PcSide(listener, true);
+            scaleSide.Close();
+            for (int i = 0; i < 50 && s.started; i++)
+                Thread.Sleep(100);
+            Assert.False(s.started);
+            s.Dispose();
+            listener.Stop();
+        }
+
+        [Fact]
         public void NewAndOldFramesCarryTheirChecksums()
         {
             var listener = Listen();
