@@ -108,7 +108,7 @@ namespace NewDLL
                         // selectedScaleID has been set by PrefillScaleForm by this point unless
                         // parsing the port name failed, in which case it still points at the
                         // previous slot.
-                        this.Error = this.solriVels[this.selectedScaleID].ErrComment;
+                        this.Error = this.solriVels[this.selectedScaleID] != null ? this.solriVels[this.selectedScaleID].ErrComment : null;
                     }
                 }
             }
@@ -169,7 +169,7 @@ namespace NewDLL
                     }
                     else
                     {
-                        this.Error = this.solriVels[this.selectedScaleID].ErrComment;
+                        this.Error = this.solriVels[this.selectedScaleID] != null ? this.solriVels[this.selectedScaleID].ErrComment : null;
                     }
                 }
             }
@@ -696,6 +696,7 @@ namespace NewDLL
                                 Thread.Sleep(50);
                                 if (solriVels[ScaleId]._GetScaleModel())
                                 {
+                                    isSuccess = true;
                                     
                                 }
                             }
