@@ -663,6 +663,8 @@ namespace GalvaTor.Models
 				cmd.CommandText = "SP_Commodity";
 
 				cmd.Parameters.AddWithValue("@GetType", 8);
+				cmd.Parameters.AddWithValue("@CommodityGroupID", CommodityGroupID);
+				cmd.Parameters.AddWithValue("@CommoditySubGroupID", CommoditySubGroupID);
 
 				StringBuilder sb = new StringBuilder();
 				SqlDataReader rdr = cmd.ExecuteReader();
@@ -785,6 +787,9 @@ namespace GalvaTor.Models
 			}
 			catch
 			{
+				// Any other read failure, with commodities already in the subgroup, is passed on.
+				if (db.Commodities.Count(mx => mx.Code.Substring(0, 4) == subGroup.Code.ToString()) != 0)
+					throw;
 				return subGroup.Code.ToString() + "0001";
 			}
 		}
