@@ -187,7 +187,9 @@ namespace GalvaTor.Models
             }
             catch
             {
-                // The first group, or any read failure, yields "01".
+                // The first group yields "01"; any other read failure is passed on.
+                if (Db.CommodityGroups.Any())
+                    throw;
                 result = "01";
             }
             return result;
