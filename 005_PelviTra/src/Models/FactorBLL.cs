@@ -249,19 +249,41 @@ namespace PelviTra.Models
                 tbl.TasvieDate = Entry.TasvieDate;
                 tbl.MealID = Entry.MealID;
                 tbl.OutGo = Entry.OutGo;
-                // Header changes are saved before the old lines are deleted, so if a later step
-                // fails the header is updated while the lines may be gone or partly written.
-                db.SubmitChanges();
                 // Old lines are removed and the passed lines are inserted again, so lines left out
-                // of Entry.FactorDetail are dropped from the invoice.
-                FactorDetailBLL.Delete(ConnectionString, tbl.ID);
+                // of Entry.FactorDetail are dropped from the invoice. Header changes, the deletion
+                // and the insert go in one SubmitChanges, which runs them in one transaction, so if
+                // a step fails nothing is kept.
+                db.FactorDetails.DeleteAllOnSubmit(db.FactorDetails.Where(p1 => p1.FactorID == tbl.ID));
                 foreach (var item in Entry.FactorDetail)
                 {
                     // IDs are reset to 0 so each line is written as a new row with a new identity.
                     item.ID = 0;
                     item.FactorID = tbl.ID;
+                    db.FactorDetails.InsertOnSubmit(new PelviTra.DB.FactorDetail()
+                    {
+                        FactorID = item.FactorID,
+                        DetailID = item.DetailID,
+                        CommodityID = item.CommodityID,
+                        KharidPrice = item.KharidPrice,
+                        SalePrice = item.SalePrice,
+                        MajorPrice = item.MajorPrice,
+                        HamkarPrice = item.HamkarPrice,
+                        RowTax = item.RowTax,
+                        RowDiscount = item.RowDiscount,
+                        Quantity = item.Quantity,
+                        RowTotalPrice = item.RowTotalPrice,
+                        RowPayablePrice = item.RowPayablePrice,
+                        TotalDiscountDetail = item.TotalDiscountDetail,
+                        TotalTaxDetail = item.TotalTaxDetail,
+                        FixPrice = item.FixPrice,
+                        IsTax = item.IsTax,
+                        SizeID = item.SizeID,
+                        ColorID = item.ColorID,
+                        IsAwared = item.IsAwared,
+                        Sharh = item.Sharh
+                    });
                 }
-                FactorDetailBLL.InsertList(ConnectionString, Entry.FactorDetail);
+                db.SubmitChanges();
                 return tbl.ID;
             }
         }

@@ -61,5 +61,25 @@ namespace ShopAcc.Tests.Models
             Assert.Equal(5000m, edited.PayablePrice);
             Assert.Equal(2, edited.FactorDetail.Single().DetailID);
         }
+
+        [Fact]
+        public void AnEditThatFailsKeepsTheInvoiceLines()
+        {
+            string cs = ShopDb.New();
+            var com = GalvaTorCommodityTests.SaveCommodity(cs, "نان", "111", 20000m);
+            long refId = SaveDocRefrence(cs, "1405/02/01");
+            long id = FactorBLL.Insert(cs, new FactorBLL { DocRefrenceID = refId, DocTypeID = 2, FactorNo = "8", FactorDate = "1405/02/01", PayablePrice = 40000m,
+                FactorDetail = new List<FactorDetailBLL> { new FactorDetailBLL { DetailID = 1, CommodityID = com.ID, Quantity = 2, SalePrice = 20000m, RowTotalPrice = 40000m } } });
+
+            FactorBLL read = FactorBLL.GetList(cs, 2, "1405/02/01", "1405/02/01", "1405").Single();
+            read.PayablePrice = 1m;
+            read.FactorDetail = null;
+            Assert.ThrowsAny<Exception>(() => FactorBLL.Insert(cs, read));
+
+            FactorBLL kept = FactorBLL.GetList(cs, 2, "1405/02/01", "1405/02/01", "1405").Single();
+            Assert.Equal(id, kept.ID);
+            Assert.Equal(40000m, kept.PayablePrice);
+            Assert.Equal(1, kept.FactorDetail.Single().DetailID);
+        }
     }
 }
