@@ -102,7 +102,7 @@ namespace PelviTra.Models
                 // Submitting first is what fills kar.ID, which the lines need as their KardexID.
                 db.SubmitChanges();
 
-                foreach (KardexDetailBLL d in Entry.KardexDetail)
+                foreach (KardexDetailBLL d in Entry.KardexDetail ?? new List<KardexDetailBLL>())
                 {
                     d.KardexID = kar.ID;
                 }
@@ -132,7 +132,7 @@ namespace PelviTra.Models
                 // inserted again.
                 KardexDetailBLL.Delete(ConnectionString, kar.ID);
 
-                foreach(KardexDetailBLL d in Entry.KardexDetail)
+                foreach(KardexDetailBLL d in Entry.KardexDetail ?? new List<KardexDetailBLL>())
                 {
                     // IDs are cleared because the rows they pointed to were just deleted.
                     d.ID = 0;
