@@ -80,7 +80,7 @@ namespace BelbeTec.Models.Behpardakht
                 try
                 {
                     ServicePointManager.Expect100Continue = false;
-                    // Receive buffer of 10025 bytes; a reply longer than one read is cut off.
+                    // Receive buffer of 10025 bytes; a reply longer than the buffer is cut off.
                     Byte[] bData = new Byte[10024 + 1];
 
                     // The TcpClient constructor connects or throws, so a connection failure lands
@@ -115,10 +115,17 @@ namespace BelbeTec.Models.Behpardakht
                     // TimeOut is in milliseconds; a non-numeric value throws and is reported
                     // through the catch.
                     tcpStream.ReadTimeout = int.Parse(TimeOut);
-                    int bytesTo = tcpStream.Read(bData, 0, bData.Length);
-                    // The whole buffer is decoded, not just bytesTo bytes, so trailing NUL
-                    // characters follow the JSON text.
-                    string returnData = Encoding.UTF8.GetString(bData);
+                    int bytesTo = 0;
+                    int bytesRead;
+                    while (bytesTo < bData.Length &&
+                        (bytesRead = tcpStream.Read(bData, bytesTo, bData.Length - bytesTo)) > 0)
+                    {
+                        bytesTo += bytesRead;
+                        if (Encoding.UTF8.GetString(bData, 0, bytesTo).TrimEnd().EndsWith("}"))
+                            break;
+                    }
+                    // Only the bytesTo bytes received are decoded.
+                    string returnData = Encoding.UTF8.GetString(bData, 0, bytesTo);
 
                     var values = JsonConvert.DeserializeObject<Dictionary<string, string>>(returnData);
   
