@@ -752,9 +752,10 @@ namespace MelsaLor.DocumentModels
 
                 cmm.CommandType = CommandType.StoredProcedure;
                 cmm.CommandText = "SP_Commodity";
-                // Only @GetType is sent here, so the procedure applies its own values for any
-                // filter parameters.
+                // The group and sub-group filters are sent along with @GetType.
                 cmm.Parameters.AddWithValue("@GetType", 8);
+                cmm.Parameters.AddWithValue("@CommodityGroupID", CommodityGroupID);
+                cmm.Parameters.AddWithValue("@CommoditySubGroupID", CommoditySubGroupID);
 
                 StringBuilder strBuilder = new StringBuilder();
                 SqlDataReader reader = cmm.ExecuteReader();
