@@ -122,7 +122,8 @@ namespace MelsaLor.TaxModels
             {
                 // On failure the error text becomes TaxStatus and the reference is saved right
                 // away.
-                docRefBll.TaxStatus = responseModel?.Body?.Errors.ToString();
+                var errors = responseModel?.Body?.Errors;
+                docRefBll.TaxStatus = errors != null ? JsonConvert.SerializeObject(errors) : null;
                 DocRefrenceBLL.Insert(_ConnectionString, docRefBll);
             }
         }
