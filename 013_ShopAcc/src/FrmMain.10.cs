@@ -133,9 +133,9 @@ namespace ShopAcc
 
             if (IsAdmin == false)
             {
-                // This handler checks and filters by the RptHazineDetail form id, so permission
-                // for this report follows the rows stored under that id.
-                if (lstUserAllow.FindAll(x => x.FormsId == FormsTableBLL.RptHazineDetail).Count == 0)
+                // The turnover of the received cheques is the received cheques' list (FrmCheckList) as a report,
+                // so it is allowed, and its buttons set, by the rows of that list.
+                if (lstUserAllow.FindAll(x => x.FormsId == FormsTableBLL.FrmCheckInList).Count == 0)
                 {
                     string text = "کاربر عزیز؛ شما به این فرم دسترسی ندارید";
                     FrmMessageOk frmMessageOk = new FrmMessageOk
@@ -153,7 +153,7 @@ namespace ShopAcc
                     return;
                 }
                 else
-                    frm.lstUserAllow = lstUserAllow.FindAll(x => x.FormsId == FormsTableBLL.RptHazineDetail);
+                    frm.lstUserAllow = lstUserAllow.FindAll(x => x.FormsId == FormsTableBLL.FrmCheckInList);
             }
 
             // The grid is passed too, so the shared settings also reach radGridView1.
@@ -184,9 +184,8 @@ namespace ShopAcc
 
             if (IsAdmin == false)
             {
-                // The RptHazineDetail form id is used here as well, so this report shares that
-                // id's permission rows.
-                if (lstUserAllow.FindAll(x => x.FormsId == FormsTableBLL.RptHazineDetail).Count == 0)
+                // Allowed, and its buttons set, by the rows of the issued cheques' list, as above.
+                if (lstUserAllow.FindAll(x => x.FormsId == FormsTableBLL.FrmCheckOutList).Count == 0)
                 {
                     string text = "کاربر عزیز؛ شما به این فرم دسترسی ندارید";
                     FrmMessageOk frmMessageOk = new FrmMessageOk
@@ -204,7 +203,7 @@ namespace ShopAcc
                     return;
                 }
                 else
-                    frm.lstUserAllow = lstUserAllow.FindAll(x => x.FormsId == FormsTableBLL.RptHazineDetail);
+                    frm.lstUserAllow = lstUserAllow.FindAll(x => x.FormsId == FormsTableBLL.FrmCheckOutList);
             }
 
             CommonSetting.FormSetting(frm, frm.contextMenuStrip1, frm.radGridView1);
