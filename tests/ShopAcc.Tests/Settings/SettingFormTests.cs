@@ -402,6 +402,66 @@ namespace ShopAcc.Tests.Settings
             });
         }
 
+        static void MouseClick(Control c, MouseButtons button)
+        {
+            typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(c, new object[] { new MouseEventArgs(button, 1, 5, 5, 0) });
+        }
+
+        static void SetUpKiosk()
+        {
+            // the setting is written, then sent to the setting server, which does not run here
+            try { KioskSettingModel.Set(new KioskSettingModel { GroupItemsCount = 1, SubGroupItemsCount = 2, ColumnCount = 2 }, new RadProgressBar()); }
+            catch (WebException) { }
+        }
+
+        [Fact]
+        public void KioskGroupWithADeletedCommodityOpensOnThePanelDesign()
+        {
+            OnNewShop(cs =>
+            {
+                SetUpKiosk();
+                int group = CommodityGroupBLL.Insert(cs, new CommodityGroupBLL { Name = "لبنیات" });
+                int sub = CommoditySubGroupBLL.Insert(cs, new CommoditySubGroupBLL { CommodityGroupID = group, Name = "شیر" });
+                int id = CommodityBLL.Insert(cs, new CommodityBLL { CommoditySubGroupID = sub, Name = "شیر کم چرب", IsActive = true }).ID;
+                var groups = GroupControlModel.Get();
+                groups[0].SubGroupControls[0].ItemId = id;
+                GroupControlModel.Set(groups);
+                CommodityBLL.Delete(cs, id);
+
+                var frm = OpenKioskDesign(cs);
+                MouseClick(frm.Controls.Find("1", true)[0], MouseButtons.Left);
+                Assert.Equal("کالای 1", frm.Controls.Find("Nam1", true)[0].Text);
+                frm.Close();
+            });
+        }
+
+        [Fact]
+        public void KioskItemPictureDeletedKeepsTheSharedDefaultPicture()
+        {
+            string defaultImage = Path.Combine(Application.StartupPath, "KioskImage", "SubGroupImage", "Default.png");
+            byte[] shipped = File.ReadAllBytes(defaultImage);
+            try
+            {
+                OnNewShop(cs =>
+                {
+                    SetUpKiosk();
+                    var frm = OpenKioskDesign(cs);
+                    MouseClick(frm.Controls.Find("1", true)[0], MouseButtons.Left);
+                    // the second item's picture, which is the default one
+                    Control item = frm.Controls.Find("2", true)[0];
+                    MouseClick(item, MouseButtons.Right);
+                    item.Parent.Parent.ContextMenuStrip.Items["tsComImageDelete"].PerformClick();
+                    frm.Close();
+                    Assert.True(File.Exists(defaultImage));
+                });
+            }
+            finally
+            {
+                if (!File.Exists(defaultImage)) File.WriteAllBytes(defaultImage, shipped);
+            }
+        }
+
         [Fact]
         public void QueueNumberTypedOnTheSoundPadIsAnnounced()
         {

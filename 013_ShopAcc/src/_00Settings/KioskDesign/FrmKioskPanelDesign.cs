@@ -66,8 +66,8 @@ namespace ShopAcc._00Settings.KioskDesign
         /// </summary>
         int groupId = 0;
         /// <summary>
-        /// Set only by a right click on an item picture. The context menu actions then act on this
-        /// item, so a right click must come before them.
+        /// Set only by a right click on an item's picture, name or price. The context menu actions
+        /// then act on this item, so a right click must come before them.
         /// </summary>
         int subGroupId = 0;
 
@@ -393,6 +393,7 @@ namespace ShopAcc._00Settings.KioskDesign
                 lblPrice.Name = "Prc" + list[i].Name;
                 lblPrice.ForeColor = settingModel.ComPriceColor;
                 lblPrice.TextAlign = ContentAlignment.MiddleCenter;
+                lblPrice.MouseClick += ComLabel_MouseClick;
                 panel3.Controls.Add(lblPrice);
                 ComPrice.Add(lblPrice);
                 #endregion
@@ -406,6 +407,7 @@ namespace ShopAcc._00Settings.KioskDesign
                 lblName.ForeColor = settingModel.ComNameColor;
                 lblName.Name = "Nam" + list[i].Name;
                 lblName.TextAlign = ContentAlignment.MiddleCenter;
+                lblName.MouseClick += ComLabel_MouseClick;
                 panel4.Controls.Add(lblName);
                 ComName.Add(lblName);
                 #endregion
@@ -568,6 +570,14 @@ namespace ShopAcc._00Settings.KioskDesign
                 subGroupId = Convert.ToInt32(pb.Name);
             }
         }
+        void ComLabel_MouseClick(object sender, MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Right)
+            {
+                Label lbl = (Label)sender;
+                subGroupId = Convert.ToInt32(lbl.Name.Substring(3));
+            }
+        }
         /// <summary>
         /// Lays the item tiles out in a grid of settingModel.ColumnCount columns. Example: a panel
         /// width of 561 gives width 541. With 3 columns, picHeight is 180 and each tile is 175
@@ -671,7 +681,7 @@ namespace ShopAcc._00Settings.KioskDesign
                 {
                     // A failed lookup here usually means the commodity was assigned after the
                     // cache was loaded, so the list is reloaded once and the lookup retried. A
-                    // second failure is not caught.
+                    // second failure shows the slot placeholder.
                     try
                     {
                         ComName[i].Text = lstCom.Find(x => x.ID == ItemId).Name;
@@ -682,8 +692,16 @@ namespace ShopAcc._00Settings.KioskDesign
                     catch
                     {
                         lstCom = CommodityBLL.GetList(ConnectionString);
-                        ComName[i].Text = lstCom.Find(x => x.ID == ItemId).Name;
-                        ComPrice[i].Text = lstCom.Find(x => x.ID == ItemId).SaleTable[0].Price.ToString("###,###");
+                        try
+                        {
+                            ComName[i].Text = lstCom.Find(x => x.ID == ItemId).Name;
+                            ComPrice[i].Text = lstCom.Find(x => x.ID == ItemId).SaleTable[0].Price.ToString("###,###");
+                        }
+                        catch
+                        {
+                            ComName[i].Text = "کالای " + subId.ToString();
+                            ComPrice[i].Text = "0,000";
+                        }
                     }
                 }
                 else
@@ -753,8 +771,9 @@ namespace ShopAcc._00Settings.KioskDesign
                     {
                         // The Bitmap in the picture box keeps its source file locked. It is
                         // disposed before File.Copy overwrites that same path.
-                        groupImage[groupId - 1].Image.Dispose();
+                        groupImage[groupId - 1].Image?.Dispose();
                         groupImage[groupId - 1].Image = null;
+                        Directory.CreateDirectory(Path.GetDirectoryName(to));
                         File.Copy(from, to, true);
 
                         groupList.Find(x => x.Id == groupId).ImagePath = to;
@@ -765,9 +784,9 @@ namespace ShopAcc._00Settings.KioskDesign
                     }
                     catch
                     {
-
+                        return false;
                     }
-                    // Returns true even when the copy or the save failed inside the try.
+                    // Returns false when the copy or the save failed inside the try.
                     return true;
                 }
                 else
@@ -799,7 +818,7 @@ namespace ShopAcc._00Settings.KioskDesign
                     string to = $"{Application.StartupPath}/KioskImage/SubGroupImage/{groupId.ToString()}/{itemId.ToString()}.jpg";
                     try
                     {
-                        ComImage[itemId - 1].Image.Dispose();
+                        ComImage[itemId - 1].Image?.Dispose();
                         ComImage[itemId - 1].Image = null;
                         File.Copy(from, to, true);
 
@@ -813,7 +832,7 @@ namespace ShopAcc._00Settings.KioskDesign
                     }
                     catch
                     {
-
+                        return false;
                     }
                     return true;
                 }
@@ -848,8 +867,9 @@ namespace ShopAcc._00Settings.KioskDesign
             GroupControlModel.Set(groupList);
             groupList = GroupControlModel.Get();
 
-            // If the old path was already Default.png, this deletes the shared default image.
-            File.Delete(path);
+            // The shared default image is never deleted.
+            if (!string.Equals(path, defaultImage, StringComparison.OrdinalIgnoreCase))
+                File.Delete(path);
         }
         /// <summary>
         /// Group version of DeleteComImage. It reloads the model first, so unsaved changes in
@@ -874,7 +894,8 @@ namespace ShopAcc._00Settings.KioskDesign
             GroupControlModel.Set(groupList);
             groupList = GroupControlModel.Get();
 
-            File.Delete(path);
+            if (!string.Equals(path, defaultImage, StringComparison.OrdinalIgnoreCase))
+                File.Delete(path);
         }
         void ComImg_DoubleClick(object sender, EventArgs e)
         {
