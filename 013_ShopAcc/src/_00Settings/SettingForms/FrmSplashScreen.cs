@@ -155,6 +155,8 @@ namespace ShopAcc._00Settings.SettingForms
         private void tmr_Tick(object sender, EventArgs e)
         {
             tmr.Stop();
+            textTimer.Stop();
+            textTimer.Dispose();
             DialogResult = DialogResult.OK;
         }
 
