@@ -323,7 +323,7 @@ namespace ShopAcc._00Settings.SettingsBLL
         public static int FrmSale = 48;
         public static int FrmSaleAdditionalInfo = 49;
         public static int FrmSaleCash = 50;
-        public static int FrmSaleCashDiscount = 50;
+        public static int FrmSaleCashDiscount = 51;
         public static int FrmSaleCashGroup = 52;
         public static int FrmSaleList = 54;
         public static int FrmSearchAnbarV1 = 56;
