@@ -278,10 +278,9 @@ namespace ShopAcc._00Settings.SettingsBLL
                 case "CompositeFilterFormErrorCaption":
                     return "خطا در فیلتر";
 
-                // Any id not listed returns an empty string rather than the English default, so
-                // unlisted texts appear blank in the grid.
+                // Any id not listed returns the base provider's default text.
                 default:
-                    return string.Empty;
+                    return base.GetLocalizedString(id);
             }
         }
     }
