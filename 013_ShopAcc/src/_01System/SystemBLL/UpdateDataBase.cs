@@ -287,12 +287,13 @@ namespace ShopAcc._01System.SystemBLL
                 Cmd.CommandType = CommandType.Text;
                 Cmd.CommandText = CreateTABLE(TableName, table);
                 Cmd.ExecuteNonQuery();
-                // Close is only reached on success; after a failure the connection is left to the
-                // pool's finalization.
-                PathSqlCon.Close();
             }
             catch
             {
+            }
+            finally
+            {
+                PathSqlCon.Close();
             }
         }
         /// <summary>
@@ -322,6 +323,10 @@ namespace ShopAcc._01System.SystemBLL
             catch
             {
             }
+            finally
+            {
+                PathSqlCon.Close();
+            }
 
 
 
@@ -348,6 +353,10 @@ namespace ShopAcc._01System.SystemBLL
             }
             catch
             {
+            }
+            finally
+            {
+                PathSqlCon.Close();
             }
 
 
@@ -376,6 +385,10 @@ namespace ShopAcc._01System.SystemBLL
             catch
             {
             }
+            finally
+            {
+                PathSqlCon.Close();
+            }
 
 
 
@@ -401,6 +414,10 @@ namespace ShopAcc._01System.SystemBLL
             }
             catch
             {
+            }
+            finally
+            {
+                PathSqlCon.Close();
             }
 
 
@@ -428,6 +445,10 @@ namespace ShopAcc._01System.SystemBLL
             catch
             {
             }
+            finally
+            {
+                PathSqlCon.Close();
+            }
 
 
 
@@ -452,10 +473,13 @@ namespace ShopAcc._01System.SystemBLL
                 Cmd.CommandType = CommandType.Text;
                 Cmd.CommandText = Sqltext;
                 Cmd.ExecuteNonQuery();
-                PathSqlCon.Close();
             }
             catch
             {
+            }
+            finally
+            {
+                PathSqlCon.Close();
             }
 
         }
