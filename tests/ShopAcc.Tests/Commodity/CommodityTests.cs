@@ -164,6 +164,18 @@ namespace ShopAcc.Tests.Commodity
         }
 
         [Fact]
+        public void CommoditiesOfASubGroupCodedWithTwoLeadingZerosTakeTheNextCodes()
+        {
+            string cs = ShopDb.New();
+            int groupId = CommodityGroupBLL.Insert(cs, new CommodityGroupBLL { Name = "لبنیات" });
+            int sub = CommoditySubGroupBLL.Insert(cs, new CommoditySubGroupBLL { Name = "شیر", CommodityGroupID = groupId });
+            CommoditySubGroupBLL.Insert(cs, new CommoditySubGroupBLL { ID = sub, Code = "0012", Name = "شیر", CommodityGroupID = groupId });
+            var codes = new[] { "شیر کم چرب", "شیر پرچرب", "شیر کاکائو" }
+                .Select(name => CommodityBLL.Insert(cs, new CommodityBLL { CommoditySubGroupID = sub, Name = name, IsActive = true }).Code);
+            Assert.Equal(new[] { "00120001", "00120002", "00120003" }, codes.ToList());
+        }
+
+        [Fact]
         public void PersonSavedWithItsAccountAndFoundByName()
         {
             string cs = ShopDb.New();

@@ -676,6 +676,8 @@ namespace ShopAcc._02Definition.DefinitionBLL
                 _Command.CommandText = "SP_Commodity";
 
                 _Command.Parameters.AddWithValue("@GetType", 8);
+                _Command.Parameters.AddWithValue("@CommodityGroupID", CommodityGroupID);
+                _Command.Parameters.AddWithValue("@CommoditySubGroupID", CommoditySubGroupID);
                 StringBuilder Sb = new StringBuilder();
                 SqlDataReader Ftrrd = _Command.ExecuteReader();
 
@@ -819,11 +821,10 @@ namespace ShopAcc._02Definition.DefinitionBLL
                     Select(mx => Convert.ToInt32(mx.Code)).Max();
                 newNumber = lastNumber + 1;
                 lastCode = newNumber.ToString();
-                // The int conversion drops a leading zero, so one "0" is put back when the result
-                // is shorter than eight digits. Only one zero is restored: "00120005" becomes
-                // 120006 and then "0120006".
+                // The int conversion drops leading zeros, so zeros are put back until the result
+                // is eight digits long: "00120005" becomes 120006 and then "00120006".
                 if (lastCode.Length < 8)
-                    lastCode = "0" + lastCode;
+                    lastCode = lastCode.PadLeft(8, '0');
                 return lastCode;
             }
             catch
