@@ -97,7 +97,7 @@ namespace ShopAcc._02Definition.DefinitionBLL
                 }
                 // When both filters are zero, no @GetType is sent at all, so the result depends on
                 // the procedure's own default.
-                if (CommodityGroupID != 0)
+                else if (CommodityGroupID != 0)
                 {
                     MyCommand.Parameters.AddWithValue("@CommodityGroupID", CommodityGroupID);
                     MyCommand.Parameters.AddWithValue("@GetType", 3);
