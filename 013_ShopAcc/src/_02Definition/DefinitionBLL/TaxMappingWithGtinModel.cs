@@ -33,7 +33,7 @@ namespace ShopAcc._02Definition.DefinitionBLL
             DataTable dt = new DataTable();
             string pathtogtindb = @"D:\gtin-shenaseh\fileDownload.accdb";
             string Path=  Application.StartupPath + "/GtinDb/fileDownload.accdb";
-            string connectionString = @"Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + pathtogtindb;
+            string connectionString = @"Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + Path;
             using (OleDbConnection connection = new OleDbConnection(connectionString))
             {
                 connection.Open();
