@@ -69,14 +69,20 @@ namespace ShopAcc._02Definition.DefinitionBLL
             SqlConnection SqlConn = new SqlConnection(ConnectionString);
             SqlCommand SqlCmd = new SqlCommand();
             SqlCmd.Connection = SqlConn;
+            try
+            {
             if (SqlConn.State != ConnectionState.Open)
                 SqlConn.Open();
             SqlCmd.CommandType = CommandType.Text;
             SqlCmd.CommandText = mySqlQuery;
             SqlCmd.Parameters.AddWithValue("@ID", ID);
             SqlCmd.ExecuteNonQuery();
+            }
+            finally
+            {
             if (SqlConn.State != ConnectionState.Closed)
                 SqlConn.Close();
+            }
 
         }
 
