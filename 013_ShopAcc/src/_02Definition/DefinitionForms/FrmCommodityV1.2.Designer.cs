@@ -641,7 +641,7 @@ namespace ShopAcc._02Definition.DefinitionForms
             tabControl1.TabIndex = 5;
             tabControl1.TabStop = false;
             tabControl1.ThemeName = "Office2019Dark";
-            tabControl1.TabIndexChanged += tabControl1_SelectedIndexChanged;
+            tabControl1.SelectedPageChanged += tabControl1_SelectedIndexChanged;
             tabControl1.Paint += tabControl1_Paint;
             // 
             // tpCommon
