@@ -70,6 +70,31 @@ namespace ShopAcc.Tests.Commodity
         }
 
         [Fact]
+        public void PicturesDeletedOneByOneLeaveTheCommodityWithoutPictures()
+        {
+            string cs;
+            using (FrmCommodityV1 frm = CommodityForm<FrmCommodityV1>(out cs))
+            {
+                Click(frm, "btnInsert");
+                Set(frm, "txtName", "کره");
+                PictureBox picture = (PictureBox)frm.Controls.Find("imgCommodity", true)[0];
+                foreach (int side in new[] { 10, 20 })
+                {
+                    picture.Image = new System.Drawing.Bitmap(side, side);
+                    Click(frm, "btnImgSave");
+                }
+                // the second picture, then the first
+                Click(frm, "btnImgDelete");
+                Assert.Equal("1 / 1", frm.Controls.Find("lblImageNo", true)[0].Text);
+                Click(frm, "btnImgDelete");
+                Assert.Equal("0 / 0", frm.Controls.Find("lblImageNo", true)[0].Text);
+                Click(frm, "btnOk");
+
+                Assert.Equal("کره", CommodityBLL.GetList(cs).Single().Name);
+            }
+        }
+
+        [Fact]
         public void BarcodeOfAnotherCommodityIsRefused()
         {
             string cs;

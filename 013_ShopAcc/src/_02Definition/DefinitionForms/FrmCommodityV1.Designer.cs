@@ -17,6 +17,7 @@ namespace ShopAcc._02Definition.DefinitionForms
 
             // find in List sent Image
             temp = commodityBLL.CommodityImage.Find(x => x.ImageNo == imageNo);
+            if (temp == null) return;
 
             // delete image from BLL
             temp.image.Dispose();
@@ -35,12 +36,27 @@ namespace ShopAcc._02Definition.DefinitionForms
 
             }
 
+            if (commodityBLL.CommodityImage.Count == 0)
+            {
+                imageNo = 0;
+                imgCommodity.Image = null;
+                lblImageNo.Text = "0 / 0";
+                btnImgLeft.Enabled = false;
+                btnImgRight.Enabled = false;
+                btnImgSave.Enabled = false;
+                imgEditMode = false;
+                return;
+            }
+
             if (commodityBLL.CommodityImage.Count < imageNo)
                 temp = commodityBLL.CommodityImage.Find(x => x.ImageNo == imageNo - 1);
             else
                 temp = commodityBLL.CommodityImage.Find(x => x.ImageNo == imageNo);
 
             imgCommodity.Image = temp.image;
+            imageNo = temp.ImageNo;
+            btnImgLeft.Enabled = imageNo > 1;
+            btnImgRight.Enabled = imageNo < commodityBLL.CommodityImage.Count;
 
             lblImageNo.Text = commodityBLL.CommodityImage.Count.ToString() + " / " + temp.ImageNo.ToString();
 
