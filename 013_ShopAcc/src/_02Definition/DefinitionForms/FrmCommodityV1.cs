@@ -277,6 +277,7 @@ namespace ShopAcc._02Definition.DefinitionForms
             btnRefresh.Enabled = false;
             btnClose.Enabled = false;
             btnOk.Enabled = false;
+            btnPrint.Enabled = false;
             // Cancel stays enabled regardless of permissions, so a restricted user can always
             // leave the edit panel.
             btnCancel.Enabled = true;
