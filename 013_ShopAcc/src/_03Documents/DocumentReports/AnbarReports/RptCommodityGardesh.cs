@@ -385,12 +385,13 @@ namespace ShopAcc._03Documents.DocumentReports.AnbarReports
             setRadColums();
 
             cmbPrintSize.SelectedIndex = 0;
-            // When the form is opened with a commodity already chosen, the report must return at
-            // least one row, because lstGardesh[0] and Commodity[0] are read without a check.
+            // When the form is opened with a commodity already chosen, its name is read from the
+            // first row of the report, if the report returns any rows.
             if (CommodityID != 0)
             {
                 FillDataGrid();
-                lblCommodityName.Text = lstGardesh[0].Commodity[0].Name;
+                if (lstGardesh.Count > 0)
+                    lblCommodityName.Text = lstGardesh[0].Commodity[0].Name;
             }
 
             // Admins keep the Enabled state set in the designer. Other users start with every
