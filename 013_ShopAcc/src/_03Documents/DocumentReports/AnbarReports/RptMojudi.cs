@@ -321,10 +321,38 @@ namespace ShopAcc._03Documents.DocumentReports.AnbarReports
 
         private void PrintReport()
         {
-            // The print path always loads the unfiltered list, whatever filters are selected. The
-            // header row still carries the combo texts, so the printed header names the selected
-            // filters while the body covers every warehouse and group.
-            lstReport = AnbarReportBLL.GetMojudi(this.ConnectionString, this.SalMali);
+            // The print path loads the list for the selected filters, as FillDataGrid does. The
+            // header row carries the combo texts, so the printed header names the selected
+            // filters that the body covers.
+            if (cmbAnbar.SelectedIndex == 0 && cmbCommodityGroup.SelectedIndex == 0 && cmbCommoditySubGroup.SelectedIndex == 0)
+            {
+                lstReport = AnbarReportBLL.GetMojudi(this.ConnectionString, this.SalMali);
+            }
+
+            if (cmbAnbar.SelectedIndex != 0 && cmbCommodityGroup.SelectedIndex == 0 && cmbCommoditySubGroup.SelectedIndex == 0)
+            {
+                lstReport = AnbarReportBLL.GetMojudiWithAnbar(this.ConnectionString, this.SalMali, Convert.ToInt32(cmbAnbar.SelectedValue));
+            }
+
+            if (cmbAnbar.SelectedIndex == 0 && cmbCommodityGroup.SelectedIndex != 0 && cmbCommoditySubGroup.SelectedIndex == 0)
+            {
+                lstReport = AnbarReportBLL.GetMojudiWithGroup(this.ConnectionString, this.SalMali, Convert.ToInt32(cmbCommodityGroup.SelectedValue));
+            }
+
+            if (cmbAnbar.SelectedIndex == 0 && cmbCommodityGroup.SelectedIndex != 0 && cmbCommoditySubGroup.SelectedIndex != 0)
+            {
+                lstReport = AnbarReportBLL.GetMojudiWithSubGroup(this.ConnectionString, this.SalMali, Convert.ToInt32(cmbCommoditySubGroup.SelectedValue));
+            }
+
+            if (cmbAnbar.SelectedIndex != 0 && cmbCommodityGroup.SelectedIndex != 0 && cmbCommoditySubGroup.SelectedIndex == 0)
+            {
+                lstReport = AnbarReportBLL.GetMojudiWithGroupAnbar(this.ConnectionString, this.SalMali, Convert.ToInt32(cmbCommodityGroup.SelectedValue), Convert.ToInt32(cmbAnbar.SelectedValue));
+            }
+
+            if (cmbAnbar.SelectedIndex != 0 && cmbCommodityGroup.SelectedIndex != 0 && cmbCommoditySubGroup.SelectedIndex != 0)
+            {
+                lstReport = AnbarReportBLL.GetMojudiWithSubGroupAnbar(this.ConnectionString, this.SalMali, Convert.ToInt32(cmbCommoditySubGroup.SelectedValue), Convert.ToInt32(cmbAnbar.SelectedValue));
+            }
             lstReport = lstReport.FindAll(x => x.QuantityIn != 0 || x.QuantityOut != 0);
 
             foreach (AnbarReportBLL ar in lstReport)
