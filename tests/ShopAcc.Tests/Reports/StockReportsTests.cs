@@ -78,6 +78,25 @@ namespace ShopAcc.Tests.Reports
         }
 
         [Fact]
+        public void OpeningStockWithNoWarehousePrintsTheKardexAndTheProfit()
+        {
+            var db = new ReportDb();
+            int milk = db.Commodity("شیر", "11");
+            var first = ReportDb.Open(new FrmFirstMojudi(), db.Cs);
+            ReportDb.Find<System.Windows.Forms.ComboBox>(first, "cmbCommodity").SelectedValue = milk;
+            ReportDb.Find<System.Windows.Forms.NumericUpDown>(first, "numQuantity").Value = 7;
+            first.contextMenuStrip1.Items["tsOk"].PerformClick();
+            first.Dispose();
+
+            var gardesh = ReportDb.Open(new RptCommodityGardesh { CommodityID = milk }, db.Cs);
+            Assert.Contains("موجودی ابتدای دوره\t" + ReportDb.SalMali + "/01/01\t\t7\t", ReportDb.Print(gardesh, "CommodityGardesh"));
+            gardesh.Dispose();
+            var sood = ReportDb.Open(new rptCommoditySood { CommodityID = milk }, db.Cs);
+            Assert.Contains("\t7\t", ReportDb.Print(sood, "CommoditySood"));
+            sood.Dispose();
+        }
+
+        [Fact]
         public void TransferKeepsTheRialKardexValue()
         {
             var db = new ReportDb();

@@ -309,15 +309,22 @@ namespace ShopAcc._03Documents.DocumentReports.SaleReports
                 dtData.Columns.Add("PriceMande", typeof(decimal));
                 dtData.Columns.Add("Sood", typeof(decimal));
 
-                // Every row must have at least one FromAnbar and one Kardex with a DocRefrence,
-                // otherwise indexing [0] throws and no report is shown.
+                // A row with no FromAnbar, Kardex or DocRefrence entry keeps those cells blank,
+                // as in FillDataGrid, and the report is still shown.
                 foreach (AnbarReportBLL gardesh in lstGardesh)
                 {
                     DataRow dr = dtData.NewRow();
 
-                    dr["AnbarName"] = gardesh.FromAnbar[0].Name;//محل خروج انبار
-                    dr["RecordDate"] = gardesh.Kardex[0].DocRefrence[0].RecordDate;//تاریخ سندمرجع
-                    dr["Sharh"] = gardesh.Kardex[0].DocRefrence[0].Sharh;//شرح کالا
+                    try
+                    {
+                        dr["AnbarName"] = gardesh.FromAnbar[0].Name;//محل خروج انبار
+                        dr["RecordDate"] = gardesh.Kardex[0].DocRefrence[0].RecordDate;//تاریخ سندمرجع
+                        dr["Sharh"] = gardesh.Kardex[0].DocRefrence[0].Sharh;//شرح کالا
+                    }
+                    catch
+                    {
+
+                    }
                     // The string is converted back to float by the DataTable when stored in the
                     // float column.
                     dr["Quantity"] = gardesh.Quantity.ToString();//تعداد
@@ -419,9 +426,16 @@ namespace ShopAcc._03Documents.DocumentReports.SaleReports
                 {
                     DataRow dr = dtData.NewRow();
 
-                    dr["AnbarName"] = gardesh.FromAnbar[0].Name;//محل خروج انبار
-                    dr["RecordDate"] = gardesh.Kardex[0].DocRefrence[0].RecordDate;//تاریخ سندمرجع
-                    dr["Sharh"] = gardesh.Kardex[0].DocRefrence[0].Sharh;//شرح کالا
+                    try
+                    {
+                        dr["AnbarName"] = gardesh.FromAnbar[0].Name;//محل خروج انبار
+                        dr["RecordDate"] = gardesh.Kardex[0].DocRefrence[0].RecordDate;//تاریخ سندمرجع
+                        dr["Sharh"] = gardesh.Kardex[0].DocRefrence[0].Sharh;//شرح کالا
+                    }
+                    catch
+                    {
+
+                    }
                     dr["Quantity"] = gardesh.Quantity.ToString();//تعداد
                     dr["TotalFixPriceOut"] = gardesh.TotalFixPriceOut;//جمع بهای تمام شده خروج
                     dr["SumSalePrice"] = gardesh.SumSalePrice;//جمع بهای فروش
@@ -515,9 +529,9 @@ namespace ShopAcc._03Documents.DocumentReports.SaleReports
             if (CommodityID != 0)
             {
                 FillDataGrid();
-                // This relies on GardeshPrice returning at least one row whose Commodity list
-                // holds an entry, since the name is read from the first row.
-                lblCommodityName.Text = lstGardesh[0].Commodity[0].Name;
+                // The name is read from the first row when GardeshPrice returned any rows.
+                if (lstGardesh.Count > 0)
+                    lblCommodityName.Text = lstGardesh[0].Commodity[0].Name;
             }
 
             // Admins keep the designer's enabled state for every button; everyone else starts from
