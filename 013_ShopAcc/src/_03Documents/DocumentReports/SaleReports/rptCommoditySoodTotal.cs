@@ -117,7 +117,7 @@ namespace ShopAcc._03Documents.DocumentReports.SaleReports
                 switch (lstUserAllow[i].ButtonsId)
                 {
                     case 69:
-                        btnPrint.Enabled = true;
+                        btnPaint.Enabled = true;
                         break;
                     case 70:
                         btnPreview.Enabled = true;
@@ -277,9 +277,9 @@ namespace ShopAcc._03Documents.DocumentReports.SaleReports
                 r["TotalFixPriceOut"] = record.TotalFixPriceOut;
                 r["SumSalePrice"] = record.SumSalePrice;
                 r["PriceMande"] = record.PriceMande;
-                // The grid binds the Mande column by name, but the report table fills it from the
-                // record's Quantity property.
-                r["Mande"] = record.Quantity;
+                // The grid binds the Mande column by name, and the report table fills it from the
+                // same Mande property.
+                r["Mande"] = record.Mande;
                 r["Sood"] = record.Sood;
                 factorDataTable.Rows.Add(r);
             }
@@ -303,10 +303,9 @@ namespace ShopAcc._03Documents.DocumentReports.SaleReports
 
         private void PrintReport()
         {
-            // On print, an empty list is refilled through Gardesh with CommodityID, not through
-            // CommoditySood as in the preview, so the two buttons can show different data when
-            // nothing has been loaded yet.
-            if (lstGardesh.Count == 0) lstGardesh = AnbarReportBLL.Gardesh(ConnectionString, CommodityID, SalMali);
+            // On print, an empty list is refilled through CommoditySood, as in the preview, so
+            // both buttons show the same data when nothing has been loaded yet.
+            if (lstGardesh.Count == 0) lstGardesh = AnbarReportBLL.CommoditySood(ConnectionString, SalMali);
             DataSet ds = new DataSet();
             DataTable factorDataTable = new DataTable();
             DataTable timeDataTable = new DataTable();
@@ -346,7 +345,7 @@ namespace ShopAcc._03Documents.DocumentReports.SaleReports
                 r["TotalFixPriceOut"] = record.TotalFixPriceOut;
                 r["SumSalePrice"] = record.SumSalePrice;
                 r["PriceMande"] = record.PriceMande;
-                r["Mande"] = record.Quantity;
+                r["Mande"] = record.Mande;
                 r["Sood"] = record.Sood;
                 factorDataTable.Rows.Add(r);
             }
@@ -412,9 +411,10 @@ namespace ShopAcc._03Documents.DocumentReports.SaleReports
             if (CommodityID != 0)
             {
                 FillDataGrid();
-                // The label is taken from the first row's commodity, so this step assumes the
-                // query returned at least one row that has at least one commodity.
-                lblCommodityName.Text = lstGardesh[0].Commodity[0].Name;
+                // The label is taken from the first row's commodity, when the query returned at
+                // least one row that has at least one commodity.
+                if (lstGardesh.Count > 0 && lstGardesh[0].Commodity != null && lstGardesh[0].Commodity.Count > 0)
+                    lblCommodityName.Text = lstGardesh[0].Commodity[0].Name;
             }
             // SetFormDesign runs after SetUserAllow and changes only colors and borders, so it
             // does not undo the enabled states.
