@@ -113,6 +113,7 @@ namespace ShopAcc._03Documents.DocumentsBLL
                 newRow.KardexID = Entry.KardexID;
                 newRow.DetailID = Entry.DetailID;
                 newRow.CommodityID = Entry.CommodityID;
+                newRow.Quantity = Entry.Quantity;
                 newRow.AnbarTafsiliID = Entry.AnbarTafsiliID;
                 newRow.IsAnbarIn = Entry.IsAnbarIn;
                 newRow.TarafTafsiliID = Entry.TarafTafsiliID;
