@@ -59,6 +59,8 @@ namespace ShopAcc._03Documents.DocumentsForms
                 _bll.DetailID = 1;
                 _accountMoeinBLL = lstAccountMoein.Find(x => x.ID == _bll.MoeinID);
                 _accountTafsiliBLL = lstAccountTafsili.Find(x => x.ID == _bll.TafsiliID);
+                if (_accountTafsiliBLL == null)
+                    return;
                 _accountTarafTafsiliBLL = lstAccountTafsili.Find(x => x.ID == _bll.TarafTafsiliID);
                 // Each entry gets exactly one account in each of these lists, so the grid fill can
                 // always read index 0.
@@ -359,6 +361,8 @@ namespace ShopAcc._03Documents.DocumentsForms
                 _bll.DetailID = 2;
                 _accountMoeinBLL = lstAccountMoein.Find(x => x.ID == _bll.MoeinID);
                 _accountTafsiliBLL = lstAccountTafsili.Find(x => x.ID == _bll.TafsiliID);
+                if (_accountTafsiliBLL == null)
+                    return;
                 _accountTarafTafsiliBLL = lstAccountTafsili.Find(x => x.ID == _bll.TarafTafsiliID);
                 if (_bll.AccountMoein == null)
                     _bll.AccountMoein = new List<AccountMoeinBLL>();
@@ -491,7 +495,10 @@ namespace ShopAcc._03Documents.DocumentsForms
 
                 _bll.MoeinID = moein._Sarmaye;
                 _bll.TafsiliID = Convert.ToInt32(cmbSarmayePersons.SelectedValue);
-                _bll.Price = Convert.ToDecimal(txtSarmayePrice.Text);
+                decimal price;
+                if (!decimal.TryParse(txtSarmayePrice.Text, out price))
+                    return;
+                _bll.Price = price;
                 _bll.DetailID = 2;
                 _accountMoeinBLL = lstAccountMoein.Find(x => x.ID == _bll.MoeinID);
                 _accountTafsiliBLL = lstAccountTafsili.Find(x => x.ID == _bll.TafsiliID);
