@@ -683,9 +683,9 @@ namespace ShopAcc._03Documents.DocumentsForms
                 DialogResult result = CloseMessage();
                 if (result == DialogResult.Yes)
                 {
-                    // The form still closes even if Save returns false, because only Cancel stops
-                    // the close.
-                    Save();
+                    // If Save returns false the form stays open, so the entered rows are kept.
+                    if (Save() == false)
+                        e.Cancel = true;
                 }
                 if (result == DialogResult.Cancel)
                 {
