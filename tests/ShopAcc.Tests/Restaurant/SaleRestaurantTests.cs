@@ -160,5 +160,40 @@ namespace ShopAcc.Tests.Restaurant
             Assert.Equal(380000m, ReportDb.Sum(ReportDb.Show(daily, ReportDb.Today, ReportDb.Today, 0), "SumPriceKhales"));
             main.Dispose();
         }
+
+        [Fact]
+        public void KioskOrderAfterAPaidOneIsSavedToo()
+        {
+            int pos = PosBLL.Insert(cs, new PosBLL { Name = "ملت", BankTafsiliID = 3201, PosCompany = 0, SendProtocol = 0, IPAddress = "127.0.0.1", LanPortNo = 1024, IsActive = true });
+            try
+            {
+                KioskSettingModel.Set(new KioskSettingModel { GroupItemsCount = 1, SubGroupItemsCount = 2, ColumnCount = 2, btnIncSize = "12", btnDecSize = "12",
+                    PosId = pos, TarafTafsiliId = customer }, new RadProgressBar());
+            }
+            catch (System.Net.WebException) { }
+            GroupControlModel.SetDefault();
+            var groups = GroupControlModel.Get();
+            for (int i = 0; i < 2; i++) groups[0].SubGroupControls[i].ItemId = commodities[i];
+            GroupControlModel.Set(groups);
+            var messages = new List<string>();
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) => { foreach (var m in Application.OpenForms.OfType<FrmMessageOk>().ToList()) { messages.Add(m.message); m.Close(); } };
+            timer.Start();
+            var frm = new FrmKiosk { ConnectionString = cs, SalMali = "1405", IsAdmin = true, UserId = 1 };
+            CommonSetting.FormSetting(frm);
+            frm.Show();
+            Find<TextBox>(frm, "Qnt1").Text = "1";
+            Find<Button>(frm, "btnPayment").PerformClick();
+            // the next customer's order, on the invoice the first payment left
+            Find<TextBox>(frm, "Qnt2").Text = "3";
+            Find<Button>(frm, "btnPayment").PerformClick();
+            timer.Dispose();
+            frm.Dispose();
+
+            Assert.Equal(2, messages.Count(x => x.StartsWith("ذخیره موفق")));
+            DocRefrenceBLL doc = DocRefrenceBLL.RetrieveLastDoc(cs, 204, "1405");
+            Assert.Equal(3f, doc.Factor.Single().FactorDetail.Single().Quantity);
+            Assert.Equal(120000m, doc.Resid.Single().BankSum);
+        }
     }
 }

@@ -289,6 +289,7 @@ namespace ShopAcc._03Documents.DocumentsForms
             {
                 FactorDetailBLL row = new FactorDetailBLL();
                 row = factorBLL.FactorDetail.Find(x => x.CommodityID == ComId);
+                if (row == null) return;
                 var detailid = 1;
                 var rownum = (int)row.DetailID;
                 factorBLL.FactorDetail.Remove(row);
@@ -632,9 +633,9 @@ namespace ShopAcc._03Documents.DocumentsForms
             factorBLL.TarafTafsiliID = settingModel.TarafTafsiliId;
             if (lblDiscount.Text != "")
                 factorBLL.FactorDiscount = Convert.ToDecimal(lblDiscount.Text);
-            factorBLL.TotalDiscount = Convert.ToDecimal(lblDiscount.Text);
-            factorBLL.DiscountTax = Convert.ToDecimal(lblTax.Text);
-            factorBLL.TotalTax = Convert.ToDecimal(lblTax.Text);
+            factorBLL.TotalDiscount = lblDiscount.Text != "" ? Convert.ToDecimal(lblDiscount.Text) : 0;
+            factorBLL.DiscountTax = lblTax.Text != "" ? Convert.ToDecimal(lblTax.Text) : 0;
+            factorBLL.TotalTax = lblTax.Text != "" ? Convert.ToDecimal(lblTax.Text) : 0;
             factorBLL.TotalPrice = factorBLL.FactorDetail.Sum(x => x.RowTotalPrice);
             factorBLL.PayablePrice = Convert.ToDecimal(lblPayablePrice.Text);
             factorBLL.Sharh = "";
@@ -1023,6 +1024,10 @@ namespace ShopAcc._03Documents.DocumentsForms
         {
             List<SubGroupControlsModel> subGroupList = new List<SubGroupControlsModel>();
             subGroupList = groupList.Find(x => x.Id == groupId).SubGroupControls;
+            if (Inc.Count > 0) Inc[0].Font.Dispose();
+            if (Dec.Count > 0) Dec[0].Font.Dispose();
+            foreach (var oldPic in ComImage) if (oldPic.Image != null) oldPic.Image.Dispose();
+            foreach (Control oldCtrl in pnlSubGroup.Controls.Cast<Control>().ToList()) oldCtrl.Dispose();
             pnlSubGroup.Controls.Clear();
 
             ComImage = new List<PictureBox>();
