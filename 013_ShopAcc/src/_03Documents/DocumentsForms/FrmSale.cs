@@ -792,7 +792,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                     DialogResult dialogResult = CloseMessage();
                     if (dialogResult == DialogResult.Yes)
                     {
-                        Save();
+                        if (!Save()) e.Cancel = true;
                     }
                     if (dialogResult == DialogResult.Cancel)
                     {
