@@ -45,11 +45,11 @@ namespace ShopAcc.Tests.SaleCash
             File.Delete(Path.Combine(Application.StartupPath, "GartaRix", "CashSale.stn"));
         }
 
-        void Commodity(string name, string barcode, decimal price)
+        void Commodity(string name, string barcode, decimal price, int unitKind = 3, float discountPercent = 0)
         {
             int group = CommodityGroupBLL.Insert(cs, new CommodityGroupBLL { Name = "خوراکی" });
             int sub = CommoditySubGroupBLL.Insert(cs, new CommoditySubGroupBLL { CommodityGroupID = group, Name = name });
-            var com = CommodityBLL.Insert(cs, new CommodityBLL { CommoditySubGroupID = sub, Name = name, FastCode = barcode.Substring(10), IsActive = true, UnitKind = 3 });
+            var com = CommodityBLL.Insert(cs, new CommodityBLL { CommoditySubGroupID = sub, Name = name, FastCode = barcode.Substring(10), IsActive = true, UnitKind = unitKind, DiscountPercent = discountPercent });
             BarcodeBLL.Insert(cs, new BarcodeBLL { CommodityID = com.ID, Name = barcode, DefaultQnt = 1 });
             ComPriceBLL.InsertList(cs, new List<ComPriceBLL> { new ComPriceBLL { CommodityID = com.ID, DocTypeID = 100, PType = 2, Price = price, ChangeDate = "1405/02/01" } });
         }
@@ -118,6 +118,20 @@ namespace ShopAcc.Tests.SaleCash
             Assert.Equal(50000m, detail.Price);
             Assert.Equal(3201, detail.TafsiliID);
             Assert.Matches("^[0-9]{6}$", detail.CheckNo);
+        }
+
+        [Fact]
+        public void WeighedLabelOfADiscountedItemIsChargedForItsWeightLessTheDiscountOnce()
+        {
+            Commodity("پنیر", "6260000000123", 40000m, 1, 10); // sold by weight, 10 percent off
+            var frm = Open();
+            Enter(frm, "txtBarcode", "2100123015000"); // the scale's label: commodity 123, 1500 g
+            Press(frm, "1");
+            frm.Close();
+
+            var factor = LastSale().Factor.Single();
+            Assert.Equal(60000m, factor.FactorDetail.Single().RowTotalPrice);
+            Assert.Equal(54000m, factor.PayablePrice);
         }
 
         [Fact]

@@ -151,7 +151,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                             factorDetail.SalePrice = _rowPrice;
                             factorDetail.RowDiscount = _DiscountAmount;
                             factorDetail.Quantity = float.Parse(quantity.ToString());
-                            factorDetail.RowTotalPrice = (decimal)itm.price - (_DiscountAmount);
+                            factorDetail.RowTotalPrice = (decimal)itm.price;
                             if (settingModel.IsTax)
                             {
                                 if (commodityItem.IsTax)
@@ -230,7 +230,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                                 factorDetail.SalePrice = _rowPrice;
                                 factorDetail.RowDiscount = _DiscountAmount;
                                 factorDetail.Quantity = float.Parse(quantity.ToString());
-                                factorDetail.RowTotalPrice = (decimal)itm.price - (_DiscountAmount);
+                                factorDetail.RowTotalPrice = (decimal)itm.price;
                                 if (settingModel.IsTax)
                                 {
                                     if (commodityItem.IsTax)
@@ -342,9 +342,9 @@ namespace ShopAcc._03Documents.DocumentsForms
                 factorDetail.SalePrice = _SalePrice;
                 factorDetail.RowDiscount = _DiscountAmount;
                 factorDetail.Quantity = float.Parse(quantity.ToString());
-                // For example, unit price 40000 at 1.25 kg with a discount of 4000 gives 50000 −
-                // 4000 = 46000.
-                factorDetail.RowTotalPrice = _SalePrice * (decimal)factorDetail.Quantity - _DiscountAmount;
+                // For example, unit price 40000 at 1.25 kg gives 50000. The discount per unit is
+                // taken off in the payable price below.
+                factorDetail.RowTotalPrice = _SalePrice * (decimal)factorDetail.Quantity;
                 if (settingModel.IsTax)
                 {
                     if (commodityItem.IsTax)
@@ -402,7 +402,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                     factorDetail.SalePrice = _SalePrice;
                     factorDetail.RowDiscount = _DiscountAmount;
                     factorDetail.Quantity = float.Parse(quantity.ToString());
-                    factorDetail.RowTotalPrice = commodityItem.SaleTable[0].Price - (_DiscountAmount);
+                    factorDetail.RowTotalPrice = _SalePrice * (decimal)factorDetail.Quantity;
                     if (settingModel.IsTax)
                     {
                         if (commodityItem.IsTax)
@@ -483,7 +483,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                 factorDetail.SalePrice = _SalePrice;
                 factorDetail.RowDiscount = _DiscountAmount;
                 factorDetail.Quantity = float.Parse(quantity.ToString());
-                factorDetail.RowTotalPrice = _SalePrice * (decimal)factorDetail.Quantity - _DiscountAmount;
+                factorDetail.RowTotalPrice = _SalePrice * (decimal)factorDetail.Quantity;
                 if (settingModel.IsTax)
                 {
                     if (commodityItem.IsTax)
@@ -545,7 +545,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                     factorDetail.SalePrice = _SalePrice;
                     factorDetail.RowDiscount = _DiscountAmount;
                     factorDetail.Quantity = float.Parse(quantity.ToString());
-                    factorDetail.RowTotalPrice = commodityItem.SaleTable[0].Price - (_DiscountAmount);
+                    factorDetail.RowTotalPrice = _SalePrice * (decimal)factorDetail.Quantity;
                     if (settingModel.IsTax)
                     {
                         if (commodityItem.IsTax)
