@@ -615,7 +615,7 @@ namespace ShopAcc._03Documents.DocumentsForms
 
             resid.ResidDetail.Add(residDetail);
             if (docRef.Resid == null) docRef.Resid = new List<ResidBLL>();
-            docRef.Resid.Add(resid);
+            if (!docRef.Resid.Contains(resid)) docRef.Resid.Add(resid);
             // Printing and starting a new invoice happen only after a successful save. If the save
             // fails, the current invoice stays on screen.
             if (Save())
