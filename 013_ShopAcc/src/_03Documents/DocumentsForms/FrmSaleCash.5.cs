@@ -66,9 +66,10 @@ namespace ShopAcc._03Documents.DocumentsForms
                 resid.ResidDetail.Add(residdetail);
                 if (docRef.Resid == null)
                     docRef.Resid = new List<ResidBLL>();
-                // The receipt is appended even when it came from docRef.Resid[0], so the same
-                // object can appear in the list more than once.
-                docRef.Resid.Add(resid);
+                // A receipt taken from docRef.Resid[0] is already in the list and is not added
+                // again.
+                if (!docRef.Resid.Contains(resid))
+                    docRef.Resid.Add(resid);
                 // Printing and the new invoice only follow a successful save. After a failed save,
                 // the line added here stays in memory on the current document.
                 if (Save())
@@ -151,7 +152,8 @@ namespace ShopAcc._03Documents.DocumentsForms
 
                             if (docRef.Resid == null)
                                 docRef.Resid = new List<ResidBLL>();
-                            docRef.Resid.Add(resid);
+                            if (!docRef.Resid.Contains(resid))
+                                docRef.Resid.Add(resid);
 
                             if (Save())
                             {
@@ -174,7 +176,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                         // terminal record. The last argument is passed as a string.
                         BehpardakhtResult = BehpardakhtPay.Payment(amount, "127.0.0.1", pos.LanPortNo.ToString(), "", "", "", "180000");
                         // Only result code "100" counts as an approved payment.
-                        if (BehpardakhtResult.ResultCode == "100" && BehpardakhtResult != null)
+                        if (BehpardakhtResult != null && BehpardakhtResult.ResultCode == "100")
                         {
                             #region Behpardakhtفروش
 
@@ -201,7 +203,8 @@ namespace ShopAcc._03Documents.DocumentsForms
 
                             if (docRef.Resid == null)
                                 docRef.Resid = new List<ResidBLL>();
-                            docRef.Resid.Add(resid);
+                            if (!docRef.Resid.Contains(resid))
+                                docRef.Resid.Add(resid);
 
                             if (Save())
                             {
@@ -220,7 +223,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                         {
                             // On a declined or failed payment nothing is added to the receipt and
                             // the invoice stays open, so the sale can be paid again.
-                            string msg = "تراکنش ناموفق است" + Environment.NewLine + "کد خطا : " + BehpardakhtResult.ResponseCode;
+                            string msg = "تراکنش ناموفق است" + Environment.NewLine + "کد خطا : " + (BehpardakhtResult != null ? BehpardakhtResult.ResponseCode : "");
                             FrmMessageOk frm = new FrmMessageOk();
                             frm.message = msg;
                             frm.caption = "خطای پرداخت";
@@ -267,7 +270,8 @@ namespace ShopAcc._03Documents.DocumentsForms
 
                         if (docRef.Resid == null)
                             docRef.Resid = new List<ResidBLL>();
-                        docRef.Resid.Add(resid);
+                        if (!docRef.Resid.Contains(resid))
+                            docRef.Resid.Add(resid);
 
                         if (Save())
                         {
@@ -332,7 +336,8 @@ namespace ShopAcc._03Documents.DocumentsForms
 
                         if (docRef.Resid == null)
                             docRef.Resid = new List<ResidBLL>();
-                        docRef.Resid.Add(resid);
+                        if (!docRef.Resid.Contains(resid))
+                            docRef.Resid.Add(resid);
 
                         if (Save())
                         {
@@ -423,7 +428,8 @@ namespace ShopAcc._03Documents.DocumentsForms
 
                         if (docRef.Resid == null)
                             docRef.Resid = new List<ResidBLL>();
-                        docRef.Resid.Add(resid);
+                        if (!docRef.Resid.Contains(resid))
+                            docRef.Resid.Add(resid);
 
                         if (Save())
                         {
