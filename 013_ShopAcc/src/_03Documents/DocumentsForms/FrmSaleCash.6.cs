@@ -118,9 +118,10 @@ namespace ShopAcc._03Documents.DocumentsForms
 
                             if (docRef.Resid == null)
                                 docRef.Resid = new List<ResidBLL>();
-                            // When docRef.Resid already held this receipt (it was taken from index
-                            // 0), adding it again puts the same object in the list twice.
-                            docRef.Resid.Add(resid);
+                            // When docRef.Resid already holds this receipt (it was taken from index
+                            // 0), it is not added a second time.
+                            if (!docRef.Resid.Contains(resid))
+                                docRef.Resid.Add(resid);
                             // Printing and the new invoice depend on a successful Save. If Save
                             // fails, the card has already been charged and the form keeps the
                             // current invoice.
@@ -152,10 +153,10 @@ namespace ShopAcc._03Documents.DocumentsForms
                         // address, not to the terminal's configured IP. The last argument is
                         // passed as a string timeout.
                         BehpardakhtResult = BehpardakhtPay.Payment(posPrice.ToString(), "127.0.0.1", pos.LanPortNo.ToString(), "", "", "", "180000");
-                        // ResultCode is read before the null check, so a null result throws
-                        // instead of reaching the error message. "100" is the only code accepted
+                        // The null check runs before ResultCode is read, so a null result
+                        // reaches the error message. "100" is the only code accepted
                         // as success.
-                        if ((BehpardakhtResult.ResultCode == "100") && (BehpardakhtResult != null))
+                        if ((BehpardakhtResult != null) && (BehpardakhtResult.ResultCode == "100"))
                         {
 
                             if (!chkIsReturn.Checked)
@@ -190,7 +191,8 @@ namespace ShopAcc._03Documents.DocumentsForms
 
                             if (docRef.Resid == null)
                                 docRef.Resid = new List<ResidBLL>();
-                            docRef.Resid.Add(resid);
+                            if (!docRef.Resid.Contains(resid))
+                                docRef.Resid.Add(resid);
                             if (Save())
                             {
 
@@ -210,7 +212,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                         {
                             // The displayed code comes from ResponseCode, while success was judged
                             // by ResultCode.
-                            string message = "تراکنش ناموفق است" + Environment.NewLine + "کد خطا : " + BehpardakhtResult.ResponseCode;
+                            string message = "تراکنش ناموفق است" + Environment.NewLine + "کد خطا : " + (BehpardakhtResult != null ? BehpardakhtResult.ResponseCode : "");
 
 
                             FrmMessageOk frmMessageOk = new FrmMessageOk();
@@ -268,7 +270,8 @@ namespace ShopAcc._03Documents.DocumentsForms
 
                         if (docRef.Resid == null)
                             docRef.Resid = new List<ResidBLL>();
-                        docRef.Resid.Add(resid);
+                        if (!docRef.Resid.Contains(resid))
+                            docRef.Resid.Add(resid);
                         if (Save())
                         {
 
@@ -342,7 +345,8 @@ namespace ShopAcc._03Documents.DocumentsForms
 
                         if (docRef.Resid == null)
                             docRef.Resid = new List<ResidBLL>();
-                        docRef.Resid.Add(resid);
+                        if (!docRef.Resid.Contains(resid))
+                            docRef.Resid.Add(resid);
                         if (Save())
                         {
 
@@ -447,7 +451,8 @@ namespace ShopAcc._03Documents.DocumentsForms
 
                         if (docRef.Resid == null)
                             docRef.Resid = new List<ResidBLL>();
-                        docRef.Resid.Add(resid);
+                        if (!docRef.Resid.Contains(resid))
+                            docRef.Resid.Add(resid);
                         if (Save())
                         {
 
@@ -518,9 +523,9 @@ namespace ShopAcc._03Documents.DocumentsForms
                     // earlier object stays attached to that object.
                     pasarghadPos = new PcPosClassLibrary.PCPOS(pos.LanPortNo, pos.IPAddress);
                     pasarghadPos.DataRecieved += new PcPosClassLibrary.DataRecievedEventHandler(PasarghadDataReieved);
-                    // Convert.ToInt64 on the amount string throws if posPrice has a fractional
-                    // part, because the string then contains a decimal separator.
-                    pasarghadPos.SyncSale(Convert.ToInt64(pasarghadAmount1));
+                    // The amount is converted from the decimal itself, so a value carrying
+                    // scale does not reach a string parse.
+                    pasarghadPos.SyncSale(Convert.ToInt64(posPrice));
                     break;
                 #endregion
 
