@@ -107,9 +107,9 @@ namespace ShopAcc._03Documents.DocumentsForms
                                     resid.ResidDetail.Add(residDetail);
                                     if (docRef.Resid == null) docRef.Resid = new List<_03Documents.DocumentsBLL.ResidBLL>();
                                     // This adds the receipt to docRef.Resid. When resid came from
-                                    // docRef.Resid[0], the same object appears in the list a
-                                    // second time.
-                                    docRef.Resid.Add(resid);
+                                    // docRef.Resid[0], it is already in the list and is not added
+                                    // again.
+                                    if (!docRef.Resid.Contains(resid)) docRef.Resid.Add(resid);
 
                                     // Printing and starting a new invoice happen only after a
                                     // successful save. If the save fails, the receipt lines stay
@@ -133,9 +133,9 @@ namespace ShopAcc._03Documents.DocumentsForms
                                 // address. The last argument, "180000", is passed through as
                                 // given.
                                 BehpardakhtResult = _05PcPos.Behpardakht.BehpardakhtPay.Payment(frm.posPrice.ToString(), "127.0.0.1", pos.LanPortNo.ToString(), "", "", "", "180000");
-                                // ResultCode is read before the null test. A null result therefore
-                                // throws here instead of reaching the error message.
-                                if (BehpardakhtResult.ResultCode == "100" && BehpardakhtResult != null)
+                                // The null test runs before ResultCode is read, so a null result
+                                // reaches the error message.
+                                if (BehpardakhtResult != null && BehpardakhtResult.ResultCode == "100")
                                 {
                                     if (chkIsReturn.Checked == false) resid.MoeinID = moein._HesabDaryaftani; else resid.MoeinID = moein._HesabPardakhtani;
                                     resid.TafsiliID = Convert.ToInt32(cmbPersons.SelectedValue);
@@ -160,7 +160,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                                     if (resid.ResidDetail == null) resid.ResidDetail = new List<_03Documents.DocumentsBLL.ResidDetailBLL>();
                                     resid.ResidDetail.Add(residDetail);
                                     if (docRef.Resid == null) docRef.Resid = new List<_03Documents.DocumentsBLL.ResidBLL>();
-                                    docRef.Resid.Add(resid);
+                                    if (!docRef.Resid.Contains(resid)) docRef.Resid.Add(resid);
 
                                     if (Save() == true)
                                     {
@@ -179,7 +179,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                                     // Shows the terminal's ResponseCode so the operator can see
                                     // why the card was declined.
                                     var message = "تراکنش ناموفق است" + Environment.NewLine +
-                          "کد خطا : " + BehpardakhtResult.ResponseCode;
+                          "کد خطا : " + (BehpardakhtResult != null ? BehpardakhtResult.ResponseCode : "");
                                     _00Settings.SettingForms.FrmMessageOk frmMessageOk = new _00Settings.SettingForms.FrmMessageOk();
                                     frmMessageOk.message = message;
                                     frmMessageOk.caption = "خطای پرداخت";
@@ -224,7 +224,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                                 if (resid.ResidDetail == null) resid.ResidDetail = new List<_03Documents.DocumentsBLL.ResidDetailBLL>();
                                 resid.ResidDetail.Add(residDetail);
                                 if (docRef.Resid == null) docRef.Resid = new List<_03Documents.DocumentsBLL.ResidBLL>();
-                                docRef.Resid.Add(resid);
+                                if (!docRef.Resid.Contains(resid)) docRef.Resid.Add(resid);
 
                                 if (Save() == true)
                                 {
@@ -285,7 +285,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                                 if (resid.ResidDetail == null) resid.ResidDetail = new List<_03Documents.DocumentsBLL.ResidDetailBLL>();
                                 resid.ResidDetail.Add(residDetail);
                                 if (docRef.Resid == null) docRef.Resid = new List<_03Documents.DocumentsBLL.ResidBLL>();
-                                docRef.Resid.Add(resid);
+                                if (!docRef.Resid.Contains(resid)) docRef.Resid.Add(resid);
 
                                 if (Save() == true)
                                 {
@@ -378,7 +378,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                                 if (resid.ResidDetail == null) resid.ResidDetail = new List<_03Documents.DocumentsBLL.ResidDetailBLL>();
                                 resid.ResidDetail.Add(residDetail);
                                 if (docRef.Resid == null) docRef.Resid = new List<_03Documents.DocumentsBLL.ResidBLL>();
-                                docRef.Resid.Add(resid);
+                                if (!docRef.Resid.Contains(resid)) docRef.Resid.Add(resid);
 
                                 if (Save() == true)
                                 {
@@ -443,9 +443,9 @@ namespace ShopAcc._03Documents.DocumentsForms
                             // handler records the result.
                             pasarghadPos = new PcPosClassLibrary.PCPOS(pos.LanPortNo, pos.IPAddress);
                             pasarghadPos.DataRecieved += PasarghadDataReieved;
-                            // Convert.ToInt64 throws if posPrice has a fractional part or a
-                            // culture-specific format, for example "1500.50".
-                            pasarghadPos.SyncSale(Convert.ToInt64(amntStr));
+                            // The amount is converted from the decimal itself, so a value
+                            // carrying scale does not reach a string parse.
+                            pasarghadPos.SyncSale(Convert.ToInt64(frm.posPrice));
                             break;
                         case 7:
                             string sdPrice = frm.posPrice.ToString(); ;
