@@ -135,6 +135,34 @@ namespace ShopAcc.Tests.SaleCash
         }
 
         [Fact]
+        public void CardAndCashPaymentThroughTheParsianTerminalKeepsTheReceiptWhole()
+        {
+            int parsian = PosBLL.Insert(cs, new PosBLL { Name = "پارسیان", BankTafsiliID = 3202, PosCompany = 5, IPAddress = "127.0.0.1", LanPortNo = 1024, IsActive = true });
+            var frm = Open();
+            Enter(frm, "txtBarcode", "6260000000011");
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var payment = Application.OpenForms.OfType<FrmPayment>().FirstOrDefault();
+                if (payment == null) return;
+                timer.Stop();
+                payment.payKind = "Total";
+                payment.cashTafsiliID = cashTafsili; payment.cashPrice = 20000m;
+                payment.posID = parsian; payment.posPrice = 30000m;
+                payment.DialogResult = DialogResult.OK;
+            };
+            timer.Start();
+            Press(frm, "btnPayment");
+            timer.Dispose();
+            frm.Close();
+
+            var doc = LastSale();
+            Assert.Equal(50000m, doc.Resid.Single().PriceSum);
+            var lines = doc.Document.Single().DocumentDetail;
+            Assert.Equal(lines.Sum(x => x.DebitPrice), lines.Sum(x => x.CreditPrice));
+        }
+
+        [Fact]
         public void SavedFactorIsOpenedByNumberEditedAndSavedInPlace()
         {
             var frm = Open();

@@ -57,8 +57,8 @@ namespace ShopAcc._03Documents.DocumentsForms
                 // from the terminal's reported amount in resultData. Convert.ToDecimal throws on
                 // text that is not a number and returns 0 for null.
                 model.BankSum = Convert.ToDecimal(ParsianAmount);
-                // PriceSum equals the bank amount only, so in a "Total" (mixed) payment the cash
-                // line added below is not included in PriceSum or BankSum.
+                // PriceSum starts at the bank amount; in a "Total" (mixed) payment the cash line
+                // added below is added to PriceSum but not to BankSum.
                 model.PriceSum = model.BankSum;
 
                 // DetailID 1 is always the card line and DetailID 2 the cash line of a mixed
@@ -89,6 +89,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                     residDetailBll.TafsiliID = ParsianCashTafsiliID;
                     residDetailBll.PayKind = payKind.CashPayed;
                     residDetailBll.Price = Convert.ToDecimal(ParsianCashPrice);
+                    model.PriceSum += residDetailBll.Price;
                     if (model.ResidDetail == null)
                         model.ResidDetail = new List<ResidDetailBLL>();
                     model.ResidDetail.Add(residDetailBll);
@@ -241,6 +242,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                     residDetailBll.TafsiliID = PasarghadCashTafsiliID;
                     residDetailBll.PayKind = payKind.CashPayed;
                     residDetailBll.Price = Convert.ToDecimal(PasarghadCashPrice);
+                    model.PriceSum += residDetailBll.Price;
                     if (model.ResidDetail == null)
                         model.ResidDetail = new List<ResidDetailBLL>();
                     model.ResidDetail.Add(residDetailBll);
@@ -350,6 +352,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                         residDetailBll.TafsiliID = SadadCashTafsiliID;
                         residDetailBll.PayKind = payKind.CashPayed;
                         residDetailBll.Price = Convert.ToDecimal(SadadCashPrice);
+                        model.PriceSum += residDetailBll.Price;
                         if (model.ResidDetail == null)
                             model.ResidDetail = new List<ResidDetailBLL>();
                         model.ResidDetail.Add(residDetailBll);
@@ -441,10 +444,13 @@ namespace ShopAcc._03Documents.DocumentsForms
             if (settingModel != null)
             {
                 this.buttonList = SaleCashGroupBLL.Get();
-                // The defaults are written to storage, but buttonList keeps the empty result, so
-                // FillGroupButtons sees no groups until the settings are loaded again.
+                // When no groups exist, the defaults are written to storage and the list is read
+                // again so FillGroupButtons sees them.
                 if (buttonList.Count == 0)
+                {
                     SaleCashGroupBLL.SetDefault();
+                    this.buttonList = SaleCashGroupBLL.Get();
+                }
 
                 FillGroupButtons();
 
