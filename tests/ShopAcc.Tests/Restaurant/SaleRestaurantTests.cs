@@ -119,6 +119,18 @@ namespace ShopAcc.Tests.Restaurant
         }
     
         [Fact]
+        public void DiscountTypedBeforeAnyDishLeavesThePercentAtZero()
+        {
+            var frm = new FrmSaleRestaurant { SalMali = "1405", IsAdmin = true, UserId = 1, ConnectionString = cs, isMain = true };
+            frm.Show();
+            Application.DoEvents();
+            Find<RadTextBox>(frm, "txtFactorDiscount").Text = "15000";
+            decimal percent = Find<NumericUpDown>(frm, "numDiscountPercent").Value;
+            frm.Dispose();
+            Assert.Equal(0m, percent);
+        }
+
+        [Fact]
         public void KioskOrderOfTwoItemsPaidByCardIsSavedAsAFactorOfTheYearInTheDailySale()
         {
             int pos = PosBLL.Insert(cs, new PosBLL { Name = "ملت", BankTafsiliID = 3201, PosCompany = 0, SendProtocol = 0, IPAddress = "127.0.0.1", LanPortNo = 1024, IsActive = true });

@@ -432,10 +432,10 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                 }
                 else
                 {
-                    // With no invoice the order comes from the reservation. lstRes[0] is read
-                    // without the null and count check made above, so a reference that has neither
-                    // an invoice nor a reservation throws here.
-                    cmbPersons.SelectedValue = lstRes[0].PersonsID;
+                    // With no invoice the order comes from the reservation. A reference that has
+                    // neither an invoice nor a reservation keeps the current person.
+                    if (lstRes != null && lstRes.Count != 0)
+                        cmbPersons.SelectedValue = lstRes[0].PersonsID;
                     cmbMeal.SelectedIndex = cmbReserveMeal.SelectedIndex;
 
                     FillDataGrid();
@@ -566,10 +566,10 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             totalPirce = factorBLL.FactorDetail.Sum(x => x.RowTotalPrice);
             if (txtFactorDiscount.Text != "")
                 factorDiscount = Convert.ToDecimal(txtFactorDiscount.Text);
-            if (factorDiscount != 0)
+            if (factorDiscount != 0 && totalPirce != 0)
             {
-                // Example: a 15,000 discount on a 60,000 total gives 25. A nonzero discount with
-                // no lines, which makes the total zero, throws DivideByZeroException here.
+                // Example: a 15,000 discount on a 60,000 total gives 25. A zero total leaves the
+                // percent at zero.
                 percent = (factorDiscount * 100) / totalPirce;
                 numDiscountPercent.Value = percent;
             }
