@@ -118,6 +118,41 @@ namespace ShopAcc.Tests.Restaurant
             Assert.Empty(ReservasionBLL.GetList(cs));
         }
     
+        /// <summary>The screen opened as the menu opens it, with any dialog closed and kept in message.</summary>
+        FrmSaleRestaurant OpenSale(out Func<string> message)
+        {
+            string shown = null;
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) => { foreach (var m in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) { shown = m.GetType().Name + " " + (m as FrmMessageOk)?.message; m.Close(); } };
+            timer.Start();
+            var frm = new FrmSaleRestaurant { SalMali = "1405", IsAdmin = true, UserId = 1, ConnectionString = cs, isMain = true };
+            frm.Disposed += (s, e) => timer.Dispose();
+            frm.Show();
+            Application.DoEvents();
+            message = () => shown;
+            return frm;
+        }
+
+        [Fact]
+        public void ScaleLabelOfADiscountedDishTakesTheDiscountOnce()
+        {
+            int group = CommodityGroupBLL.Insert(cs, new CommodityGroupBLL { Name = "غذا" });
+            int sub = CommoditySubGroupBLL.Insert(cs, new CommoditySubGroupBLL { CommodityGroupID = group, Name = "جوجه", KitchenID = KitchensBLL.GetList(cs).Single().ID });
+            var com = CommodityBLL.Insert(cs, new CommodityBLL { CommoditySubGroupID = sub, Name = "جوجه", FastCode = "31", IsActive = true, UnitKind = 1, DiscountPercent = 10 });
+            ComPriceBLL.InsertList(cs, new List<ComPriceBLL> { new ComPriceBLL { CommodityID = com.ID, DocTypeID = 100, PType = 2, Price = 40000m, ChangeDate = "1405/02/01" } });
+            var frm = OpenSale(out Func<string> message);
+            // dish 31, 1.250 kg at 40,000 a kilo less 10%: 50,000 less 5,000
+            Find<RadTextBox>(frm, "txtBarcode").Text = "2100031012501";
+            Call(frm, "txtBarcode_KeyDown", frm, new KeyEventArgs(Keys.Return));
+            Call(frm, "btnOk_Click", frm, EventArgs.Empty);
+            frm.Dispose();
+            Assert.Null(message());
+
+            FactorBLL factor = DocRefrenceBLL.RetrieveLastDoc(cs, RestaurantSale, "1405").Factor.Single();
+            Assert.Equal(45000m, factor.PayablePrice);
+            Assert.Equal(45000m, factor.FactorDetail.Single().RowPayablePrice);
+        }
+
         [Fact]
         public void DiscountTypedBeforeAnyDishLeavesThePercentAtZero()
         {

@@ -52,7 +52,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             CasTotalBarcode cas = new CasTotalBarcode();
           
             // The same receipt barcode can be added only once per session. It goes into
-            // lstCasBarcode before its items are processed, so it stays in the list even if the
+            // lstCasBarcode before its items are processed and is taken out again if the
             // try block below fails.
             if (lstCasBarcode.Find(x => x.barcode == txtBarcode.Text) == null)
             {
@@ -76,6 +76,9 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                 frm.ShowDialog();
                 return;
             }
+            var savedDetailId = detailId;
+            int savedCount = 0;
+            List<Action> restoreRows = new List<Action>();
             try
             {
                 int FactorDetailID = 0;
@@ -83,6 +86,22 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                     factorBLL = new FactorBLL();
                 if (factorBLL.FactorDetail == null)
                     factorBLL.FactorDetail = new List<FactorDetailBLL>();
+                savedCount = factorBLL.FactorDetail.Count;
+                foreach (var row in factorBLL.FactorDetail)
+                {
+                    FactorDetailBLL savedRow = row;
+                    var savedQuantity = row.Quantity;
+                    var savedTotal = row.RowTotalPrice;
+                    var savedTax = row.RowTax;
+                    var savedPayable = row.RowPayablePrice;
+                    restoreRows.Add(() =>
+                    {
+                        savedRow.Quantity = savedQuantity;
+                        savedRow.RowTotalPrice = savedTotal;
+                        savedRow.RowTax = savedTax;
+                        savedRow.RowPayablePrice = savedPayable;
+                    });
+                }
                 float quantity = 0;
                 float discount = 0;
                 // Each scale item becomes a new row or is merged into an existing row for the same
@@ -136,7 +155,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                         factor.Quantity = float.Parse(quantity.ToString());
                         // The total starts from the scale's line price rather than unit price
                         // times quantity.
-                        factor.RowTotalPrice = (decimal)item.price - rDiscount;
+                        factor.RowTotalPrice = (decimal)item.price;
                         if (settingModel.IsTax)
                         {
                             if (commodity.IsTax)
@@ -221,7 +240,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                             factor.SalePrice = rprice;
                             factor.RowDiscount = rDiscount;
                             factor.Quantity = float.Parse(quantity.ToString());
-                            factor.RowTotalPrice = (decimal)item.price - rDiscount;
+                            factor.RowTotalPrice = (decimal)item.price;
 
                             if (settingModel.IsTax)
                             {
@@ -251,12 +270,24 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                 txtBarcode.Focus();
                 txtBarcode.SelectAll();
             }
-            catch
+            catch (Exception ex)
             {
-                string message = "فروش به سیستم ارسال نشده است" + Environment.NewLine + "لطفا اتصال شبکه ترازو را چک کنید";
+                lstCasBarcode.Remove(cas);
+                if (factorBLL != null && factorBLL.FactorDetail != null)
+                {
+                    if (factorBLL.FactorDetail.Count > savedCount)
+                        factorBLL.FactorDetail.RemoveRange(savedCount, factorBLL.FactorDetail.Count - savedCount);
+                    foreach (Action restore in restoreRows)
+                        restore();
+                    detailId = savedDetailId;
+                    txtPayablePrice.Text = factorBLL.FactorDetail.Sum(x => x.RowPayablePrice).ToString("###,###");
+                    CalDiscountPercent();
+                    FillDataGrid();
+                }
+                string message = "فروش به سیستم ارسال نشده است" + Environment.NewLine + ex.Message;
                 FrmMessageOk frm = new FrmMessageOk();
                 frm.message = message;
-                frm.caption = "خطای ارتباط ترازو";
+                frm.caption = "خطای فراخوانی اطلاعات";
                 frm.font = softFont;
                 frm.iconText = "times-circle";
                 frm.iconColor = Color.Red;
@@ -325,9 +356,9 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                 factor.RowDiscount = rDiscount;
                 factor.Quantity = float.Parse(quantity.ToString());
                 // Example: price 40000, quantity 1.25 and 10% discount give rDiscount 4000 and
-                // RowTotalPrice 50000 - 4000 = 46000. The tax base is 46000 - 5000 = 41000, the
-                // tax is 3690, and the payable amount is 44690.
-                factor.RowTotalPrice = rprice * (decimal)factor.Quantity - rDiscount;
+                // RowTotalPrice 50000. The tax base is 50000 - 5000 = 45000, the
+                // tax is 4050, and the payable amount is 49050.
+                factor.RowTotalPrice = rprice * (decimal)factor.Quantity;
                 if (settingModel.IsTax)
                 {
                     if (commodity.IsTax)
@@ -383,7 +414,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                     factor.SalePrice = rprice;
                     factor.RowDiscount = rDiscount;
                     factor.Quantity = float.Parse(quantity.ToString());
-                    factor.RowTotalPrice = rprice * (decimal)factor.Quantity - rDiscount;
+                    factor.RowTotalPrice = rprice * (decimal)factor.Quantity;
 
                     if (settingModel.IsTax)
                     {
@@ -464,7 +495,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                 factor.SalePrice = rprice;
                 factor.RowDiscount = rDiscount;
                 factor.Quantity = float.Parse(quantity.ToString());
-                factor.RowTotalPrice = rprice * (decimal)factor.Quantity - rDiscount;
+                factor.RowTotalPrice = rprice * (decimal)factor.Quantity;
                 if (settingModel.IsTax)
                 {
                     if (commodity.IsTax)
@@ -529,7 +560,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                     factor.SalePrice = rprice;
                     factor.RowDiscount = rDiscount;
                     factor.Quantity = float.Parse(quantity.ToString());
-                    factor.RowTotalPrice = rprice * (decimal)factor.Quantity - rDiscount;
+                    factor.RowTotalPrice = rprice * (decimal)factor.Quantity;
                     if (settingModel.IsTax)
                     {
                         if (commodity.IsTax)
