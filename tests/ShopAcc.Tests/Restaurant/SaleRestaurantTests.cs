@@ -166,6 +166,24 @@ namespace ShopAcc.Tests.Restaurant
         }
 
         [Fact]
+        public void ReturnWithADiscountIsBookedInBalance()
+        {
+            var frm = OpenSale(out Func<string> message);
+            Find<CheckBox>(frm, "chkIsReturn").Checked = true;
+            Find<RadTextBox>(frm, "txtBarcode").Text = "6260000000011";
+            Call(frm, "txtBarcode_KeyDown", frm, new KeyEventArgs(Keys.Return));
+            Find<RadTextBox>(frm, "txtFactorDiscount").Text = "20000";
+            Call(frm, "btnOk_Click", frm, EventArgs.Empty);
+            frm.Dispose();
+            Assert.Null(message());
+
+            DocRefrenceBLL doc = DocRefrenceBLL.RetrieveLastDoc(cs, RestaurantSale, "1405");
+            Assert.Equal(280000m, doc.Factor.Single().PayablePrice);
+            var lines = doc.Document.Single().DocumentDetail;
+            Assert.Equal(lines.Sum(x => x.DebitPrice), lines.Sum(x => x.CreditPrice));
+        }
+
+        [Fact]
         public void KioskOrderOfTwoItemsPaidByCardIsSavedAsAFactorOfTheYearInTheDailySale()
         {
             int pos = PosBLL.Insert(cs, new PosBLL { Name = "ملت", BankTafsiliID = 3201, PosCompany = 0, SendProtocol = 0, IPAddress = "127.0.0.1", LanPortNo = 1024, IsActive = true });

@@ -457,8 +457,8 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                     detailBll.DetailID = detailId;
                     detailBll.MoeinID = moein._Foroosh;
                     detailBll.TafsiliID = 1;
-                    detailBll.DebitPrice = factorBLL.TotalDiscount;
-                    detailBll.CreditPrice = 0;
+                    detailBll.DebitPrice = 0;
+                    detailBll.CreditPrice = factorBLL.TotalDiscount;
                     documentBLL.DocumentDetail.Add(detailBll);
                 }
 
