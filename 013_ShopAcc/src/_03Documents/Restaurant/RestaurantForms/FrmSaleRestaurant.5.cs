@@ -184,6 +184,9 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             HallsBLL hall = new HallsBLL();
             hall = lstHalls.Find(x => x.ID == hallsId);
             pnlHallTables.Controls.Clear();
+            if (lstBasePanel != null)
+                foreach (Panel oldPanel in lstBasePanel)
+                    oldPanel.Dispose();
             lstBasePanel = new List<Panel>();
             HallTablesButtons = new List<RadButton>();
             lstPersonsName = new List<Label>();
