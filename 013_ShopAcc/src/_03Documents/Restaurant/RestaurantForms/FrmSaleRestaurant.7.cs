@@ -101,8 +101,10 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                             residDetail.CheckNo = BpResult.TraceNumber;
                             resid.ResidDetail.Add(residDetail);
                             if (docRef.Resid == null)
+                            {
                                 docRef.Resid = new List<ResidBLL>();
-                            docRef.Resid.Add(resid);
+                                docRef.Resid.Add(resid);
+                            }
                             // Printing and the new invoice happen only after a successful save. If
                             // Save fails, the invoice stays on screen.
                             if (Save())
@@ -143,7 +145,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                         BehpardakhtResult = BehpardakhtPay.Payment(amount, "127.0.0.1", itm.LanPortNo.ToString(), "", "", "", "180000");
 
                         // A result code of "100" is treated as approved.
-                        if (BehpardakhtResult.ResultCode == "100" && BehpardakhtResult != null)
+                        if (BehpardakhtResult != null && BehpardakhtResult.ResultCode == "100")
                         {
                             // بازگشت موفق
                             if (!chkIsReturn.Checked)
@@ -166,8 +168,10 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                                 resid.ResidDetail = new List<ResidDetailBLL>();
                             resid.ResidDetail.Add(residDetail);
                             if (docRef.Resid == null)
+                            {
                                 docRef.Resid = new List<ResidBLL>();
-                            docRef.Resid.Add(resid);
+                                docRef.Resid.Add(resid);
+                            }
                             if (Save())
                             {
                                 if (IsPrinterOn)
@@ -198,7 +202,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                         {
                             // The dialog shows ResponseCode, while approval was judged on
                             // ResultCode.
-                            string message = "تراکنش ناموفق است" + Environment.NewLine + "کد خطا : " + BehpardakhtResult.ResponseCode;
+                            string message = "تراکنش ناموفق است" + Environment.NewLine + "کد خطا : " + BehpardakhtResult?.ResponseCode;
                             FrmMessageOk frm = new FrmMessageOk();
                             frm.message = message;
                             frm.caption = "خطای پرداخت";
@@ -241,8 +245,10 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                             resid.ResidDetail = new List<ResidDetailBLL>();
                         resid.ResidDetail.Add(residDetail);
                         if (docRef.Resid == null)
+                        {
                             docRef.Resid = new List<ResidBLL>();
-                        docRef.Resid.Add(resid);
+                            docRef.Resid.Add(resid);
+                        }
                         if (Save())
                         {
                             if (IsPrinterOn)
@@ -310,8 +316,10 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                             resid.ResidDetail = new List<ResidDetailBLL>();
                         resid.ResidDetail.Add(residDetail);
                         if (docRef.Resid == null)
+                        {
                             docRef.Resid = new List<ResidBLL>();
-                        docRef.Resid.Add(resid);
+                            docRef.Resid.Add(resid);
+                        }
                         if (Save())
                         {
                             if (IsPrinterOn)
@@ -405,8 +413,10 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                             resid.ResidDetail = new List<ResidDetailBLL>();
                         resid.ResidDetail.Add(residDetail);
                         if (docRef.Resid == null)
+                        {
                             docRef.Resid = new List<ResidBLL>();
-                        docRef.Resid.Add(resid);
+                            docRef.Resid.Add(resid);
+                        }
                         if (Save())
                         {
                             if (IsPrinterOn)
@@ -479,10 +489,8 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                     // replies.
                     PasarghadAmount = Price;
                     PasarghadPosId = itm.ID;
-                    // The string is parsed back to a whole number. A price with a fractional part
-                    // prints with a decimal separator, and Convert.ToInt64 then throws a
-                    // FormatException.
-                    pasarghadPos.SyncSale(Convert.ToInt64 (Price ));
+                    // The decimal price is converted to a whole number for the terminal.
+                    pasarghadPos.SyncSale(Convert.ToInt64 (price ));
 
                     break;
                 case 7:
