@@ -128,7 +128,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                                     // The receipt is attached to the order before Save so it is
                                     // saved with the order.
                                     if (docRef.Resid == null) docRef.Resid = new List<ResidBLL>();
-                                    docRef.Resid.Add(resid);
+                                    if (!docRef.Resid.Contains(resid)) docRef.Resid.Add(resid);
 
                                     // Printing and opening a new order happen only after a
                                     // successful save. If the save fails, the current order stays
@@ -166,7 +166,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                                 BehpardakhtResult = ShopAcc._05PcPos.Behpardakht.BehpardakhtPay.Payment(frm.posPrice.ToString(), "127.0.0.1", pos.LanPortNo.ToString(), "", "", "", "180000");
                                 // A result code of 100 is taken as an approved payment, and then
                                 // the RRN becomes the bank line's reference.
-                                if (BehpardakhtResult.ResultCode == "100" && BehpardakhtResult != null)
+                                if (BehpardakhtResult != null && BehpardakhtResult.ResultCode == "100")
                                 {
                                     if (chkIsReturn.Checked == false) resid.MoeinID = moein._HesabDaryaftani; else resid.MoeinID = moein._HesabPardakhtani;
                                     resid.TafsiliID = Convert.ToInt32(cmbPersons.SelectedValue);
@@ -194,7 +194,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                                     resid.ResidDetail.Add(residDetail);
 
                                     if (docRef.Resid == null) docRef.Resid = new List<ResidBLL>();
-                                    docRef.Resid.Add(resid);
+                                    if (!docRef.Resid.Contains(resid)) docRef.Resid.Add(resid);
 
                                     if (Save())
                                     {
@@ -220,7 +220,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                                 {
                                     // The bank's response code is shown so the cashier can report
                                     // it. No receipt line is recorded and nothing is saved.
-                                    string message = "تراکنش ناموفق است" + Environment.NewLine + "کد خطا : " + BehpardakhtResult.ResponseCode;
+                                    string message = "تراکنش ناموفق است" + Environment.NewLine + "کد خطا : " + BehpardakhtResult?.ResponseCode;
                                     FrmMessageOk frmCard = new FrmMessageOk();
                                     frmCard.message = message;
                                     frmCard.caption = "خطای پرداخت";
@@ -268,7 +268,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                                 resid.ResidDetail.Add(residDetail);
 
                                 if (docRef.Resid == null) docRef.Resid = new List<ResidBLL>();
-                                docRef.Resid.Add(resid);
+                                if (!docRef.Resid.Contains(resid)) docRef.Resid.Add(resid);
 
                                 if (Save())
                                 {
@@ -340,7 +340,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                                 resid.ResidDetail.Add(residDetail);
 
                                 if (docRef.Resid == null) docRef.Resid = new List<ResidBLL>();
-                                docRef.Resid.Add(resid);
+                                if (!docRef.Resid.Contains(resid)) docRef.Resid.Add(resid);
 
                                 if (Save())
                                 {
@@ -437,7 +437,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                                 resid.ResidDetail.Add(residDetail);
 
                                 if (docRef.Resid == null) docRef.Resid = new List<ResidBLL>();
-                                docRef.Resid.Add(resid);
+                                if (!docRef.Resid.Contains(resid)) docRef.Resid.Add(resid);
 
                                 if (Save())
                                 {
