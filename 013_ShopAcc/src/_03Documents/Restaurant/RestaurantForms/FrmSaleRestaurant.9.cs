@@ -296,9 +296,9 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
         private void btnDecQnt_Click(object sender, EventArgs e)
         {
             FactorDetailBLL factorDetailBLL = (FactorDetailBLL)radGridView1.CurrentRow?.DataBoundItem;
-            if (radGridView1.RowCount != 0)
+            if (radGridView1.RowCount != 0 && (float)factorDetailBLL.Quantity - 1 > 0)
             {
-                // The quantity is reduced by one with no lower limit.
+                // The quantity is reduced by one only while the result stays above zero.
                 factorDetailBLL.Quantity = (float)factorDetailBLL.Quantity - 1;
                 txtQnt.Text = factorDetailBLL.Quantity.ToString();
                 factorDetailBLL.RowTotalPrice = factorDetailBLL.SalePrice * (decimal)factorDetailBLL.Quantity;
