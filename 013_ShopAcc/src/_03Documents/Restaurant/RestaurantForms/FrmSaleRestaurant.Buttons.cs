@@ -115,9 +115,9 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 
                             if (docRef.Resid == null)
                                 docRef.Resid = new List<ResidBLL>();
-                            // The reused first receipt is added to the list again, so the list can
-                            // hold the same object more than once after a repeat payment.
-                            docRef.Resid.Add(residBLL);
+                            // The receipt is added to the list only when it is not already there.
+                            if (!docRef.Resid.Contains(residBLL))
+                                docRef.Resid.Add(residBLL);
 
                             // Printing and starting a new bill happen only when Save returns true.
                             // On failure the form keeps the bill and the in-memory receipt lines.
@@ -157,9 +157,8 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                     else
                     {
                         BehpardakhtResult = BehpardakhtPay.Payment(posPrice.ToString(), "127.0.0.1", posBLL.LanPortNo.ToString(), "", "", "", "180000");
-                        // ResultCode is read before the null test, so a null result would throw
-                        // instead of reaching the failure message.
-                        if (BehpardakhtResult.ResultCode == "100" && BehpardakhtResult != null)
+                        // A null result goes to the failure message.
+                        if (BehpardakhtResult != null && BehpardakhtResult.ResultCode == "100")
                         {
                             if (chkIsReturn.Checked == false)
                                 residBLL.MoeinID = moein._HesabDaryaftani;
@@ -194,7 +193,8 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 
                             if (docRef.Resid == null)
                                 docRef.Resid = new List<ResidBLL>();
-                            docRef.Resid.Add(residBLL);
+                            if (!docRef.Resid.Contains(residBLL))
+                                docRef.Resid.Add(residBLL);
 
                             if (Save())
                             {
@@ -226,7 +226,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                         {
                             // The failure text shows ResponseCode, while success is tested on
                             // ResultCode.
-                            string strShow = "تراکنش ناموفق است" + Environment.NewLine + "کد خطا : " + BehpardakhtResult.ResponseCode;
+                            string strShow = "تراکنش ناموفق است" + Environment.NewLine + "کد خطا : " + (BehpardakhtResult != null ? BehpardakhtResult.ResponseCode : "");
                             FrmMessageOk frmMessageOk = new FrmMessageOk();
                             frmMessageOk.message = strShow;
                             frmMessageOk.caption = "خطای پرداخت";
@@ -283,7 +283,8 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 
                         if (docRef.Resid == null)
                             docRef.Resid = new List<ResidBLL>();
-                        docRef.Resid.Add(residBLL);
+                        if (!docRef.Resid.Contains(residBLL))
+                            docRef.Resid.Add(residBLL);
 
                         if (Save())
                         {
@@ -372,7 +373,8 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 
                         if (docRef.Resid == null)
                             docRef.Resid = new List<ResidBLL>();
-                        docRef.Resid.Add(residBLL);
+                        if (!docRef.Resid.Contains(residBLL))
+                            docRef.Resid.Add(residBLL);
 
                         if (Save())
                         {
@@ -487,7 +489,8 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 
                         if (docRef.Resid == null)
                             docRef.Resid = new List<ResidBLL>();
-                        docRef.Resid.Add(residBLL);
+                        if (!docRef.Resid.Contains(residBLL))
+                            docRef.Resid.Add(residBLL);
 
                         if (Save())
                         {
