@@ -694,6 +694,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             btnPrintFish.Enabled = false;
             btnPrintFactor.Enabled = false;
             btnSaveTemp.Enabled = false;
+            tsSaveTemp.Enabled = false;
             btnClose.Enabled = false;
             btnMovaghatNext.Enabled = false;
             btnMovaghatPrev.Enabled = false;
