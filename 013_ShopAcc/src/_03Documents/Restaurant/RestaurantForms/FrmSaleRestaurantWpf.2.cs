@@ -47,17 +47,29 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             pnlBoxSum1.Enabled = true;
             pnlBox3.Enabled = true;
             pnlBox4.Enabled = true;
-            btnDeleteRowS.Enabled = true;
-            btnInsertRow.Enabled = true;
-            btnSaveTemp.Enabled = true;
-            tsSaveTemp.Enabled = true;
-            btnOk.Enabled = true;
+            btnDeleteRowS.Enabled = HasAllow(31);
+            btnInsertRow.Enabled = HasAllow(8);
+            btnSaveTemp.Enabled = HasAllow(14);
+            tsSaveTemp.Enabled = HasAllow(14);
+            btnOk.Enabled = HasAllow(6);
             btnPayment.Enabled = true;
             tsPayment.Enabled = true;
-            tsOk.Enabled = true;
+            tsOk.Enabled = HasAllow(6);
             btnRowSharh.Enabled = true;
             btnSharh.Enabled = true;
             EditMode = true;
+        }
+
+        private bool HasAllow(int buttonsId)
+        {
+            if (IsAdmin)
+                return true;
+            for (int i = 0; i < lstUserAllow.Count; i++)
+            {
+                if (lstUserAllow[i].ButtonsId == buttonsId)
+                    return true;
+            }
+            return false;
         }
 
         /// <summary>
@@ -157,6 +169,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             btnPrintFish.Enabled = false;
             btnPrintFactor.Enabled = false;
             btnSaveTemp.Enabled = false;
+            tsSaveTemp.Enabled = false;
             btnClose.Enabled = false;
             btnMovaghatNext.Enabled = false;
             btnMovaghatPrev.Enabled = false;
