@@ -314,6 +314,12 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                     return;
                 }
 
+                // The rows as they stand before this receipt: if one of its items cannot be
+                // added, they are put back and the barcode is freed, so a rescan adds each line
+                // once.
+                int savedDetailId = detailId;
+                List<Tuple<FactorDetailBLL, float, decimal, decimal, decimal>> savedRows = null;
+                bool itemsAdded = false;
                 try
                 {
                     int factorDetailID = 0;
@@ -321,6 +327,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                     if (factorBLL == null) factorBLL = new FactorBLL();
                     if (factorBLL.FactorDetail == null)
                         factorBLL.FactorDetail = new List<FactorDetailBLL>();
+                    savedRows = factorBLL.FactorDetail.Select(x => Tuple.Create(x, x.Quantity, x.RowTotalPrice, x.RowTax, x.RowPayablePrice)).ToList();
                     float countQun = 0;
                     float weightPacket = 0;
                     foreach (CasScale.TakinFactorDetailBLL item in takinfactor.items)
@@ -384,7 +391,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                             factorDetailBLL.SalePrice = salePrice;
                             factorDetailBLL.RowDiscount = rowDiscount;
                             factorDetailBLL.Quantity = float.Parse(countQun.ToString());
-                            factorDetailBLL.RowTotalPrice = item.price - rowDiscount;
+                            factorDetailBLL.RowTotalPrice = item.price;
                             if (settingModel.IsTax)
                             {
                                 if (commodityBLL.IsTax)
@@ -438,9 +445,8 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 
                                 FactorDetailBLL.Quantity = FactorDetailBLL.Quantity +
                                                            float.Parse(countQun.ToString());
-                                // The merged total is SalePrice times the new quantity. It no
-                                // longer subtracts the row discount once, as a newly created row's
-                                // total does.
+                                // The merged total is SalePrice times the new quantity, without
+                                // the row discount, as a newly created row's total is.
                                 FactorDetailBLL.RowTotalPrice = FactorDetailBLL.SalePrice *
                                                                 (decimal)
                                                                 FactorDetailBLL.Quantity;
@@ -492,7 +498,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                                 factorDetailBLL.SalePrice = salePrice;
                                 factorDetailBLL.RowDiscount = rowDiscount;
                                 factorDetailBLL.Quantity = float.Parse(countQun.ToString());
-                                factorDetailBLL.RowTotalPrice = item.price - rowDiscount;
+                                factorDetailBLL.RowTotalPrice = item.price;
                                 if (settingModel.IsTax)
                                 {
                                     if (commodityBLL.IsTax)
@@ -520,6 +526,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                             }
                         }
                     }
+                    itemsAdded = true;
 
                     // This shows the summed payable amount of the rows before CalSum-based totals
                     // are refreshed elsewhere.
@@ -538,7 +545,23 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                 catch
                 {
                     // Any failure while building rows from the receipt is reported as a scale
-                    // network error. Rows already added before the failure stay in the factor.
+                    // network error.
+                    if (!itemsAdded)
+                    {
+                        lstCasBarcode.Remove(casTotalBarcode);
+                        detailId = savedDetailId;
+                        if (savedRows != null)
+                        {
+                            factorBLL.FactorDetail.RemoveRange(savedRows.Count, factorBLL.FactorDetail.Count - savedRows.Count);
+                            foreach (var row in savedRows)
+                            {
+                                row.Item1.Quantity = row.Item2;
+                                row.Item1.RowTotalPrice = row.Item3;
+                                row.Item1.RowTax = row.Item4;
+                                row.Item1.RowPayablePrice = row.Item5;
+                            }
+                        }
+                    }
                     string message = "فروش به سیستم ارسال نشده است" + Environment.NewLine +
                                      "لطفا اتصال شبکه ترازو را چک کنید";
                     FrmMessageOk frmMessageOk = new FrmMessageOk();
@@ -572,7 +595,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             float countQun = 0;
             CommodityBLL commodity = new CommodityBLL();
             if (code != 0)
-                commodity = CommodityBLL.Retrieve(ConnectionString, code.ToString())[0];
+                commodity = CommodityBLL.Retrieve(ConnectionString, code.ToString()).FirstOrDefault();
             else
             {
                 // With a zero item code, a prefix of "21" picks the commodity whose UnitKind is 1
@@ -583,6 +606,9 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                 if (str.Substring(0, 2) == "22")
                     commodity = CommodityBLL.Retrieve(ConnectionString, code.ToString()).Find(x => x.UnitKind == 0);
             }
+            // An item code with no commodity ends the scan without changes.
+            if (commodity == null)
+                return;
 
             if (factorBLL == null) factorBLL = new FactorBLL();
             if (factorBLL.FactorDetail == null)
@@ -615,7 +641,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                 // price times the weighed quantity. At 200,000 per unit and 1.25 units this is
                 // 250,000 before the row discount.
                 factorDetailBLL.RowTotalPrice =
-                    (salePrice * (decimal)factorDetailBLL.Quantity) - rowDiscount;
+                    (salePrice * (decimal)factorDetailBLL.Quantity);
                 if (settingModel.IsTax)
                 {
                     if (commodity.IsTax)
@@ -692,7 +718,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                     factorDetailBLL.RowDiscount = rowDiscount;
                     factorDetailBLL.Quantity = float.Parse(countQun.ToString());
                     factorDetailBLL.RowTotalPrice =
-                        (salePrice * (decimal)factorDetailBLL.Quantity) - rowDiscount;
+                        (salePrice * (decimal)factorDetailBLL.Quantity);
                     if (settingModel.IsTax)
                     {
                         if (commodity.IsTax)
