@@ -34,9 +34,10 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             // then has no SaleTable, and pricing further down depends on it.
             if (commodityId != 0)
             {
-                // Takes the first match only. The retrieve is expected to return at least one row
-                // for a nonzero id.
-                commodity = CommodityBLL.Retrieve(ConnectionString, commodityId.ToString())[0];
+                // Takes the first match only. An id with no match ends the scan without changes.
+                commodity = CommodityBLL.Retrieve(ConnectionString, commodityId.ToString()).FirstOrDefault();
+                if (commodity == null)
+                    return;
             }
             if (factorBLL == null)
                 factorBLL = new FactorBLL();
@@ -75,8 +76,8 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                 changeFactor.RowDiscount = comDiscount;
                 changeFactor.Quantity = float.Parse(qnt.ToString());
                 // Quantity is a float and is turned into decimal for money. 1.25 units at 200,000
-                // less a 20,000 discount gives 230,000.
-                changeFactor.RowTotalPrice = (comSaleVal * Convert.ToDecimal(changeFactor.Quantity)) - comDiscount;
+                // gives 250,000; the discount is taken away below.
+                changeFactor.RowTotalPrice = comSaleVal * Convert.ToDecimal(changeFactor.Quantity);
                 if (settingModel.IsTax)
                 {
                     if (commodity.IsTax)
@@ -89,8 +90,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                         changeFactor.IsTax = true;
                     }
                 }
-                // The payable amount takes the discount times quantity away from RowTotalPrice,
-                // even though RowTotalPrice has already had the discount removed once.
+                // The payable amount takes the discount times quantity away from RowTotalPrice.
                 changeFactor.RowPayablePrice = changeFactor.RowTotalPrice - (comDiscount * Convert.ToDecimal(changeFactor.Quantity)) + changeFactor.RowTax;
                 if (changeFactor.Commodity == null)
                     changeFactor.Commodity = new List<CommodityBLL>();
@@ -112,7 +112,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                         qnt = float.Parse(weight.ToString());
                     freeFactor.Quantity = freeFactor.Quantity + float.Parse(qnt.ToString());
                     // After a merge the total is rebuilt from SalePrice times the combined
-                    // quantity. Unlike a new row, it does not take RowDiscount away here.
+                    // quantity. As for a new row, it does not take RowDiscount away here.
                     freeFactor.RowTotalPrice = freeFactor.SalePrice * Convert.ToDecimal(freeFactor.Quantity);
                     if (settingModel.IsTax)
                     {
@@ -149,9 +149,9 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                     changeFactor.SalePrice = comSaleVal;
                     changeFactor.RowDiscount = comDiscount;
                     changeFactor.Quantity = float.Parse(qnt.ToString());
-                    // This path sets the row total to one unit price less the discount and ignores
-                    // the scanned quantity, unlike the first-scan path above.
-                    changeFactor.RowTotalPrice = commodity.SaleTable[0].Price - comDiscount;
+                    // This path sets the row total to the unit price times the scanned quantity,
+                    // like the first-scan path above.
+                    changeFactor.RowTotalPrice = commodity.SaleTable[0].Price * Convert.ToDecimal(changeFactor.Quantity);
                     if (settingModel.IsTax)
                     {
                         if (commodity.IsTax)
