@@ -240,9 +240,9 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             residKarmozd.ResidDetail.Add(residDetailKarmozd);
 
             if (docRef.Resid == null) docRef.Resid = new List<ResidBLL>();
-            // The receipt is added to docRef.Resid even when it is the existing Resid[0], so the
-            // same object appears in the list again.
-            docRef.Resid.Add(residKarmozd);
+            // The receipt is added to docRef.Resid only when the list does not hold it yet, so an
+            // existing Resid[0] is not added again.
+            if (!docRef.Resid.Contains(residKarmozd)) docRef.Resid.Add(residKarmozd);
             if (Save())
             {
                 if (IsPrinterOn)
@@ -307,7 +307,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                 residKarmozd.ResidDetail.Add(residDetailKarmozd);
 
                 if (docRef.Resid == null) docRef.Resid = new List<ResidBLL>();
-                docRef.Resid.Add(residKarmozd);
+                if (!docRef.Resid.Contains(residKarmozd)) docRef.Resid.Add(residKarmozd);
                 if (Save())
                 {
                     if (IsPrinterOn)
