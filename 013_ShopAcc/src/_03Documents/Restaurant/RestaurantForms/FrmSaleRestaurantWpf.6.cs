@@ -74,7 +74,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 
                             if (docRef.Resid == null) docRef.Resid = new List<ResidBLL>();
 
-                            docRef.Resid.Add(resid);
+                            if (!docRef.Resid.Contains(resid)) docRef.Resid.Add(resid);
 
                             if (Save())
                             {
@@ -106,7 +106,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                     else
                     {
                     BehpardakhtResult = BehpardakhtPay.Payment(ammountBehpardakht, "127.0.0.1", posModel.LanPortNo.ToString(), "", "", "", "180000");
-                        if (BehpardakhtResult.ResultCode == "100" && BehpardakhtResult != null)
+                        if (BehpardakhtResult != null && BehpardakhtResult.ResultCode == "100")
                         {
                             if (!chkIsReturn.Checked) resid.MoeinID = moein._HesabDaryaftani; else resid.MoeinID = moein._HesabPardakhtani;
                             resid.TafsiliID = Convert.ToInt32(cmbPersons.SelectedValue);
@@ -127,7 +127,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 
                             if (docRef.Resid == null) docRef.Resid = new List<ResidBLL>();
 
-                            docRef.Resid.Add(resid);
+                            if (!docRef.Resid.Contains(resid)) docRef.Resid.Add(resid);
 
                             if (Save())
                             {
@@ -157,7 +157,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                         }
                         else
                         {
-                        var frmText = "تراکنش ناموفق است" + Environment.NewLine + "کد خطا : " + BehpardakhtResult.ResponseCode;
+                        var frmText = "تراکنش ناموفق است" + Environment.NewLine + "کد خطا : " + BehpardakhtResult?.ResponseCode;
                             FrmMessageOk fm = new FrmMessageOk();
                             fm.message = frmText;
                             fm.caption = "خطای پرداخت";
@@ -200,7 +200,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 
                         if (docRef.Resid == null) docRef.Resid = new List<ResidBLL>();
 
-                        docRef.Resid.Add(resid);
+                        if (!docRef.Resid.Contains(resid)) docRef.Resid.Add(resid);
 
                         if (Save())
                         {
@@ -274,7 +274,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 
                         if (docRef.Resid == null) docRef.Resid = new List<ResidBLL>();
 
-                        docRef.Resid.Add(resid);
+                        if (!docRef.Resid.Contains(resid)) docRef.Resid.Add(resid);
 
                         if (Save())
                         {
@@ -363,7 +363,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 
                         if (docRef.Resid == null) docRef.Resid = new List<ResidBLL>();
 
-                        docRef.Resid.Add(resid);
+                        if (!docRef.Resid.Contains(resid)) docRef.Resid.Add(resid);
 
                         if (Save())
                         {
