@@ -109,12 +109,12 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                                 residModel.ResidDetail = new List<ResidDetailBLL>();
                             residModel.ResidDetail.Add(ResidDetailModel);
 
-                            // residModel is added to docRef.Resid on every success. When
-                            // residModel came from docRef.Resid[0], that same object goes into the
-                            // list a second time.
+                            // residModel is added to docRef.Resid on success, unless it is the
+                            // receipt taken from docRef.Resid[0], which is already in the list.
                             if (docRef.Resid == null)
                                 docRef.Resid = new List<ResidBLL>();
-                            docRef.Resid.Add(residModel);
+                            if (!docRef.Resid.Contains(residModel))
+                                docRef.Resid.Add(residModel);
                             // Printing and NewFactor happen only when Save returns true. If Save
                             // fails, the receipt lines stay in docRef and the current order stays
                             // open.
@@ -154,10 +154,8 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                     else
                     {
                         BehpardakhtResult = BehpardakhtPay.Payment(posPrice.ToString(), "127.0.0.1", posModel.LanPortNo.ToString(), "", "", "", "180000");
-                        // ResultCode "100" is the only outcome treated as success here. The null
-                        // check comes after ResultCode has already been read, so a null result
-                        // throws before that check is reached.
-                        if (BehpardakhtResult.ResultCode == "100" && BehpardakhtResult != null)
+                        // ResultCode "100" is the only outcome treated as success here.
+                        if (BehpardakhtResult != null && BehpardakhtResult.ResultCode == "100")
                         {
                             if (chkIsReturn.Checked == false)
                                 residModel.MoeinID = moein._HesabDaryaftani;
@@ -193,7 +191,8 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 
                             if (docRef.Resid == null)
                                 docRef.Resid = new List<ResidBLL>();
-                            docRef.Resid.Add(residModel);
+                            if (!docRef.Resid.Contains(residModel))
+                                docRef.Resid.Add(residModel);
                             if (Save())
                             {
                                 if (IsPrinterOn)
@@ -226,7 +225,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                         {
                             // The error text shown to the user includes the terminal's
                             // ResponseCode.
-                            var frm = "تراکنش ناموفق است" + Environment.NewLine + "کد خطا : " + BehpardakhtResult.ResponseCode;
+                            var frm = "تراکنش ناموفق است" + Environment.NewLine + "کد خطا : " + BehpardakhtResult?.ResponseCode;
                             var msg = new FrmMessageOk();
                             msg.message = frm;
                             msg.caption = "خطای پرداخت";
@@ -283,7 +282,8 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 
                         if (docRef.Resid == null)
                             docRef.Resid = new List<ResidBLL>();
-                        docRef.Resid.Add(residModel);
+                        if (!docRef.Resid.Contains(residModel))
+                            docRef.Resid.Add(residModel);
                         if (Save())
                         {
                             if (IsPrinterOn)
@@ -370,7 +370,8 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 
                         if (docRef.Resid == null)
                             docRef.Resid = new List<ResidBLL>();
-                        docRef.Resid.Add(residModel);
+                        if (!docRef.Resid.Contains(residModel))
+                            docRef.Resid.Add(residModel);
                         if (Save())
                         {
                             if (IsPrinterOn)
@@ -481,7 +482,8 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 
                         if (docRef.Resid == null)
                             docRef.Resid = new List<ResidBLL>();
-                        docRef.Resid.Add(residModel);
+                        if (!docRef.Resid.Contains(residModel))
+                            docRef.Resid.Add(residModel);
                         if (Save())
                         {
                             if (IsPrinterOn)
