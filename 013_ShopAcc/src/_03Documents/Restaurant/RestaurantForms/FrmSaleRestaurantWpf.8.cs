@@ -125,7 +125,8 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                                     residBLL.ResidDetail.Add(residDetailBLL);
                                     if (docRef.Resid == null)
                                         docRef.Resid = new List<ResidBLL>();
-                                    docRef.Resid.Add(residBLL);
+                                    if (!docRef.Resid.Contains(residBLL))
+                                        docRef.Resid.Add(residBLL);
                                     // Printing and starting a new invoice happen only when Save
                                     // returns true. Otherwise the form keeps the current invoice
                                     // on screen.
@@ -173,7 +174,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                                     posBLL.LanPortNo.ToString(), "", "", "", "180000");
                                 // ResultCode "100" is the only value treated as success on this
                                 // path.
-                                if (BehpardakhtResult.ResultCode == "100" && BehpardakhtResult != null)
+                                if (BehpardakhtResult != null && BehpardakhtResult.ResultCode == "100")
                                 {
                                     if (!chkIsReturn.Checked)
                                         residBLL.MoeinID = moein._HesabDaryaftani;
@@ -209,7 +210,8 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                                     residBLL.ResidDetail.Add(residDetailBLL);
                                     if (docRef.Resid == null)
                                         docRef.Resid = new List<ResidBLL>();
-                                    docRef.Resid.Add(residBLL);
+                                    if (!docRef.Resid.Contains(residBLL))
+                                        docRef.Resid.Add(residBLL);
                                     if (Save())
                                     {
                                         if (IsPrinterOn)
@@ -242,7 +244,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                                     // The failure message includes the provider's ResponseCode so
                                     // it can be reported.
                                     var message = "تراکنش ناموفق است" + Environment.NewLine + "کد خطا : " +
-                                                  BehpardakhtResult.ResponseCode;
+                                                  BehpardakhtResult?.ResponseCode;
                                     var frmM = new FrmMessageOk();
                                     frmM.message = message;
                                     frmM.caption = "خطای پرداخت";
@@ -299,7 +301,8 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                                 residBLL.ResidDetail.Add(residDetailBLL);
                                 if (docRef.Resid == null)
                                     docRef.Resid = new List<ResidBLL>();
-                                docRef.Resid.Add(residBLL);
+                                if (!docRef.Resid.Contains(residBLL))
+                                    docRef.Resid.Add(residBLL);
                                 if (Save())
                                 {
                                     if (IsPrinterOn)
@@ -384,7 +387,8 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                                 residBLL.ResidDetail.Add(residDetailBLL);
                                 if (docRef.Resid == null)
                                     docRef.Resid = new List<ResidBLL>();
-                                docRef.Resid.Add(residBLL);
+                                if (!docRef.Resid.Contains(residBLL))
+                                    docRef.Resid.Add(residBLL);
                                 if (Save())
                                 {
                                     if (IsPrinterOn)
@@ -505,7 +509,8 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                                 residBLL.ResidDetail.Add(residDetailBLL);
                                 if (docRef.Resid == null)
                                     docRef.Resid = new List<ResidBLL>();
-                                docRef.Resid.Add(residBLL);
+                                if (!docRef.Resid.Contains(residBLL))
+                                    docRef.Resid.Add(residBLL);
                                 if (Save())
                                 {
                                     if (IsPrinterOn)
