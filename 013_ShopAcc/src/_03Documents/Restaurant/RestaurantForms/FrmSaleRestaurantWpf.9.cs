@@ -215,9 +215,9 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 
         private void btnIncQnt_Click(object sender, EventArgs e)
         {
-            FactorDetailBLL factorDetail = (FactorDetailBLL)radGridView1.CurrentRow.DataBoundItem;
             if (radGridView1.RowCount != 0)
             {
+                FactorDetailBLL factorDetail = (FactorDetailBLL)radGridView1.CurrentRow.DataBoundItem;
                 factorDetail.Quantity = factorDetail.Quantity + 1;
                 txtQnt.Text = factorDetail.Quantity.ToString();
                 factorDetail.RowTotalPrice = factorDetail.SalePrice * (decimal)factorDetail.Quantity;
@@ -234,9 +234,10 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 
         private void btnDecQnt_Click(object sender, EventArgs e)
         {
-            FactorDetailBLL factorDetail = (FactorDetailBLL)radGridView1.CurrentRow.DataBoundItem;
             if (radGridView1.RowCount != 0)
             {
+                FactorDetailBLL factorDetail = (FactorDetailBLL)radGridView1.CurrentRow.DataBoundItem;
+                if (factorDetail.Quantity - 1 <= 0) return;
                 factorDetail.Quantity = factorDetail.Quantity - 1;
                 txtQnt.Text = factorDetail.Quantity.ToString();
                 // Same recalculation as the increment button, run on the reduced quantity.
@@ -253,9 +254,9 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             keyboard.ShowDialog();
             if (keyboard.DialogResult == DialogResult.OK)
             {
-                FactorDetailBLL factorDetail = (FactorDetailBLL)radGridView1.CurrentRow.DataBoundItem;
                 if (radGridView1.RowCount != 0)
                 {
+                    FactorDetailBLL factorDetail = (FactorDetailBLL)radGridView1.CurrentRow.DataBoundItem;
                     // The keypad result is parsed as float, so fractional quantities such as
                     // weighed portions are accepted.
                     factorDetail.Quantity = float.Parse(keyboard.res);
@@ -770,11 +771,11 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
         {
             // Makes the current row the one factorDetailBLL refers to before the note dialog reads
             // and writes its Sharh.
-            FactorDetailBLL factorDetail = (FactorDetailBLL)radGridView1.CurrentRow.DataBoundItem;
-            if (factorDetail != null)
-                factorDetailBLL = factorDetail;
             if (radGridView1.RowCount != 0)
             {
+                FactorDetailBLL factorDetail = (FactorDetailBLL)radGridView1.CurrentRow.DataBoundItem;
+                if (factorDetail != null)
+                    factorDetailBLL = factorDetail;
                 FrmRowSharh frm = new FrmRowSharh();
                 CommonSetting.FormSetting(frm, frm.contextMenuStrip1);
                 frm.ConnectionString = ConnectionString;
