@@ -414,6 +414,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                 {
                     item.ItemId = 0;
                     item.ItemName = "";
+                    item.ItemType = "";
                 }
                 // A cleared group is shown by its id as its name.
                 updateGroup.Name = updateGroup.Id.ToString();
@@ -594,7 +595,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             SaleCashGroupBLL.Set(itemList);
             // The panel is redrawn straight away, since no dialog result has to be awaited here.
             RestaurantWpf.Controls.WpfFastSale.SetSubGroupName();
-            itemList = SaleCashGroupBLL.Get();
+            buttonList = SaleCashGroupBLL.Get();
         }
         /// <summary>
         /// This assigns a discount button through its own dialog, which is given no connection
