@@ -43,9 +43,11 @@ namespace ShopAcc.Tests.Dal
             var code = new TaxCommCodeModel { Code = "2330000011111", Name = "شیر", Type = 1, Date = "1405/01/01", TaxableOrFree = true, Vat = 10m };
             code.ID = TaxCommCodeModel.Insert(cs, code);
             code.Vat = 9m;
+            code.Date = "1405/02/01";
             Assert.Equal(code.ID, TaxCommCodeModel.Insert(cs, code));
             TaxCommCodeModel read = TaxCommCodeModel.GetList(cs).Single();
             Assert.Equal(9m, read.Vat);
+            Assert.Equal("1405/02/01", read.Date);
             Assert.Equal("شیر", read.Name);
             Assert.True(read.TaxableOrFree);
         }
