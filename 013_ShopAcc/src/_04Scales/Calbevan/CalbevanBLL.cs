@@ -40,6 +40,8 @@ namespace ShopAcc._04Scales.Calbevan
             ScalesBLL.ScalesModel ScalemodelsList = new ScalesBLL.ScalesModel();
             ScalemodelsList = ScalesBLL.ScalesModel.GetList(ConnectionString, 3)[0];
 
+            if (solriVel != null)
+                solriVel.Dispose();
             solriVel = new NewDLL.NewSolriVel(false, "", 0, ScalemodelsList.ComPortName, ScalemodelsList.BaudRate, true);
             if (solriVel != null)
             {
