@@ -2,7 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
+using System.Text;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using AlriLio.RegData;
 using ShopAcc._00Settings.SettingsBLL;
@@ -160,6 +164,46 @@ namespace ShopAcc.Tests.SaleCash
             Assert.Equal(50000m, doc.Resid.Single().PriceSum);
             var lines = doc.Document.Single().DocumentDetail;
             Assert.Equal(lines.Sum(x => x.DebitPrice), lines.Sum(x => x.CreditPrice));
+        }
+
+        [Fact]
+        public void SalePaidThroughTheLocalTerminalServiceKeepsTheTraceNumberOfAReplyInTwoParts()
+        {
+            var service = new TcpListener(IPAddress.Loopback, 0);
+            service.Start();
+            int local = PosBLL.Insert(cs, new PosBLL { Name = "ملت محلی", BankTafsiliID = 3201, PosCompany = 0, SendProtocol = 1, IPAddress = "127.0.0.1", LanPortNo = ((IPEndPoint)service.LocalEndpoint).Port, IsActive = true });
+            var groups = SaleCashGroupBLL.Get();
+            groups[0].SaleCashSubGroup[2].ItemType = "Pos"; groups[0].SaleCashSubGroup[2].ItemId = local; groups[0].SaleCashSubGroup[2].ItemName = "کارت محلی";
+            SaleCashGroupBLL.Set(groups);
+            Task.Run(() =>
+            {
+                using (TcpClient pc = service.AcceptTcpClient())
+                {
+                    NetworkStream net = pc.GetStream();
+                    while (net.ReadByte() != '}') { }
+                    byte[] first = Encoding.UTF8.GetBytes("{\"ReturnCode\":\"100\",\"TraceNumber\":\"4711\""), rest = Encoding.UTF8.GetBytes(",\"ReasonCode\":\"00\"}");
+                    net.Write(first, 0, first.Length);
+                    System.Threading.Thread.Sleep(300);
+                    net.Write(rest, 0, rest.Length);
+                    net.ReadByte(); // until the program closes the link
+                }
+            });
+            // Without the whole reply the error boxes (and then the unsaved-factor question) would wait for a click.
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) => { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" || f.GetType().Name.StartsWith("FrmMessage")).ToList()) box.Close(); };
+            timer.Start();
+            try
+            {
+                var frm = Open();
+                Enter(frm, "txtBarcode", "6260000000011");
+                Press(frm, "3"); // the local service's terminal button
+                frm.Close();
+            }
+            finally { timer.Dispose(); service.Stop(); }
+
+            var detail = LastSale().Resid.Single().ResidDetail.Single(x => x.TafsiliID == 3201);
+            Assert.Equal(50000m, detail.Price);
+            Assert.Equal("4711", detail.CheckNo);
         }
 
         [Fact]

@@ -138,15 +138,32 @@ namespace ShopAcc._05PcPos.Behpardakht
                 stream.ReadTimeout = int.Parse(TimeOut);
 
 
-                // One Read call is made, so a reply split over several TCP packets is only partly
-                // received; the reply must fit in 10025 bytes.
+                // Reads are repeated until the received bytes form a complete JSON reply, so a
+                // reply split over several TCP packets is gathered; the reply must fit in 10025 bytes.
                 Int32 receiveByteLenght = stream.Read(data, 0, data.Length);
+                int totalLength = receiveByteLenght;
+                Dictionary<string, string> IranianReceiveCode = null;
 
-                // The whole buffer is decoded, trailing zero bytes included, rather than only
-                // receiveByteLenght bytes.
-                responseData = System.Text.Encoding.UTF8.GetString(data);
-
-                Dictionary<string, string> IranianReceiveCode = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData);
+                // Only the bytes received so far are decoded.
+                while (true)
+                {
+                    responseData = System.Text.Encoding.UTF8.GetString(data, 0, totalLength);
+                    try
+                    {
+                        IranianReceiveCode = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData);
+                        if (IranianReceiveCode != null)
+                            break;
+                    }
+                    catch (JsonException)
+                    {
+                        if ((receiveByteLenght <= 0) || (totalLength >= data.Length))
+                            throw;
+                    }
+                    if ((receiveByteLenght <= 0) || (totalLength >= data.Length))
+                        break;
+                    receiveByteLenght = stream.Read(data, totalLength, data.Length - totalLength);
+                    totalLength += receiveByteLenght;
+                }
 
                 PayBehpardakht = ParseJson(IranianReceiveCode);
                 client.Close();
