@@ -134,7 +134,15 @@ namespace dbscaledll
             else
                 fields = command + "r txn -f " + datafile + " -n " + transno.ToString();
             string str = this.RunCmd2(this.driverexe, this.generateBatchFile(fields));
-            return !(str.Contains("error") && str.Contains("20")) ? "0x06" : "0x" + Convert.ToInt32(str.Substring(str.LastIndexOf("20"), 5).Substring(2)).ToString("X");
+            return !(str.Contains("error") && str.Contains("20")) ? "0x06" : parseErrorCode(str);
+        }
+
+        private string parseErrorCode(string str)
+        {
+            int i = str.IndexOf("20", Math.Max(str.LastIndexOf("error"), 0));
+            if (i < 0)
+                i = str.LastIndexOf("20");
+            return "0x" + Convert.ToInt32(str.Substring(i + 2, Math.Min(3, str.Length - i - 2))).ToString("X");
         }
 
         public string SendPlus(string ip, string datafile, int pluno = -1)
@@ -146,7 +154,7 @@ namespace dbscaledll
             else
                 fields = command + "w plu -f " + datafile + " -n " + pluno.ToString();
             string str = this.RunCmd2(driverexe, generateBatchFile(fields));
-            return !(str.Contains("error") && str.Contains("20")) ? "0x06" : "0x" + Convert.ToInt32(str.Substring(str.LastIndexOf("20"), 5).Substring(2)).ToString("X");
+            return !(str.Contains("error") && str.Contains("20")) ? "0x06" : parseErrorCode(str);
         }
 
         public string getSinglePlu(string ip, int pluno = -1)
