@@ -124,6 +124,7 @@ namespace SydaRen.CommonComponents.DataAccess
                 }
                 catch (Exception ex)
                 {
+                    return null;
                 }
                 finally
                 {
