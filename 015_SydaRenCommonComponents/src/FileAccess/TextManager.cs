@@ -26,12 +26,12 @@ namespace SydaRen.CommonComponents.FileAccess
                 using (TextReader reader = File.OpenText(filePath))
                 {
                     // Reading stops at the first empty or null line, so the data after a blank
-                    // line is ignored. The terminating empty or null entry is still added and is
-                    // parsed into a default object.
+                    // line is ignored. The terminating empty or null entry is not added.
                     do
                     {
                         tmpReadingline = reader.ReadLine();
-                        fileContent.Add(tmpReadingline);
+                        if (string.IsNullOrEmpty(tmpReadingline) == false)
+                            fileContent.Add(tmpReadingline);
                     }
                     while (string.IsNullOrEmpty(tmpReadingline) == false);
                 }

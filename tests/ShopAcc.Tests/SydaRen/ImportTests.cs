@@ -32,11 +32,10 @@ namespace ShopAcc.Tests.SydaRen
             {
                 File.WriteAllText(file, "Ali;12;3.5\nReza;7;1.25\n\nLost;1;1\n");
                 var rows = TextManager.Import<Line>(file, Reflection.GetSortedProperties<Line>(), delimiter: TextManager.DelimiterCharachter.SemiColon);
-                Assert.Equal(3, rows.Length); // the blank line that ends the read gives an empty entry
+                Assert.Equal(2, rows.Length); // the blank line ends the read and gives no entry
                 Assert.Equal("Ali", rows[0].Name);
                 Assert.Equal(12, rows[0].Qty);
                 Assert.Equal(1.25m, rows[1].Price);
-                Assert.Null(rows[2].Name);
             }
             finally { File.Delete(file); }
         }
