@@ -26,7 +26,7 @@ namespace SydaRen.CommonComponents.Helpers
 
         /// <summary>
         /// Fixed-width parse. If any field fails, for example when the input is shorter than the
-        /// summed lengths, the exception is swallowed and the partly filled instance is returned.
+        /// summed lengths, the exception is thrown to the caller.
         /// </summary>
         public static T StringToClass<T>(string input)
         {
@@ -64,7 +64,9 @@ namespace SydaRen.CommonComponents.Helpers
                 }
             }
             catch (Exception ex)
-            { }
+            {
+                throw;
+            }
 
             return rValue;
         }
@@ -90,14 +92,16 @@ namespace SydaRen.CommonComponents.Helpers
                 }
             }
             catch (Exception ex)
-            { }
+            {
+                throw;
+            }
 
             return rValue;
         }
 
         /// <summary>
-        /// Parses each line separately. The returned array has one element per input line,
-        /// including lines whose parse failed partway.
+        /// Parses each line separately. The returned array has one element per input line, and a
+        /// line that fails to parse throws.
         /// </summary>
         public static T[] DelimitedStringToObject<T>(string[] input, Char deleimiter, Char qualifier = new Char(), ExtendedPropertyInfo[] sortedProperties = null)
         {
@@ -129,32 +133,47 @@ namespace SydaRen.CommonComponents.Helpers
 
                 object tmpValue = "";
 
-                // RemoveEmptyEntries drops empty fields, so "a,,c" yields two values and every
-                // later value shifts one property to the left.
-                string[] propertValues = input.Split(new char[] { deleimiter }, StringSplitOptions.RemoveEmptyEntries);
+                // Delimiters inside qualified values do not split them, and empty fields are
+                // dropped.
+                string[] propertValues = SplitDelimited(input, deleimiter, qualifier);
 
                 int count = 0;
                 foreach (ExtendedPropertyInfo item in sortedProperties)
                 {
                     // Values are matched by position to properties in Order, not by the
                     // attribute's Order number. If there are fewer values than properties, an
-                    // index exception ends filling, and the rest keep their defaults.
-                    tmpValue = ConvertDataType(item.PropertyInfo, propertValues[count]);
-                    // The default char (zero) means no qualifier. Only string properties are
-                    // stripped, because conversion of other types runs before the trim.
-                    if (qualifier != new Char() && item.PropertyInfo.PropertyType == typeof(string))
-                    {
-                        tmpValue = tmpValue.ToString().Trim(qualifier);
-                    }
+                    // index exception is thrown to the caller. The default char (zero) means no
+                    // qualifier; otherwise values are stripped of it before conversion.
+                    tmpValue = ConvertDataType(item.PropertyInfo, qualifier != new Char() ? propertValues[count].Trim(qualifier) : propertValues[count]);
                     item.PropertyInfo.SetValue(rValue, tmpValue, null);
                     count++;
                 }
             }
             catch (Exception ex)
             {
+                throw;
             }
 
             return rValue;
+        }
+
+        internal static string[] SplitDelimited(string input, Char deleimiter, Char qualifier)
+        {
+            List<string> fields = new List<string>();
+            System.Text.StringBuilder current = new System.Text.StringBuilder();
+            bool quoted = false;
+            foreach (Char c in input)
+            {
+                if (qualifier != new Char() && c == qualifier) quoted = !quoted;
+                if (c == deleimiter && !quoted)
+                {
+                    if (current.Length > 0) fields.Add(current.ToString());
+                    current.Length = 0;
+                }
+                else current.Append(c);
+            }
+            if (current.Length > 0) fields.Add(current.ToString());
+            return fields.ToArray();
         }
 
         public static T[] FixedWidthStringToObject<T>(string[] input, ExtendedPropertyInfo[] sortedProperties = null)
@@ -195,7 +214,9 @@ namespace SydaRen.CommonComponents.Helpers
                 }
             }
             catch (Exception ex)
-            { }
+            {
+                throw;
+            }
 
             return rValue;
         }
@@ -209,9 +230,7 @@ namespace SydaRen.CommonComponents.Helpers
             T rValue = Activator.CreateInstance<T>();
             try
             {
-                // The whole input is lowercased, values included, so string properties receive
-                // lowercase text.
-                input = input.ToLower();
+                // Only names are lowercased for matching; values keep their case.
                 string[] parameters = input.Split(new char[] { deleimiter }, StringSplitOptions.RemoveEmptyEntries);
 
                 PropertyInfo[] properties = typeof(T).GetProperties();
@@ -223,7 +242,7 @@ namespace SydaRen.CommonComponents.Helpers
                     // Splitting with a limit of 2 keeps any '=' inside the value. For example,
                     // "a=b=c" gives name "a" and value "b=c".
                     string[] pair = parameter.Split(new char[] { '=' }, 2);
-                    PropertyInfo tmpProp = properties.FirstOrDefault(c => c.Name.ToLower() == pair[0].Trim());
+                    PropertyInfo tmpProp = properties.FirstOrDefault(c => c.Name.ToLower() == pair[0].Trim().ToLower());
 
                     if (tmpProp != null && pair.Length > 1)
                     {
@@ -234,7 +253,7 @@ namespace SydaRen.CommonComponents.Helpers
             }
             catch (Exception ex)
             {
-
+                throw;
             }
 
             return rValue;
@@ -242,12 +261,14 @@ namespace SydaRen.CommonComponents.Helpers
 
         /// <summary>
         /// Picks the conversion from the last segment of the type name. For example, "System.Int32"
-        /// becomes "int32". Nullable and unlisted types fall to the default branch and are returned
-        /// as the raw string.
+        /// becomes "int32". Nullable types use their underlying type, a blank nullable value gives
+        /// null, and unlisted types go through Convert.ChangeType.
         /// </summary>
         private static object ConvertDataType(PropertyInfo property, string value)
         {
-            switch (property.PropertyType.ToString().Split(new char[] { '.' }, StringSplitOptions.RemoveEmptyEntries).LastOrDefault().ToLower())
+            Type type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
+            if (type != property.PropertyType && string.IsNullOrWhiteSpace(value)) return null;
+            switch (type.ToString().Split(new char[] { '.' }, StringSplitOptions.RemoveEmptyEntries).LastOrDefault().ToLower())
             {
                 case "byte":
                     return Convert.ToByte(value);
@@ -272,13 +293,13 @@ namespace SydaRen.CommonComponents.Helpers
                 case "boolean":
                     return Convert.ToBoolean(value);
                 default:
-                    return value;
+                    return Convert.ChangeType(value, type);
             }
         }
 
         /// <summary>
-        /// Returns only the first custom attribute, cast to FieldAttribute. A property whose first
-        /// attribute is of another type throws an InvalidCastException here.
+        /// Returns the first custom attribute that is a FieldAttribute, or null when there is
+        /// none.
         /// </summary>
         public static SydaRen.CommonComponents.Attributes.FieldAttribute GetPropertyAttribute(PropertyInfo pInfo)
         {
@@ -286,7 +307,7 @@ namespace SydaRen.CommonComponents.Helpers
 
             object[] attributes = pInfo.GetCustomAttributes(true);
 
-            if (attributes != null && attributes.Length > 0) rValue = (SydaRen.CommonComponents.Attributes.FieldAttribute)attributes[0];
+            if (attributes != null && attributes.Length > 0) rValue = attributes.OfType<SydaRen.CommonComponents.Attributes.FieldAttribute>().FirstOrDefault();
 
             return rValue;
         }
