@@ -11,7 +11,7 @@ namespace SydaRen.CommonComponents.Helpers
     {
         /// <summary>
         /// A null networkInterfaces argument means all interfaces on the machine. An empty array
-        /// leaves interfaces null, and the loop below then throws.
+        /// yields an empty result.
         /// </summary>
         public static IPAddress[] GetAllIPAddress(NetworkInterface[] networkInterfaces = null, OperationalStatus[] operationalStatus = null, bool includeLoopBack = false)
         {
@@ -21,7 +21,7 @@ namespace SydaRen.CommonComponents.Helpers
 
             if (networkInterfaces == null)
                 interfaces = NetworkInterface.GetAllNetworkInterfaces();
-            else if (networkInterfaces.Length > 0)
+            else
                 interfaces = networkInterfaces;
 
             if (operationalStatus != null && operationalStatus.Length > 0)
