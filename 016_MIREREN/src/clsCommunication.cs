@@ -190,7 +190,12 @@ namespace MIREREN
             {
                 // Settings are read from the registry on each attempt, so a changed IPAddress or
                 // IPPort takes effect on the next connect.
-                if (!tc.Connected) tc.Connect(IPAddress, IPPort);
+                if (tc.Client == null || !tc.Connected)
+                {
+                    tc.Close();
+                    tc = new TcpClient();
+                    tc.Connect(IPAddress, IPPort);
+                }
                 if (tc.Connected)
                 {
                     stm = tc.GetStream();
