@@ -678,7 +678,7 @@ namespace MIREREN {
                         bufApp(buf, str2bcd(spServiceIDLen));
                         bufApp(buf, _request.spServiceID);
                         bufApp(buf, str2bcd(multiAccDataLen));
-                        bufApp(buf, _request.MultiAccData);
+                        bufApp(buf, _request.MultiAccData ?? "");
                         if (_request.MultiAccTableVer)
                             bufApp(buf, _request.MultiAccTableVerData.PadLeft(4, '0'));
                     } else if (_request.msgTyp == MsgType.Sale && _request.MultiAccEnable) {
@@ -879,7 +879,7 @@ namespace MIREREN {
                         bufApp(buf, str2bcd(spServiceIDLen));
                         bufApp(buf, _crequest.spServiceID);
                         bufApp(buf, str2bcd(multiAccDataLen));
-                        bufApp(buf, _crequest.MultiAccData);
+                        bufApp(buf, _crequest.MultiAccData ?? "");
                         if (_crequest.MultiAccTableVer)
                             bufApp(buf, _crequest.MultiAccTableVerData.PadLeft(4, '0'));
                     } else if (_crequest.msgTyp == MsgType.Sale && _crequest.MultiAccEnable) {
@@ -1100,7 +1100,7 @@ namespace MIREREN {
                     bufApp(buf, str2bcd(spServiceIDLen));
                     bufApp(buf, _request.spServiceID);
                     bufApp(buf, str2bcd(multiAccDataLen));
-                    bufApp(buf, _request.MultiAccData);
+                    bufApp(buf, _request.MultiAccData ?? "");
                     if (_request.MultiAccTableVer)
                         bufApp(buf, _request.MultiAccTableVerData.PadLeft(4, '0'));
                 } else if (_request.msgTyp == MsgType.Sale && _request.MultiAccEnable) {
@@ -1285,7 +1285,7 @@ namespace MIREREN {
                     bufApp(buf, str2bcd(spServiceIDLen));
                     bufApp(buf, _crequest.spServiceID);
                     bufApp(buf, str2bcd(multiAccDataLen));
-                    bufApp(buf, _crequest.MultiAccData);
+                    bufApp(buf, _crequest.MultiAccData ?? "");
                     if (_crequest.MultiAccTableVer)
                         bufApp(buf, _crequest.MultiAccTableVerData.PadLeft(4, '0'));
                 } else if (_crequest.msgTyp == MsgType.Sale && _crequest.MultiAccEnable) {
@@ -1558,7 +1558,9 @@ namespace MIREREN {
                                                 _response.IrSysTextStr = ascii.GetString(buffer, pos, (int)tmp);
                                                 try {
                                                     clsIranSytemToUnicode is2u = new clsIranSytemToUnicode();
-                                                    _response.TextStr = is2u.ConvertToUTF(buffer, (int)tmp);
+                                                    byte[] tmpBuf2 = new byte[(tmp + 1)];
+                                                    memcpy(tmpBuf2, buffer, pos, (int)tmp);
+                                                    _response.TextStr = is2u.ConvertToUTF(tmpBuf2, (int)tmp);
                                                 } catch (Exception ex) {
                                                     TextLog(ex);
                                                 }
@@ -2004,7 +2006,9 @@ namespace MIREREN {
                                                 _response.IrSysTextStr = ascii.GetString(buffer, pos, (int)tmp);
                                                 try {
                                                     clsIranSytemToUnicode is2u = new clsIranSytemToUnicode();
-                                                    _response.TextStr = is2u.ConvertToUTF(buffer, (int)tmp);
+                                                    byte[] tmpBuf2 = new byte[(tmp + 1)];
+                                                    memcpy(tmpBuf2, buffer, pos, (int)tmp);
+                                                    _response.TextStr = is2u.ConvertToUTF(tmpBuf2, (int)tmp);
                                                 } catch (Exception ex) {
                                                     TextLog(ex);
                                                 }
@@ -2268,7 +2272,7 @@ namespace MIREREN {
                     DateTime Start = DateTime.Now;
 
                     while (!TimerTick) {
-                        if (TimerTick || ((DateTime.Now - Start).Seconds >= CancelTimeout)) {
+                        if (TimerTick || ((DateTime.Now - Start).TotalSeconds >= CancelTimeout)) {
                             //  Send cancellation
                             if (this.WClass == 0) {
                                 _request.msgTyp = clsMessage.MsgType.Cancelation;
@@ -2289,6 +2293,8 @@ namespace MIREREN {
                             break;
 
                         } else {
+                            if (!client.Client.Poll(100000, SelectMode.SelectRead))
+                                continue;
                             byte received = (byte)clientStream.ReadByte();
 
                             if (dataLength[0] != zero && dataLength[1] != zero && dataLength[2] != zero && received == byte.Parse("0") && msgLen == -1)
@@ -2380,7 +2386,7 @@ namespace MIREREN {
                     //For Serial Port Messages
                     DateTime Start = DateTime.Now;
                     while (!TimerTick | !RecievedDataFlag) {
-                        if ((DateTime.Now - Start).Seconds >= CancelTimeout) {
+                        if ((DateTime.Now - Start).TotalSeconds >= CancelTimeout) {
                             // Send Cancellation
                             CancelMessage(1);
                             TimerTick = true;
@@ -2409,6 +2415,7 @@ namespace MIREREN {
                     if (com.srPort.IsOpen) {
                         com.srPort.DiscardInBuffer();
                         com.srPort.DiscardOutBuffer();
+                        com.srPort.Close();
                     }
                     com.srPort = null;
                 }

@@ -70,6 +70,17 @@ namespace ShopAcc.Tests.Mireren
         }
 
         [Fact]
+        public void BusyTerminalThatSendsNoReplyIsCancelledAfterTheTimeout()
+        {
+            using (Terminal pos = new Terminal(0))
+            using (var other = new System.Net.Sockets.TcpClient("127.0.0.1", pos.Port))
+            {
+                Purchase(pos, "1000", 1, out int ret);
+                Assert.Equal(5, ret);
+            }
+        }
+
+        [Fact]
         public void StdDesMatchesKnownVector()
         {
             Func<string, byte[]> hex = h => Enumerable.Range(0, 8).Select(i => Convert.ToByte(h.Substring(2 * i, 2), 16)).ToArray();
