@@ -780,9 +780,9 @@ namespace GalvaTor.Models
 				// code of 1030007 gives 1030008, which is seven digits long.
 				ncd = cd + 1;
 				code = ncd.ToString();
-				// This puts back one leading zero lost by the integer conversion, so 1030008
-				// becomes "01030008". Only a single zero is ever added.
-				if (code.Length < 8) code = "0" + code;
+				// This puts back the leading zeros lost by the integer conversion, so 1030008
+				// becomes "01030008" and 30008 becomes "00030008".
+				if (code.Length < 8) code = code.PadLeft(8, '0');
 				return code;
 			}
 			catch
