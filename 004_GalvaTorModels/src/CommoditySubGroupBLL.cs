@@ -224,7 +224,10 @@ namespace GalvaTor.Models
             catch
             {
                 // First subgroup of a parent is its code plus "01", e.g. "05" gives "0501". If the
-                // parent is missing, ParentEntry is null and this line throws.
+                // parent is missing, ParentEntry is null and this line throws. Any other read
+                // failure, with subgroups already in the parent, is passed on.
+                if (Db.CommoditySubGroups.Any(mx => mx.CommodityGroupID == ParentID))
+                    throw;
                 result = ParentEntry.Code.ToString() + "01";
             }
             return result;
