@@ -195,8 +195,10 @@ namespace ShopAcc._02Definition.DefinitionBLL
             }
             catch
             {
-                // With no usable codes the first group gets "01"; this also hides conversion
-                // failures, so a bad code anywhere can lead to a duplicate "01".
+                // With no groups yet the first group gets "01"; any other read failure is
+                // passed on.
+                if (definitionUpdateDBDataContext.CommodityGroups.Any())
+                    throw;
                 Code = "01";
             }
             return Code;
