@@ -200,9 +200,7 @@ namespace PelviTra.Models
                 // The header must be saved first so its identity is known before the item lines
                 // get their FactorID.
                 db.SubmitChanges();
-                // FactorDetail must not be null here, or the loop throws after the header has been
-                // saved.
-                foreach (var item in Entry.FactorDetail)
+                foreach (var item in Entry.FactorDetail ?? new List<FactorDetailBLL>())
                 {
                     item.FactorID = tbl.ID;
                 }
