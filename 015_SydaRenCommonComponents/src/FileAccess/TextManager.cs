@@ -172,7 +172,7 @@ namespace SydaRen.CommonComponents.FileAccess
         }
 
         /// <summary>
-        /// The qualifier is not applied here, and empty fields are dropped.
+        /// Delimiters inside qualified values do not split them, and empty fields are dropped.
         /// </summary>
         public static string[] DelimitedStringToArray(string input, Char deleimiter, Char qualifier = new Char())
         {
@@ -180,7 +180,7 @@ namespace SydaRen.CommonComponents.FileAccess
 
             try
             {
-                rValue = input.Split(new char[] { deleimiter }, StringSplitOptions.RemoveEmptyEntries);
+                rValue = Reflection.SplitDelimited(input, deleimiter, qualifier);
             }
             catch (Exception ex)
             {
