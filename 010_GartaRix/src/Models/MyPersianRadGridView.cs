@@ -142,9 +142,8 @@ namespace GartaRix.Models
                 case "NoDataText": return "هیچ اطلاعاتی برای نمایش وجود ندارد";
 
             }
-            // Any id not listed returns an empty string rather than the base provider's text, so
-            // such labels show up blank.
-            return string.Empty;
+            // Any id not listed returns the base provider's default text.
+            return base.GetLocalizedString(id);
         }
     }
 }
