@@ -266,7 +266,7 @@ INSERT INTO [dbo].[FormsTable]([MenuId], [Name], [Caption], [Code]) VALUES
  (100, N'FrmCashSaleBottonSetting', N'تنظیمات گرافیکی فرم فروش سریع', 30),
  (100, N'FrmSaleCashGroup', N'تعریف گروه در فرم فروش سریع', 52),
  (100, N'FrmSearchSmall', N'افزودن آیتم در منوهای فرم فروش سریع', 62),
- (100, N'FrmSaleCashDiscount', N'تعریف تخفیف سریع در فرم فروش سریع', 50),
+ (100, N'FrmSaleCashDiscount', N'تعریف تخفیف سریع در فرم فروش سریع', 51),
  (100, N'FrmTotalPayed', N'تسویه ترکیبی در فرم فروش سریع', 63),
  (5, N'FrmSaleList', N'لیست فاکتورهای فروش', 54),
  (5, N'FrmSearchAnbarV1', N'جستجوی کالا در انبار', 56),
