@@ -63,12 +63,18 @@ namespace GalvaTor.Models
             SqlConnection con = new SqlConnection(ConnectionString);
             SqlCommand cmd = new SqlCommand();
             cmd.Connection = con;
-            if (con.State != ConnectionState.Open) con.Open();
-            cmd.CommandType = CommandType.Text;
-            cmd.CommandText = CommandText;
-            cmd.Parameters.AddWithValue("@ID", ID);
-            cmd.ExecuteNonQuery();
-            if (con.State != ConnectionState.Closed) con.Close();
+            try
+            {
+                if (con.State != ConnectionState.Open) con.Open();
+                cmd.CommandType = CommandType.Text;
+                cmd.CommandText = CommandText;
+                cmd.Parameters.AddWithValue("@ID", ID);
+                cmd.ExecuteNonQuery();
+            }
+            finally
+            {
+                if (con.State != ConnectionState.Closed) con.Close();
+            }
         }
 
         public static int Insert(string ConnectionString, UserTableBLL Entry)
