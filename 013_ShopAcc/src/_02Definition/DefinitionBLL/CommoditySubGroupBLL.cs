@@ -208,8 +208,8 @@ namespace ShopAcc._02Definition.DefinitionBLL
                 return Code;
         }
         /// <summary>
-        /// Next subgroup code within a group: the highest numeric Code plus one, padded with a
-        /// leading zero below 1000. For example, a max of 245 gives "0246" and a max of 1203 gives
+        /// Next subgroup code within a group: the highest numeric Code plus one, padded with
+        /// zeros to four digits. For example, a max of 245 gives "0246" and a max of 1203 gives
         /// "1204".
         /// </summary>
         private static string GetLastCode(string ConnectionString ,int ParentID)
@@ -230,10 +230,10 @@ namespace ShopAcc._02Definition.DefinitionBLL
                 max = db.CommoditySubGroups.Where(mx => mx.CommodityGroupID==ParentID )
                     .Select(mx => Convert.ToInt32(mx.Code)).Max();
                 lastcode = max + 1;
-                // Only one zero is added, so values below 100 stay three characters long, for
-                // example 46 becomes "046".
+                // The int conversion drops leading zeros, so they are put back up to four
+                // digits, for example 46 becomes "0046".
                 if (lastcode < 1000)
-                    income = "0" + lastcode.ToString() ;
+                    income = lastcode.ToString().PadLeft(4, '0');
                 else
                     income = lastcode.ToString() ;
 
