@@ -214,9 +214,9 @@ namespace GalvaTor.Models
                 LastID = Db.CommoditySubGroups.Where(mx => mx.CommodityGroupID == ParentID).Select(mx => Convert.ToInt32(mx.Code)).Max();
                 NewID = LastID + 1;
                 // Example: parent "03" whose first subgroup is "0301"; max 301 gives 302 and code
-                // "0302". At 1000 and above no zero is added.
+                // "0302". Zeros are put back up to four digits; at 1000 and above none is added.
                 if (NewID < 1000)
-                    NewCode = "0" + NewID.ToString();
+                    NewCode = NewID.ToString().PadLeft(4, '0');
                 else
                     NewCode = NewID.ToString();
                 result = NewCode;
