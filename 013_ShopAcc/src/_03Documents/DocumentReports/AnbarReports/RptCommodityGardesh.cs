@@ -117,7 +117,7 @@ namespace ShopAcc._03Documents.DocumentReports.AnbarReports
                 switch (lstUserAllow[i].ButtonsId)
                 {
                     case 69:
-                        btnPrint.Enabled = true;
+                        btnPaint.Enabled = true;
                         break;
                     case 70:
                         btnPreview.Enabled = true;
@@ -240,15 +240,18 @@ namespace ShopAcc._03Documents.DocumentReports.AnbarReports
             Print.Columns.Add("QuantityOut", typeof(float));
             Print.Columns.Add("Mande", typeof(float));
 
-            // Every item must have at least one Kardex with at least one DocRefrence, and at least
-            // one FromAnbar. Unlike FillDataGrid, this loop does not catch errors, so an item
-            // without them stops the report.
+            // An item with no Kardex, DocRefrence or FromAnbar entry keeps those cells blank, as in
+            // FillDataGrid, and the report is still shown.
             foreach (var item in lstGardesh)
             {
                 DataRow r = Print.NewRow();
-                r["Sharh"] = item.Kardex[0].DocRefrence[0].Sharh;
-                r["RecordDate"] = item.Kardex[0].DocRefrence[0].RecordDate;
-                r["AnbarName"] = item.FromAnbar[0].Name;
+                try
+                {
+                    r["Sharh"] = item.Kardex[0].DocRefrence[0].Sharh;
+                    r["RecordDate"] = item.Kardex[0].DocRefrence[0].RecordDate;
+                    r["AnbarName"] = item.FromAnbar[0].Name;
+                }
+                catch { }
                 r["QuantityIn"] = item.QuantityIn.ToString();
                 r["QuantityOut"] = item.QuantityOut.ToString();
                 r["Mande"] = item.Mande.ToString();
@@ -316,9 +319,13 @@ namespace ShopAcc._03Documents.DocumentReports.AnbarReports
             foreach (var item in lstGardesh)
             {
                 DataRow r = Print.NewRow();
-                r["Sharh"] = item.Kardex[0].DocRefrence[0].Sharh;
-                r["RecordDate"] = item.Kardex[0].DocRefrence[0].RecordDate;
-                r["AnbarName"] = item.FromAnbar[0].Name;
+                try
+                {
+                    r["Sharh"] = item.Kardex[0].DocRefrence[0].Sharh;
+                    r["RecordDate"] = item.Kardex[0].DocRefrence[0].RecordDate;
+                    r["AnbarName"] = item.FromAnbar[0].Name;
+                }
+                catch { }
                 r["QuantityIn"] = item.QuantityIn.ToString();
                 r["QuantityOut"] = item.QuantityOut.ToString();
                 r["Mande"] = item.Mande.ToString();
