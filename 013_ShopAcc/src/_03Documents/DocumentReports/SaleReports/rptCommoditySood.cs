@@ -94,9 +94,8 @@ namespace ShopAcc._03Documents.DocumentReports.SaleReports
             {
                 switch (lstUserAllow[u].ButtonsId)
                 {
-                    // Ids 69 and 71 both enable Print; no id here enables btnPaint.
                     case 69:
-                        btnPrint.Enabled = true;
+                        btnPaint.Enabled = true;
                         break;
                     case 70:
                         btnPreview.Enabled = true;
