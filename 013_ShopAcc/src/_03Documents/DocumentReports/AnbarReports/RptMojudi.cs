@@ -85,8 +85,7 @@ namespace ShopAcc._03Documents.DocumentReports.AnbarReports
 
         /// <summary>
         /// For users who are not admins, every action button starts disabled except Close. Each
-        /// permitted button id then turns one button on. Ids 69 and 71 both enable the print
-        /// button, and nothing here enables the design button.
+        /// permitted button id then turns one button on.
         /// </summary>
         private void SetUserAllow()
         {
@@ -97,7 +96,7 @@ namespace ShopAcc._03Documents.DocumentReports.AnbarReports
 
             for (int i = 0; i < lstUserAllow.Count; i++)
             {
-                if (lstUserAllow[i].ButtonsId == 69) { btnPrint.Enabled = true; }
+                if (lstUserAllow[i].ButtonsId == 69) { btnPaint.Enabled = true; }
                 if (lstUserAllow[i].ButtonsId == 70) { btnPreview.Enabled = true; }
                 if (lstUserAllow[i].ButtonsId == 71) { btnPrint.Enabled = true; }
             }
