@@ -173,7 +173,7 @@ namespace ShopAcc._03Documents.DocumentReports.AnbarReports
                 switch (this.lstUserAllow[i].ButtonsId)
                 {
                     case 69:
-                        this.btnPrint.Enabled = true;
+                        this.btnPaint.Enabled = true;
                         break;
                     case 70:
                         this.btnPreview.Enabled = true;
@@ -278,14 +278,18 @@ namespace ShopAcc._03Documents.DocumentReports.AnbarReports
             dataTable.Columns.Add("QuantityOut", typeof(float));
             dataTable.Columns.Add("Mande", typeof(float));
 
-            // There is no catch here, so a row with an empty Kardex, DocRefrence or FromAnbar list
-            // stops the whole report with an exception.
+            // A row with an empty Kardex, DocRefrence or FromAnbar list keeps those cells blank, as
+            // in FillDataGrid, and the report is still shown.
             foreach (AnbarReportBLL a in this.lstGardesh)
             {
                 DataRow dataRow = dataTable.NewRow();
-                dataRow["Sharh"] = a.Kardex[0].DocRefrence[0].Sharh;
-                dataRow["RecordDate"] = a.Kardex[0].DocRefrence[0].RecordDate;
-                dataRow["AnbarName"] = a.FromAnbar[0].Name;
+                try
+                {
+                    dataRow["Sharh"] = a.Kardex[0].DocRefrence[0].Sharh;
+                    dataRow["RecordDate"] = a.Kardex[0].DocRefrence[0].RecordDate;
+                    dataRow["AnbarName"] = a.FromAnbar[0].Name;
+                }
+                catch { }
                 // The value is passed as a string and converted to the float column type on
                 // assignment.
                 dataRow["QuantityIn"] = a.QuantityIn.ToString();
@@ -343,9 +347,13 @@ namespace ShopAcc._03Documents.DocumentReports.AnbarReports
             foreach (AnbarReportBLL a in this.lstGardesh)
             {
                 DataRow dataRow = dataTable.NewRow();
-                dataRow["Sharh"] = a.Kardex[0].DocRefrence[0].Sharh;
-                dataRow["RecordDate"] = a.Kardex[0].DocRefrence[0].RecordDate;
-                dataRow["AnbarName"] = a.FromAnbar[0].Name;
+                try
+                {
+                    dataRow["Sharh"] = a.Kardex[0].DocRefrence[0].Sharh;
+                    dataRow["RecordDate"] = a.Kardex[0].DocRefrence[0].RecordDate;
+                    dataRow["AnbarName"] = a.FromAnbar[0].Name;
+                }
+                catch { }
                 dataRow["QuantityIn"] = a.QuantityIn.ToString();
                 dataRow["QuantityOut"] = a.QuantityOut.ToString();
                 dataRow["Mande"] = a.Mande.ToString();
