@@ -90,7 +90,7 @@ namespace ShopAcc._02Definition.DefinitionReports
                 switch (lstUserAllow[i].ButtonsId)
                 {
                     case 69:
-                        btnPrint.Enabled = true;
+                        btnPaint.Enabled = true;
                         break;
 
                     case 70:
