@@ -164,7 +164,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             PayKind kind = new PayKind();
             ResidBLL resid = new ResidBLL { MoeinID = chkIsReturn.Checked ? moein._HesabPardakhtani : moein._HesabDaryaftani, TafsiliID = Convert.ToInt32(cmbPersons.SelectedValue),
                 BankSum = Convert.ToDecimal(amount), ResidDetail = new List<ResidDetailBLL>() };
-            resid.PriceSum = resid.BankSum;
+            resid.PriceSum = resid.BankSum + (payKind == "Total" ? Convert.ToDecimal(cashPrice) : 0);
             resid.ResidDetail.Add(new ResidDetailBLL { DetailID = 1, MoeinID = moein._BankRial, TafsiliID = posId, PayKind = kind.BankPayed, Price = resid.BankSum,
                 CheckNo = pcpos.Response.GetTraceNo().Substring(5) });
             if (payKind == "Total")
