@@ -565,9 +565,8 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 
                     pasarghadPos = new PcPosClassLibrary.PCPOS(posBLL.LanPortNo, posBLL.IPAddress);
                     pasarghadPos.DataRecieved += new PcPosClassLibrary.DataRecievedEventHandler(PasarghadDataReieved);
-                    // The amount string is parsed to Int64, so a posPrice with a fractional part
-                    // makes the conversion throw.
-                    pasarghadPos.SyncSale(Convert.ToInt64(amount2));
+                    // The decimal amount is converted to a whole number for the terminal.
+                    pasarghadPos.SyncSale(Convert.ToInt64(posPrice));
                     break;
                 case 7:
                     string amount3 = posPrice.ToString();
