@@ -579,7 +579,8 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 
             if (docRef.Resid == null)
                 docRef.Resid = new List<ResidBLL>();
-            docRef.Resid.Add(res);
+            if (!docRef.Resid.Contains(res))
+                docRef.Resid.Add(res);
 
             if (Save())
             {
@@ -645,7 +646,8 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 
                 if (docRef.Resid == null)
                     docRef.Resid = new List<ResidBLL>();
-                docRef.Resid.Add(res);
+                if (!docRef.Resid.Contains(res))
+                    docRef.Resid.Add(res);
 
                 if (Save())
                 {
