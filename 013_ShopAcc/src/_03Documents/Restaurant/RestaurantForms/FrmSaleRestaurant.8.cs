@@ -505,9 +505,9 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                             // port and address.
                             pasarghadPos = new PcPosClassLibrary.PCPOS(pos.LanPortNo, pos.IPAddress);
                             pasarghadPos.DataRecieved += PasarghadDataReieved;
-                            // SyncSale takes the amount as a long, so the card share's text is
-                            // converted back to a number.
-                            pasarghadPos.SyncSale(Convert.ToInt64(pasarghadAmount));
+                            // SyncSale takes the amount as a long, so the card share is
+                            // converted to a whole number.
+                            pasarghadPos.SyncSale(Convert.ToInt64(frm.posPrice));
                             break;
                         case PosCompanyKind.Sadad:
                             string sadadAmount = frm.posPrice.ToString();
