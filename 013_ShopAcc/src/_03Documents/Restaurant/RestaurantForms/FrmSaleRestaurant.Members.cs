@@ -109,6 +109,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             {
                 item.ItemId = 0;
                 item.ItemName = "";
+                item.ItemType = "";
             }
             group.Name = group.Id.ToString();
             SaleCashGroupBLL.Set(buttonList);
