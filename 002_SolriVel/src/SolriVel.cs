@@ -31,8 +31,7 @@ public partial class SolriVel
     {
         get
         {
-            byte[] array = { 77 };
-            return array[0];
+            return _uniqueCodePC;
         }        
     }
 
@@ -40,8 +39,7 @@ public partial class SolriVel
     {
         get
         {
-            byte[] array = { 27 };
-            return array[0];
+            return _uniqueCodeServer;
         }
     }
     
@@ -49,8 +47,7 @@ public partial class SolriVel
     {
         get
         {
-            byte[] array = { 88 };
-            return array[0];
+            return _uniqueCodeScale;
         }
     }
 
@@ -58,8 +55,7 @@ public partial class SolriVel
     {
         get
         {
-            byte[] array = { 66 };
-            return array[0];
+            return _uniqueCodeReadyForSaleCommand;
         }
     }
 
@@ -183,7 +179,6 @@ public partial class SolriVel
 
     private bool connectTOport()
     {
-        bool isConnected = false;
         return tcpClient.Connected;
     }
 
