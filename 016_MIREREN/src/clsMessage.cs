@@ -2297,7 +2297,7 @@ namespace MIREREN {
                                 continue;
                             byte received = (byte)clientStream.ReadByte();
 
-                            if (dataLength[0] != zero && dataLength[1] != zero && dataLength[2] != zero && received == byte.Parse("0") && msgLen == -1)
+                            if (dataLength[0] != zero && dataLength[1] != zero && dataLength[2] != zero && received == zero && msgLen == -1)
                                 continue;
 
                             if (count < 3) {
