@@ -142,7 +142,7 @@ namespace ShopAcc._05PcPos.Behpardakht
                 // reply split over several TCP packets is gathered; the reply must fit in 10025 bytes.
                 Int32 receiveByteLenght = stream.Read(data, 0, data.Length);
                 int totalLength = receiveByteLenght;
-                Dictionary<string, string> IranianReceiveCode = null;
+                Dictionary<string, string> values = null;
 
                 // Only the bytes received so far are decoded.
                 while (true)
@@ -150,8 +150,8 @@ namespace ShopAcc._05PcPos.Behpardakht
                     responseData = System.Text.Encoding.UTF8.GetString(data, 0, totalLength);
                     try
                     {
-                        IranianReceiveCode = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData);
-                        if (IranianReceiveCode != null)
+                        values = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData);
+                        if (values != null)
                             break;
                     }
                     catch (JsonException)
@@ -165,7 +165,7 @@ namespace ShopAcc._05PcPos.Behpardakht
                     totalLength += receiveByteLenght;
                 }
 
-                PayBehpardakht = ParseJson(IranianReceiveCode);
+                PayBehpardakht = ParseJson(values);
                 client.Close();
             }
             catch (Exception ex)
