@@ -765,7 +765,7 @@ namespace GalvaTor.Models
 			DBDataContext db = new DBDataContext();
 			CommoditySubGroup subGroup = new CommoditySubGroup();
 			db.Connection.ConnectionString = ConnectionString;
-			int cd = 0, ncd = 0;
+			int lastNumber = 0, newNumber = 0;
 			String code = "";
 
 			subGroup = db.CommoditySubGroups.Where(pr => pr.ID == ParentID).FirstOrDefault();
@@ -774,12 +774,12 @@ namespace GalvaTor.Models
 				// Max over an empty sequence throws, so a subgroup with no commodities yet goes to
 				// the catch and starts at the subgroup code plus "0001". For example, subgroup
 				// "1203" with no goods gives "12030001".
-				cd = db.Commodities.Where(mx => mx.Code.Substring(0, 4) == subGroup.Code.ToString()).Select(mx => Convert.ToInt32(mx.Code)).Max();
+				lastNumber = db.Commodities.Where(mx => mx.Code.Substring(0, 4) == subGroup.Code.ToString()).Select(mx => Convert.ToInt32(mx.Code)).Max();
 				// For example, if the highest code in subgroup "1203" is 12030007, the next is
 				// 12030008. The integer drops leading zeros, so subgroup "0103" with a highest
 				// code of 1030007 gives 1030008, which is seven digits long.
-				ncd = cd + 1;
-				code = ncd.ToString();
+				newNumber = lastNumber + 1;
+				code = newNumber.ToString();
 				// This puts back the leading zeros lost by the integer conversion, so 1030008
 				// becomes "01030008" and 30008 becomes "00030008".
 				if (code.Length < 8) code = code.PadLeft(8, '0');
