@@ -49,9 +49,7 @@ namespace SydaRen.CommonComponents.Helpers
             }
 
             // Distinct removes an address reported by more than one interface.
-            IPAddress[] addresses = rValue.Distinct().ToArray();
-
-            return addresses;
+            return rValue.Distinct().ToArray();
         }
 
         public static IPAddress[] GetActiveIPAddress()
