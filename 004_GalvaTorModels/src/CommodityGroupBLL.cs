@@ -168,8 +168,8 @@ namespace GalvaTor.Models
         {
             DB.DBDataContext Db = new DB.DBDataContext();
             Db.Connection.ConnectionString = ConnectionString;
-            int LastID = 0;
-            int NewID = 0;
+            int LastNumber = 0;
+            int NewNumber = 0;
             string NewCode = "";
             string result;
             
@@ -177,12 +177,12 @@ namespace GalvaTor.Models
             {
                 // Max on an empty table throws, and so does a non-numeric Code; both fall to the
                 // catch.
-                LastID = Db.CommodityGroups.Select(mx => Convert.ToInt32(mx.Code)).Max();
-                NewID = LastID + 1;
-                if (NewID > 0 && NewID < 10)
-                    NewCode = "0" + NewID.ToString();
+                LastNumber = Db.CommodityGroups.Select(mx => Convert.ToInt32(mx.Code)).Max();
+                NewNumber = LastNumber + 1;
+                if (NewNumber > 0 && NewNumber < 10)
+                    NewCode = "0" + NewNumber.ToString();
                 else
-                    NewCode = NewID.ToString();
+                    NewCode = NewNumber.ToString();
                 result = NewCode;
             }
             catch
