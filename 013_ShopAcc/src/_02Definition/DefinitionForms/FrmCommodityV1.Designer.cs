@@ -13,7 +13,7 @@ namespace ShopAcc._02Definition.DefinitionForms
         {
           
 
-            ShopAcc._02Definition.DefinitionBLL.CommodityImageBLL temp = new ShopAcc._02Definition.DefinitionBLL.CommodityImageBLL();
+            ShopAcc._02Definition.DefinitionBLL.CommodityImageBLL temp;
 
             // find in List sent Image
             temp = commodityBLL.CommodityImage.Find(x => x.ImageNo == imageNo);
