@@ -31,7 +31,6 @@ namespace ShopAcc._02Definition.DefinitionBLL
         private static DataTable GetExcel()
         {
             DataTable dt = new DataTable();
-            string pathtogtindb = @"D:\gtin-shenaseh\fileDownload.accdb";
             string Path=  Application.StartupPath + "/GtinDb/fileDownload.accdb";
             string connectionString = @"Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + Path;
             using (OleDbConnection connection = new OleDbConnection(connectionString))
