@@ -546,8 +546,6 @@ namespace ShopAcc._03Documents.DocumentsForms
             decimal credit = 0;
             debit = debitList.Sum(x => x.Price);
             credit = creditList.Sum(x => x.Price);
-            // Both lists must already exist, because Sum on a null list throws. They exist only
-            // after at least one add on each side.
             cal = debit - credit;
             txtSarmayeCal.Text = cal.ToString();
         }
