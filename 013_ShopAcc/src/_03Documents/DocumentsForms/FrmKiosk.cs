@@ -287,8 +287,7 @@ namespace ShopAcc._03Documents.DocumentsForms
         {
             if (radGridView1.RowCount != 0)
             {
-                FactorDetailBLL row = new FactorDetailBLL();
-                row = factorBLL.FactorDetail.Find(x => x.CommodityID == ComId);
+                FactorDetailBLL row = factorBLL.FactorDetail.Find(x => x.CommodityID == ComId);
                 if (row == null) return;
                 var detailid = 1;
                 var rownum = (int)row.DetailID;
@@ -1022,8 +1021,7 @@ namespace ShopAcc._03Documents.DocumentsForms
         }
         void FillSubGroup()
         {
-            List<SubGroupControlsModel> subGroupList = new List<SubGroupControlsModel>();
-            subGroupList = groupList.Find(x => x.Id == groupId).SubGroupControls;
+            List<SubGroupControlsModel> subGroupList = groupList.Find(x => x.Id == groupId).SubGroupControls;
             if (Inc.Count > 0) Inc[0].Font.Dispose();
             if (Dec.Count > 0) Dec[0].Font.Dispose();
             foreach (var oldPic in ComImage) if (oldPic.Image != null) oldPic.Image.Dispose();
