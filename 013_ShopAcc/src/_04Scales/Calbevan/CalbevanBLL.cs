@@ -37,8 +37,7 @@ namespace ShopAcc._04Scales.Calbevan
         {
             bool solriVelActivated = false;
             string result = "";
-            ScalesBLL.ScalesModel ScalemodelsList = new ScalesBLL.ScalesModel();
-            ScalemodelsList = ScalesBLL.ScalesModel.GetList(ConnectionString, 3)[0];
+            ScalesBLL.ScalesModel ScalemodelsList = ScalesBLL.ScalesModel.GetList(ConnectionString, 3)[0];
 
             if (solriVel != null)
                 solriVel.Dispose();
