@@ -111,7 +111,6 @@ namespace ShopAcc._03Documents.Tax.TaxModels
                 // The key is reassigned the value it already holds, so this changes nothing.
                 UpdateEntry.ID = Entry.ID;
                 UpdateEntry.Code = Entry.Code;
-                // The update path copies every field, Date included.
                 UpdateEntry.Date = Entry.Date;
                 UpdateEntry.ExpirationDate = Entry.ExpirationDate;
                 UpdateEntry.Name = Entry.Name;
