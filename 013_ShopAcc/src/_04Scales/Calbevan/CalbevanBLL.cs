@@ -37,11 +37,11 @@ namespace ShopAcc._04Scales.Calbevan
         {
             bool solriVelActivated = false;
             string result = "";
-            ScalesBLL.ScalesModel ScalemodelsList = ScalesBLL.ScalesModel.GetList(ConnectionString, 3)[0];
+            ScalesBLL.ScalesModel scaleModel = ScalesBLL.ScalesModel.GetList(ConnectionString, 3)[0];
 
             if (solriVel != null)
                 solriVel.Dispose();
-            solriVel = new NewDLL.NewSolriVel(false, "", 0, ScalemodelsList.ComPortName, ScalemodelsList.BaudRate, true);
+            solriVel = new NewDLL.NewSolriVel(false, "", 0, scaleModel.ComPortName, scaleModel.BaudRate, true);
             if (solriVel != null)
             {
                 foreach (var scale in solriVel.solriVels)
