@@ -53,8 +53,8 @@ namespace ShopAcc._03Documents.DocumentsForms
                 // they must be set before the new line is added. Otherwise the price would be
                 // counted twice. For example, with cash lines of 500 and 300 and price 200,
                 // CashSum becomes 1000.
-                resid.CashSum = Convert.ToDecimal(resid.ResidDetail.Where(x => x.PayKind == payKind.CashPayed).Sum(x => x.Price)) + price;
-                resid.PriceSum = Convert.ToDecimal(resid.ResidDetail.Sum(x => x.Price)) + price;
+                resid.CashSum = resid.ResidDetail.Where(x => x.PayKind == payKind.CashPayed).Sum(x => x.Price) + price;
+                resid.PriceSum = resid.ResidDetail.Sum(x => x.Price) + price;
 
                 // Detail ids are numbered from 1 in order of addition. They assume no line has
                 // been removed from the list.
@@ -114,7 +114,7 @@ namespace ShopAcc._03Documents.DocumentsForms
 
             switch (pos.PosCompany)
             {
-                case 0:
+                case PosCompanyKind.Behpardakht:
                     string amount = price.ToString();
                     // SendProtocol 0 uses the vendor DLL over the terminal's own address. Any
                     // other value goes through the local service call below, which has its own
@@ -137,8 +137,8 @@ namespace ShopAcc._03Documents.DocumentsForms
 
                             // BankSum adds only earlier bank lines plus this price. CashSum is
                             // left as it was, so a receipt can carry both cash and bank totals.
-                            resid.BankSum = Convert.ToDecimal(resid.ResidDetail.Where(x => x.PayKind == payKind.BankPayed).Sum(x => x.Price)) + price;
-                            resid.PriceSum = Convert.ToDecimal(resid.ResidDetail.Sum(x => x.Price)) + price;
+                            resid.BankSum = resid.ResidDetail.Where(x => x.PayKind == payKind.BankPayed).Sum(x => x.Price) + price;
+                            resid.PriceSum = resid.ResidDetail.Sum(x => x.Price) + price;
 
                             residdetail.DetailID = resid.ResidDetail.Count + 1;
                             residdetail.MoeinID = moein._BankRial;
@@ -186,8 +186,8 @@ namespace ShopAcc._03Documents.DocumentsForms
                                 resid.MoeinID = moein._HesabPardakhtani;
                             resid.TafsiliID = Convert.ToInt32(cmbPersons.SelectedValue);
 
-                            resid.BankSum = Convert.ToDecimal(resid.ResidDetail.Where(x => x.PayKind == payKind.BankPayed).Sum(x => x.Price)) + price;
-                            resid.PriceSum = Convert.ToDecimal(resid.ResidDetail.Sum(x => x.Price)) + price;
+                            resid.BankSum = resid.ResidDetail.Where(x => x.PayKind == payKind.BankPayed).Sum(x => x.Price) + price;
+                            resid.PriceSum = resid.ResidDetail.Sum(x => x.Price) + price;
 
                             residdetail.DetailID = resid.ResidDetail.Count + 1;
                             residdetail.MoeinID = moein._BankRial;
@@ -238,7 +238,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                         #endregion ماشین کارت به کارت
                     }
                     break;
-                case 1:
+                case PosCompanyKind.Saman:
                     SamanKishModel samanRes = new SamanKishModel();
                     samanRes = SamanKishModel.SendPrice(pos.IPAddress, price.ToString());
 
@@ -253,8 +253,8 @@ namespace ShopAcc._03Documents.DocumentsForms
                             resid.MoeinID = moein._HesabPardakhtani;
                         resid.TafsiliID = Convert.ToInt32(cmbPersons.SelectedValue);
 
-                        resid.BankSum = Convert.ToDecimal(resid.ResidDetail.Where(x => x.PayKind == payKind.BankPayed).Sum(x => x.Price)) + price;
-                        resid.PriceSum = Convert.ToDecimal(resid.ResidDetail.Sum(x => x.Price)) + price;
+                        resid.BankSum = resid.ResidDetail.Where(x => x.PayKind == payKind.BankPayed).Sum(x => x.Price) + price;
+                        resid.PriceSum = resid.ResidDetail.Sum(x => x.Price) + price;
 
                         residdetail.DetailID = resid.ResidDetail.Count + 1;
                         residdetail.MoeinID = moein._BankRial;
@@ -301,7 +301,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                         frm.ShowDialog();
                     }
                     break;
-                case 2:
+                case PosCompanyKind.IranKish:
                     #region ایران کیش
                     string amnt = price.ToString();
                     IranKishModel result = new IranKishModel();
@@ -319,8 +319,8 @@ namespace ShopAcc._03Documents.DocumentsForms
                             resid.MoeinID = moein._HesabPardakhtani;
                         resid.TafsiliID = Convert.ToInt32(cmbPersons.SelectedValue);
 
-                        resid.BankSum = Convert.ToDecimal(resid.ResidDetail.Where(x => x.PayKind == payKind.BankPayed).Sum(x => x.Price)) + price;
-                        resid.PriceSum = Convert.ToDecimal(resid.ResidDetail.Sum(x => x.Price)) + price;
+                        resid.BankSum = resid.ResidDetail.Where(x => x.PayKind == payKind.BankPayed).Sum(x => x.Price) + price;
+                        resid.PriceSum = resid.ResidDetail.Sum(x => x.Price) + price;
 
                         residdetail.DetailID = resid.ResidDetail.Count + 1;
                         residdetail.MoeinID = moein._BankRial;
@@ -368,7 +368,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                     }
                     #endregion ایران کیش
                     break;
-                case 3:
+                case PosCompanyKind.Novin:
                     string pAmount = price.ToString();
                     #region نوین
                     // A handler is added to the shared pcpos object on every payment and never
@@ -385,11 +385,11 @@ namespace ShopAcc._03Documents.DocumentsForms
                     // later and has only these to build the receipt line.
                     NovinAmount = pAmount;
 
-                    NovinPosId = (int)pos.ID;
+                    NovinPosId = pos.ID;
                     pcpos.send_transaction();
                     #endregion نوین
                     break;
-                case 4:
+                case PosCompanyKind.Sepehr:
                     string sAmount = price.ToString();
                     #region سپهر
                     SepehrPay sepehrResult = new SepehrPay();
@@ -411,8 +411,8 @@ namespace ShopAcc._03Documents.DocumentsForms
                             resid.MoeinID = moein._HesabPardakhtani;
                         resid.TafsiliID = Convert.ToInt32(cmbPersons.SelectedValue);
 
-                        resid.BankSum = Convert.ToDecimal(resid.ResidDetail.Where(x => x.PayKind == payKind.BankPayed).Sum(x => x.Price)) + price;
-                        resid.PriceSum = Convert.ToDecimal(resid.ResidDetail.Sum(x => x.Price)) + price;
+                        resid.BankSum = resid.ResidDetail.Where(x => x.PayKind == payKind.BankPayed).Sum(x => x.Price) + price;
+                        resid.PriceSum = resid.ResidDetail.Sum(x => x.Price) + price;
 
                         residdetail.DetailID = resid.ResidDetail.Count + 1;
                         residdetail.MoeinID = moein._BankRial;
@@ -460,7 +460,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                     }
                     #endregion سپهر
                     break;
-                case 5:
+                case PosCompanyKind.Parsian:
                     string pAmount5 = price.ToString();
 
                     #region پارسیان
@@ -476,11 +476,11 @@ namespace ShopAcc._03Documents.DocumentsForms
 
                     ParsianAmount = pAmount5;
 
-                    ParsianPosId = (int)pos.ID;
+                    ParsianPosId = pos.ID;
                     pcpos.send_transaction();
                     #endregion پارسیان
                     break;
-                case 6:
+                case PosCompanyKind.Pasargad:
                     string amount6 = price.ToString();
 
                     #region Pasarghad
@@ -489,7 +489,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                     pasarghadPos = new PcPosClassLibrary.PCPOS(pos.LanPortNo, pos.IPAddress);
                     pasarghadPos.DataRecieved += new PcPosClassLibrary.DataRecievedEventHandler(PasarghadDataReieved);
                     PasarghadAmount = amount6;
-                    PasarghadPosId = (int)pos.ID;
+                    PasarghadPosId = pos.ID;
                     // The sale amount is sent as a whole number, so price must have no fraction or
                     // Convert.ToInt64 throws. For example, "150000" is accepted but "150000.50" is
                     // not.
@@ -497,7 +497,7 @@ namespace ShopAcc._03Documents.DocumentsForms
 
                     #endregion Pasarghad
                     break;
-                case 7:
+                case PosCompanyKind.Sadad:
                     string sAmount7 = price.ToString();
                     #region سداد
                     // A new Sadad object is made for each sale, and all earlier amount, card, bill
@@ -515,7 +515,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                     SadadPcPos.ConnectionType = Sadad.PcPos.Core.PcPosConnectionType.Lan;
                     SadadPcPos.Amount = sAmount7;
 
-                    SadadPosId = (int)pos.ID;
+                    SadadPosId = pos.ID;
 
                     SadadAmount = sAmount7;
                     // The synchronous sale blocks until the terminal answers, and its result goes

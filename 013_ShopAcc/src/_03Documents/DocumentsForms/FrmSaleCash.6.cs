@@ -59,7 +59,7 @@ namespace ShopAcc._03Documents.DocumentsForms
             // saved or shown.
             switch (pos.PosCompany)
             {
-                case 0:
+                case PosCompanyKind.Behpardakht:
                     if (pos.SendProtocol == 0)
                     {
                         POS_PC_v3.Result result = new POS_PC_v3.Result();
@@ -228,7 +228,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                         }
                     }
                     break;
-                case 1:
+                case PosCompanyKind.Saman:
                     // The object built here is replaced by the return value of SendPrice, so only
                     // the returned one is used.
                     ShopAcc._05PcPos.SamanKish.SamanKishModel samanResult = new ShopAcc._05PcPos.SamanKish.SamanKishModel();
@@ -303,7 +303,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                         frmMessageOk.ShowDialog();
                     }
                     break;
-                case 2:
+                case PosCompanyKind.IranKish:
                     // Iran Kish also needs the serial number, acceptor ID and terminal ID from the
                     // terminal record in addition to its address.
                     string pPrice = posPrice.ToString();
@@ -378,7 +378,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                     }
                     break;
                 #region NCI
-                case 3:
+                case PosCompanyKind.Novin:
                     // The amounts and target are stored in fields because NovinResponse finishes
                     // the receipt when the library raises GetResponse. Receipt lines are not built
                     // here.
@@ -405,7 +405,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                 #endregion
 
                 #region Sepehr
-                case 4:
+                case PosCompanyKind.Sepehr:
                     string sepehrAmount = posPrice.ToString();
                     ShopAcc._05PcPos.Sepehr.SepehrPay sepehrResult = new ShopAcc._05PcPos.Sepehr.SepehrPay();
                     // An empty TerminalId is sent as 0. Any other value must parse as an Int32, or
@@ -489,7 +489,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                 #region PARSIAN
                 // Parsian uses the same Intek pcpos object as case 3, with its own fields and
                 // ParsianResponse as the handler.
-                case 5:
+                case PosCompanyKind.Parsian:
                     string parsianAmount1 = posPrice.ToString();
                     ParsianAmount = parsianAmount1;
                     ParsianPosId = posID;
@@ -510,7 +510,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                 #endregion
 
                 #region Pasarghad
-                case 6:
+                case PosCompanyKind.Pasargad:
                     string pasarghadAmount1 = posPrice.ToString();
                     PasarghadPayKind = "Total";
                     PasarghadAmount = pasarghadAmount1;
@@ -530,7 +530,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                 #endregion
 
                 #region SadadPos
-                case 7:
+                case PosCompanyKind.Sadad:
                     string sadadAmount1 = posPrice.ToString();
                     // A fresh PcPosBusiness is created and every buffer is cleared, so no card,
                     // bill or sale data from an earlier sale can reach this one.

@@ -56,7 +56,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                     // handler. Any other value does nothing at all.
                     switch (pos.PosCompany)
                     {
-                        case 0:
+                        case _00Constant.PosCompanyKind.Behpardakht:
                             // For this company, SendProtocol 0 uses the DLL call to the terminal's
                             // own IP address. Any other value uses Payment against the local
                             // loopback address with the terminal's port.
@@ -193,7 +193,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                                 }
                             }
                             break;
-                        case 1:
+                        case _00Constant.PosCompanyKind.Saman:
                             var sResult = new _05PcPos.SamanKish.SamanKishModel();
                             sResult = _05PcPos.SamanKish.SamanKishModel.SendPrice(pos.IPAddress, frm.posPrice.ToString());
                             // For this terminal, only ResponseCode "0" counts as approval.
@@ -253,7 +253,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                                 frmMessageOk.ShowDialog();
                             }
                             break;
-                        case 2:
+                        case _00Constant.PosCompanyKind.IranKish:
                             // Amounts are sent as decimal.ToString() with the current culture. The
                             // terminal has to accept that text form.
                             string irPrice = frm.posPrice.ToString();
@@ -314,7 +314,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                                 frmMessageOk.ShowDialog();
                             }
                             break;
-                        case 3:
+                        case _00Constant.PosCompanyKind.Novin:
                             // In case 3 the sums are set before the terminal replies, and the
                             // MoeinID, TafsiliID and receipt lines are left to NovinResponse. The
                             // amounts are kept in fields so the handler can build the lines
@@ -342,7 +342,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                             pcpos.Port = pos.LanPortNo;
                             pcpos.send_transaction();
                             break;
-                        case 4:
+                        case _00Constant.PosCompanyKind.Sepehr:
                             string shtPrice = frm.posPrice.ToString();
                             var shtResult = new _05PcPos.Sepehr.SepehrPay();
                             // An empty TerminalId is sent as 0. Any non-numeric text makes
@@ -407,7 +407,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                                 frmMessageOk.ShowDialog();
                             }
                             break;
-                        case 5:
+                        case _00Constant.PosCompanyKind.Parsian:
                             // Case 5 goes through the same pcpos object as case 3 but answers in
                             // ParsianResponse. Nothing is recorded until that handler runs.
                             ParsianAmount = frm.posPrice.ToString();
@@ -427,7 +427,7 @@ namespace ShopAcc._03Documents.DocumentsForms
 
 
                             break;
-                        case 6:
+                        case _00Constant.PosCompanyKind.Pasargad:
 
                             var amntStr = frm.posPrice.ToString();
 
@@ -447,7 +447,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                             // carrying scale does not reach a string parse.
                             pasarghadPos.SyncSale(Convert.ToInt64(frm.posPrice));
                             break;
-                        case 7:
+                        case _00Constant.PosCompanyKind.Sadad:
                             string sdPrice = frm.posPrice.ToString(); ;
                             SadadPcPos = new Sadad.PcPos.Core.PcPosBusiness();
                             // All of the Sadad fields are cleared so that nothing left over from
