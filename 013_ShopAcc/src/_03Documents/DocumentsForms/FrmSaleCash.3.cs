@@ -29,8 +29,7 @@ namespace ShopAcc._03Documents.DocumentsForms
         {
             CasBarcode casBarcode = new CasBarcode();
             casBarcode.barCode = txtBarcode.Text;
-            TakinFactorBLL takinFactorBLL = new TakinFactorBLL();
-            takinFactorBLL = TakinFactorBLL.GetSale(ConnectionString, txtBarcode.Text);
+            TakinFactorBLL takinFactorBLL = TakinFactorBLL.GetSale(ConnectionString, txtBarcode.Text);
             // A receipt already marked as read is refused, so one scale sale cannot reach two
             // invoices.
             if (takinFactorBLL.isRead)
@@ -151,7 +150,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                             factorDetail.SalePrice = _rowPrice;
                             factorDetail.RowDiscount = _DiscountAmount;
                             factorDetail.Quantity = float.Parse(quantity.ToString());
-                            factorDetail.RowTotalPrice = (decimal)itm.price;
+                            factorDetail.RowTotalPrice = itm.price;
                             if (settingModel.IsTax)
                             {
                                 if (commodityItem.IsTax)
@@ -177,8 +176,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                             // row was first made.
                             if (settingModel.SumCommodity)
                             {
-                                FactorDetailBLL cmdty = new FactorDetailBLL();
-                                cmdty = factorBLL.FactorDetail.Find(x => x.CommodityID == commodityItem.ID);
+                                FactorDetailBLL cmdty = factorBLL.FactorDetail.Find(x => x.CommodityID == commodityItem.ID);
                                 if (itm.weight != 0)
                                 {
                                     quantity = float.Parse(itm.weight.ToString()) / 1000;
@@ -230,7 +228,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                                 factorDetail.SalePrice = _rowPrice;
                                 factorDetail.RowDiscount = _DiscountAmount;
                                 factorDetail.Quantity = float.Parse(quantity.ToString());
-                                factorDetail.RowTotalPrice = (decimal)itm.price;
+                                factorDetail.RowTotalPrice = itm.price;
                                 if (settingModel.IsTax)
                                 {
                                     if (commodityItem.IsTax)
@@ -364,9 +362,7 @@ namespace ShopAcc._03Documents.DocumentsForms
             {
                 if (settingModel.SumCommodity)
                 {
-                    FactorDetailBLL cmdty = new FactorDetailBLL();
-
-                    cmdty = factorBLL.FactorDetail.Find(x => x.CommodityID == commodityItem.ID);
+                    FactorDetailBLL cmdty = factorBLL.FactorDetail.Find(x => x.CommodityID == commodityItem.ID);
                     quantity = float.Parse(weight.ToString()) / 1000;
                     cmdty.Quantity = cmdty.Quantity + float.Parse(quantity.ToString());
                     cmdty.RowTotalPrice = cmdty.SalePrice * (decimal)cmdty.Quantity;
@@ -503,9 +499,7 @@ namespace ShopAcc._03Documents.DocumentsForms
             {
                 if (settingModel.SumCommodity)
                 {
-                    FactorDetailBLL cmdty = new FactorDetailBLL();
-
-                    cmdty = factorBLL.FactorDetail.Find(x => x.CommodityID == commodityItem.ID);
+                    FactorDetailBLL cmdty = factorBLL.FactorDetail.Find(x => x.CommodityID == commodityItem.ID);
                     if (barcodeItem.Substring(0, 2) == "20") quantity = float.Parse(weight.ToString()) / 1000;
                     if (barcodeItem.Substring(0, 2) == "21") quantity = float.Parse(weight.ToString());
 
