@@ -163,8 +163,8 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                                 // Tax is charged only when both the global tax setting and the
                                 // commodity's tax flag are on. The rate is fixed at 9% of the
                                 // amount after the per-unit discount times quantity.
-                                decimal mbnu = factor.RowTotalPrice - rDiscount * (decimal)factor.Quantity;
-                                factor.RowTax = mbnu * 9 / 100;
+                                decimal taxBase = factor.RowTotalPrice - rDiscount * (decimal)factor.Quantity;
+                                factor.RowTax = taxBase * 9 / 100;
                                 factor.IsTax = true;
                             }
                         }
@@ -205,8 +205,8 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                                 // were created.
                                 if (factor.IsTax)
                                 {
-                                    decimal nmvu = factor.RowTotalPrice - factor.RowDiscount * (decimal)factor.Quantity;
-                                    factor.RowTax = nmvu * 9 / 100;
+                                    decimal taxBase = factor.RowTotalPrice - factor.RowDiscount * (decimal)factor.Quantity;
+                                    factor.RowTax = taxBase * 9 / 100;
                                 }
                             }
                             factor.RowPayablePrice = factor.RowTotalPrice - factor.RowDiscount * (decimal)factor.Quantity + factor.RowTax;
@@ -246,8 +246,8 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                             {
                                 if (commodity.IsTax)
                                 {
-                                    decimal cda = factor.RowTotalPrice - rDiscount * (decimal)factor.Quantity;
-                                    factor.RowTax = cda * 9 / 100;
+                                    decimal taxBase = factor.RowTotalPrice - rDiscount * (decimal)factor.Quantity;
+                                    factor.RowTax = taxBase * 9 / 100;
                                     factor.IsTax = true;
                                 }
                             }
@@ -363,8 +363,8 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                 {
                     if (commodity.IsTax)
                     {
-                        decimal agn = factor.RowTotalPrice - rDiscount * (decimal)factor.Quantity;
-                        factor.RowTax = agn * 9 / 100;
+                        decimal taxBase = factor.RowTotalPrice - rDiscount * (decimal)factor.Quantity;
+                        factor.RowTax = taxBase * 9 / 100;
                         factor.IsTax = true;
                     }
                 }
@@ -388,8 +388,8 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                     {
                         if (factor.IsTax)
                         {
-                            decimal mqt = factor.RowTotalPrice - factor.RowDiscount * (decimal)factor.Quantity;
-                            factor.RowTax = mqt * 9 / 100;
+                            decimal taxBase = factor.RowTotalPrice - factor.RowDiscount * (decimal)factor.Quantity;
+                            factor.RowTax = taxBase * 9 / 100;
                         }
                     }
                     factor.RowPayablePrice = factor.RowTotalPrice - factor.RowDiscount * (decimal)factor.Quantity + factor.RowTax;
@@ -420,8 +420,8 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                     {
                         if (commodity.IsTax)
                         {
-                            decimal fia = factor.RowTotalPrice - rDiscount * (decimal)factor.Quantity;
-                            factor.RowTax = fia * 9 / 100;
+                            decimal taxBase = factor.RowTotalPrice - rDiscount * (decimal)factor.Quantity;
+                            factor.RowTax = taxBase * 9 / 100;
                             factor.IsTax = true;
                         }
                     }
@@ -500,8 +500,8 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                 {
                     if (commodity.IsTax)
                     {
-                        decimal cpd = factor.RowTotalPrice - rDiscount * (decimal)factor.Quantity;
-                        factor.RowTax = cpd * 9 / 100;
+                        decimal taxBase = factor.RowTotalPrice - rDiscount * (decimal)factor.Quantity;
+                        factor.RowTax = taxBase * 9 / 100;
                         factor.IsTax = true;
                     }
                 }
@@ -531,8 +531,8 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                     {
                         if (factor.IsTax)
                         {
-                            decimal tsu = factor.RowTotalPrice - factor.RowDiscount * (decimal)factor.Quantity;
-                            factor.RowTax = tsu * 9 / 100;
+                            decimal taxBase = factor.RowTotalPrice - factor.RowDiscount * (decimal)factor.Quantity;
+                            factor.RowTax = taxBase * 9 / 100;
                         }
                     }
                     factor.RowPayablePrice = factor.RowTotalPrice - factor.RowDiscount * (decimal)factor.Quantity + factor.RowTax;
@@ -565,8 +565,8 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                     {
                         if (commodity.IsTax)
                         {
-                            decimal ztc = factor.RowTotalPrice - rDiscount * (decimal)factor.Quantity;
-                            factor.RowTax = ztc * 9 / 100;
+                            decimal taxBase = factor.RowTotalPrice - rDiscount * (decimal)factor.Quantity;
+                            factor.RowTax = taxBase * 9 / 100;
                             factor.IsTax = true;
                         }
                     }
