@@ -277,9 +277,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             FactorDetailBLL factorDetailBLL = (FactorDetailBLL)radGridView1.CurrentRow?.DataBoundItem;
             if (radGridView1.RowCount != 0)
             {
-                // The quantity changes by one, with no lower bound here, so a quantity of 1 can go
-                // to 0 or below.
-                factorDetailBLL.Quantity = (float)factorDetailBLL.Quantity + 1;
+                factorDetailBLL.Quantity = factorDetailBLL.Quantity + 1;
                 txtQnt.Text = factorDetailBLL.Quantity.ToString();
                 // The row total is unit price times quantity. The row discount is per unit, so the
                 // payable amount is the total minus discount times quantity. For example, price
@@ -296,10 +294,10 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
         private void btnDecQnt_Click(object sender, EventArgs e)
         {
             FactorDetailBLL factorDetailBLL = (FactorDetailBLL)radGridView1.CurrentRow?.DataBoundItem;
-            if (radGridView1.RowCount != 0 && (float)factorDetailBLL.Quantity - 1 > 0)
+            if (radGridView1.RowCount != 0 && factorDetailBLL.Quantity - 1 > 0)
             {
                 // The quantity is reduced by one only while the result stays above zero.
-                factorDetailBLL.Quantity = (float)factorDetailBLL.Quantity - 1;
+                factorDetailBLL.Quantity = factorDetailBLL.Quantity - 1;
                 txtQnt.Text = factorDetailBLL.Quantity.ToString();
                 factorDetailBLL.RowTotalPrice = factorDetailBLL.SalePrice * (decimal)factorDetailBLL.Quantity;
                 factorDetailBLL.RowPayablePrice = factorDetailBLL.RowTotalPrice - factorDetailBLL.RowDiscount * (decimal)factorDetailBLL.Quantity;
