@@ -61,13 +61,13 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             // A PosCompany value with no case here does nothing: nothing is sent, saved or shown.
             switch (itm.PosCompany)
             {
-                case 0:
+                case PosCompanyKind.Behpardakht:
                     // decimal.ToString follows the current culture and keeps any fractional
                     // digits, so the terminal gets the amount exactly as it prints.
                     string amount = price.ToString();
                     // SendProtocol 0 talks to the terminal directly at its configured address and
                     // port. Any other value goes through the Payment call below.
-                    if (itm.SendProtocol == 0)
+                    if (itm.SendProtocol == PosSendProtocol.Com)
                     {
                         POS_PC_v3.Result BpResult = new POS_PC_v3.Result();
                         BpResult = BehpardakhtPay.SendAmountWithDll(itm.IPAddress, itm.LanPortNo.ToString(), refId.ToString(), amount);
@@ -219,7 +219,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                         }
                     }
                     break;
-                case 1://بانک سامان
+                case PosCompanyKind.Saman://بانک سامان
                     SamanKishModel SmResult = new SamanKishModel();
                     SmResult = SamanKishModel.SendPrice(itm.IPAddress, price.ToString());
                     // Saman reports approval as response code "0". Anything else shows the
@@ -290,7 +290,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                         frm.ShowDialog();
                     }
                     break;
-                case 2:
+                case PosCompanyKind.IranKish:
                     string pidAmount = price.ToString();//"Amount" : مبلغ محصول;
                     IranKishModel IkResult = new IranKishModel();
                     IkResult = IranKishModel.Sale(pidAmount, itm.SerialNo, itm.AcceptorId, itm.TerminalId, itm.IPAddress, itm.LanPortNo);
@@ -361,7 +361,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                         frm.ShowDialog();
                     }
                     break;
-                case 3://نوین
+                case PosCompanyKind.Novin://نوین
                     string Amount = price.ToString();
 
                     // The reply arrives through the event, so a subscription is added on every
@@ -381,7 +381,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                     NovinPosId = itm.ID;
                     pcpos.send_transaction();
                     break;
-                case 4://سپهر
+                case PosCompanyKind.Sepehr://سپهر
                     string tempAmount = price.ToString();
                     SepehrPay SpResult = new SepehrPay();
                     // An empty TerminalId sends MerchantID 0. A non-numeric value makes
@@ -458,7 +458,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                         frm.ShowDialog();
                     }
                     break;
-                case 5://پارسیان
+                case PosCompanyKind.Parsian://پارسیان
                     string Amount_ = price.ToString();
 
                     // Parsian shares the pcpos object and its event with Novin. The handler is
@@ -476,7 +476,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                     pcpos.send_transaction();
 
                     break;
-                case 6://پاسارگاد
+                case PosCompanyKind.Pasargad://پاسارگاد
                     string Price = price.ToString();
 
                     // A new Pasargad object is built for each sale, using the selected terminal's
@@ -493,7 +493,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                     pasarghadPos.SyncSale(Convert.ToInt64 (price ));
 
                     break;
-                case 7:
+                case PosCompanyKind.Sadad:
                     string SendAmount = price.ToString();
 
                     // A new Sadad object per sale. The Clear calls reset every optional sale

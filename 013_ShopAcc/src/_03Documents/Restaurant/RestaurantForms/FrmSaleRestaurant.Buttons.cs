@@ -56,11 +56,11 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             // no message.
             switch (posBLL.PosCompany)
             {
-                case 0:
+                case PosCompanyKind.Behpardakht:
                     // SendProtocol 0 drives the terminal through the vendor DLL over LAN. Any
                     // other value uses the Payment call with a local address and a timeout
                     // argument.
-                    if (posBLL.SendProtocol == 0)
+                    if (posBLL.SendProtocol == PosSendProtocol.Com)
                     {
                         POS_PC_v3.Result dllResult = new POS_PC_v3.Result();
                         dllResult = BehpardakhtPay.SendAmountWithDll(posBLL.IPAddress, posBLL.LanPortNo.ToString(), refId.ToString(), posPrice.ToString());
@@ -241,7 +241,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                     }
 
                     break;
-                case 1:
+                case PosCompanyKind.Saman:
                     //سامان کیش
                     SamanKishModel samanKishModel = new SamanKishModel();
                     // Only the IP address and amount are sent, with no port. ResponseCode "0"
@@ -328,7 +328,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                         frmMessageOk.ShowDialog();
                     }
                     break;
-                case 2:
+                case PosCompanyKind.IranKish:
                     //ایران کیش
                     string amount = posPrice.ToString();
                     IranKishModel iranKishModel = new IranKishModel();
@@ -419,7 +419,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                     break;
                 // Nothing is recorded here. The amounts and the cash split go into fields, and
                 // NovinResponse finishes the payment when the terminal answers.
-                case 3:
+                case PosCompanyKind.Novin:
                     //نوین
                     NovinAmount = posPrice.ToString();
                     NovinPosId = posID;
@@ -443,7 +443,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                     pcpos.Port = Convert.ToInt32(posBLL.LanPortNo);
                     pcpos.send_transaction();
                     break;
-                case 4:
+                case PosCompanyKind.Sepehr:
                     string amount1 = posPrice.ToString();
                     SepehrPay sepehrPay = new SepehrPay();
                     // An empty TerminalId sends 0. A non-numeric one makes Convert.ToInt32 throw.
@@ -535,7 +535,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                     break;
                 // Parsian uses the same pcpos object and a separate handler. Attaching it after a
                 // Novin payment leaves both handlers on the object.
-                case 5:
+                case PosCompanyKind.Parsian:
                     ParsianAmount = posPrice.ToString();
                     ParsianPosId = posID;
 
@@ -554,7 +554,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                     break;
                 // Pasargad uses a new terminal object for each payment, and PasarghadDataReieved
                 // records the result.
-                case 6:
+                case PosCompanyKind.Pasargad:
                     string amount2 = posPrice.ToString();
 
                     PasarghadPayKind = "Total";
@@ -568,7 +568,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                     // The decimal amount is converted to a whole number for the terminal.
                     pasarghadPos.SyncSale(Convert.ToInt64(posPrice));
                     break;
-                case 7:
+                case PosCompanyKind.Sadad:
                     string amount3 = posPrice.ToString();
                     // Every request field is cleared on the new object before it is filled, so no
                     // earlier sale data is sent.
