@@ -37,8 +37,8 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
         }
 
         /// <summary>
-        /// Re-enables everything LockForm turned off. It does not check user permissions, so it can
-        /// enable buttons that SetButtonAllow had turned off.
+        /// Re-enables everything LockForm turned off. The buttons under a permission come back only
+        /// for a user who holds it, as SetButtonAllow left them.
         /// </summary>
         protected override void UnLockForm()
         {
@@ -47,14 +47,14 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             pnlBoxSum1.Enabled = true;
             pnlBox3.Enabled = true;
             pnlBox4.Enabled = true;
-            btnDeleteRowS.Enabled = HasAllow(31);
-            btnInsertRow.Enabled = HasAllow(8);
-            btnSaveTemp.Enabled = HasAllow(14);
-            tsSaveTemp.Enabled = HasAllow(14);
-            btnOk.Enabled = HasAllow(6);
+            btnDeleteRowS.Enabled = HasAllow(ControlsTableBLL.btnDeleteRowS);
+            btnInsertRow.Enabled = HasAllow(ControlsTableBLL.btnInsertRow);
+            btnSaveTemp.Enabled = HasAllow(ControlsTableBLL.btnSaveTemp);
+            tsSaveTemp.Enabled = HasAllow(ControlsTableBLL.btnSaveTemp);
+            btnOk.Enabled = HasAllow(ControlsTableBLL.btnOk);
             btnPayment.Enabled = true;
             tsPayment.Enabled = true;
-            tsOk.Enabled = HasAllow(6);
+            tsOk.Enabled = HasAllow(ControlsTableBLL.btnOk);
             btnRowSharh.Enabled = true;
             btnSharh.Enabled = true;
             EditMode = true;
