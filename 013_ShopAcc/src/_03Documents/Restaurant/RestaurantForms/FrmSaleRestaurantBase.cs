@@ -208,7 +208,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
         }
         #endregion
 
-        #region Shared with FrmSaleRestaurantWpf (moved from FrmSaleRestaurantWpf.4.cs; each form gives the calls below)
+        #region Shared with FrmSaleRestaurantWpf (each form gives the calls below)
         public long refId { get; set; } = 0;
         protected abstract void GetDetailId();
         protected abstract void FillDataGrid();
@@ -603,7 +603,6 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                 SetTotalPayed(settingModel.PosId, Convert.ToDecimal(txtPayablePrice.Text));
         }
 
-        // SaveMovaghat and SaveFactor moved from FrmSaleRestaurant.4.cs
         /// <summary>
         /// Parks the current invoice in the list of unfinished invoices. When IsMovaghat is set,
         /// txtMovaghatNo holds the 1-based slot being edited and that slot is overwritten;
