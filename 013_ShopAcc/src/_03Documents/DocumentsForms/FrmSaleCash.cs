@@ -407,9 +407,8 @@ namespace ShopAcc._03Documents.DocumentsForms
         }
 
         /// <summary>
-        /// Reverses LockForm. It enables every control without checking user permissions, so
-        /// SetButtonAllow's restrictions on btnOk, btnSaveTemp and others are lost until it runs
-        /// again.
+        /// Reverses LockForm. The buttons under a permission come back only for a user who holds
+        /// it, as SetButtonAllow left them.
         /// </summary>
         private void UnLockForm()
         {
@@ -420,17 +419,29 @@ namespace ShopAcc._03Documents.DocumentsForms
             pnlBox4.Enabled = true;
             pnlGroup.Enabled = true;
             pnlSubGroup.Enabled = true;
-            btnDeleteRowS.Enabled = true;
-            btnInsertRow.Enabled = true;
-            btnSaveTemp.Enabled = true;
-            tsSaveTemp.Enabled = true;
-            btnOk.Enabled = true;
+            btnDeleteRowS.Enabled = HasAllow(ControlsTableBLL.btnDeleteRowS);
+            btnInsertRow.Enabled = HasAllow(ControlsTableBLL.btnInsertRow);
+            btnSaveTemp.Enabled = HasAllow(ControlsTableBLL.btnSaveTemp);
+            tsSaveTemp.Enabled = HasAllow(ControlsTableBLL.btnSaveTemp);
+            btnOk.Enabled = HasAllow(ControlsTableBLL.btnOk);
             btnPayment.Enabled = true;
             tsPayment.Enabled = true;
-            tsOk.Enabled = true;
+            tsOk.Enabled = HasAllow(ControlsTableBLL.btnOk);
             btnRowSharh.Enabled = true;
             btnSharh.Enabled = true;
             EditMode = true;
+        }
+
+        private bool HasAllow(int buttonsId)
+        {
+            if (IsAdmin)
+                return true;
+            for (int i = 0; i < lstUserAllow.Count; i++)
+            {
+                if (lstUserAllow[i].ButtonsId == buttonsId)
+                    return true;
+            }
+            return false;
         }
 
 
