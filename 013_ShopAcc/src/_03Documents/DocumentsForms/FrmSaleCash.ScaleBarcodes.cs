@@ -301,7 +301,11 @@ namespace ShopAcc._03Documents.DocumentsForms
             CommodityBLL commodityItem = new CommodityBLL();
 
             if (commodityId != 0)
-                commodityItem = CommodityBLL.Retrieve(ConnectionString, commodityId.ToString())[0];
+            {
+                commodityItem = CommodityBLL.Retrieve(ConnectionString, commodityId.ToString()).FirstOrDefault();
+                if (commodityItem == null)
+                    return;
+            }
             else
             {
                 // With a commodity id of zero, the prefix picks the commodity: 21 looks for one
@@ -446,7 +450,11 @@ namespace ShopAcc._03Documents.DocumentsForms
             CommodityBLL commodityItem = new CommodityBLL();
 
             if (commodityId != 0)
-                commodityItem = CommodityBLL.Retrieve(ConnectionString, commodityId.ToString())[0];
+            {
+                commodityItem = CommodityBLL.Retrieve(ConnectionString, commodityId.ToString()).FirstOrDefault();
+                if (commodityItem == null)
+                    return;
+            }
 
             if (factorBLL == null) factorBLL = new FactorBLL();
             if (factorBLL.FactorDetail == null) factorBLL.FactorDetail = new List<FactorDetailBLL>();
