@@ -207,10 +207,9 @@ namespace ShopAcc._03Documents.DocumentsForms
         private void btnDecQnt_Click(object sender, EventArgs e)
         {
             FactorDetailBLL fdBLL = (FactorDetailBLL)this.radGridView1.CurrentRow.DataBoundItem;
-            if (radGridView1.RowCount != 0)
+            if (radGridView1.RowCount != 0 && fdBLL.Quantity - 1 > 0)
             {
-                // Nothing here stops the quantity from going to zero or below; the zero check in
-                // CellEndEdit only runs on a grid edit, not on this button.
+                // The quantity is reduced by one only while the result stays above zero.
                 fdBLL.Quantity = fdBLL.Quantity - 1;
                 txtQnt.Text = fdBLL.Quantity.ToString();
                 fdBLL.RowTotalPrice = (decimal)fdBLL.SalePrice * (decimal)fdBLL.Quantity;
@@ -298,7 +297,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                 {
                     if (dialogResult == DialogResult.Yes)
                     {
-                        Save();
+                        if (!Save()) e.Cancel = true;
                     }
                     if (dialogResult == DialogResult.Cancel)
                     {
