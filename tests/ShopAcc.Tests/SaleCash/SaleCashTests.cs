@@ -139,6 +139,29 @@ namespace ShopAcc.Tests.SaleCash
         }
 
         [Fact]
+        public void ScaleLabelOfAnUnknownCommodityAddsNothing()
+        {
+            var frm = Open();
+            Enter(frm, "txtBarcode", "2199999015000"); // commodity 99999 is not defined
+            Assert.Equal(0, Find<DataGridView>(frm, "radGridView1").RowCount);
+            frm.Close();
+        }
+
+        [Fact]
+        public void DecreaseButtonKeepsARowOfOneAtOne()
+        {
+            var frm = Open();
+            Enter(frm, "txtBarcode", "6260000000011");
+            Press(frm, "btnDecQnt");
+            Press(frm, "1");
+            frm.Close();
+
+            var factor = LastSale().Factor.Single();
+            Assert.Equal(1f, factor.FactorDetail.Single().Quantity);
+            Assert.Equal(50000m, factor.PayablePrice);
+        }
+
+        [Fact]
         public void CardAndCashPaymentThroughTheParsianTerminalKeepsTheReceiptWhole()
         {
             int parsian = PosBLL.Insert(cs, new PosBLL { Name = "پارسیان", BankTafsiliID = 3202, PosCompany = 5, IPAddress = "127.0.0.1", LanPortNo = 1024, IsActive = true });
