@@ -260,5 +260,28 @@ namespace ShopAcc.Tests.Restaurant
             Assert.Equal(3f, doc.Factor.Single().FactorDetail.Single().Quantity);
             Assert.Equal(120000m, doc.Resid.Single().BankSum);
         }
+
+        [Fact]
+        public void KioskOpensWithATileWhoseCommodityWasDeleted()
+        {
+            try
+            {
+                KioskSettingModel.Set(new KioskSettingModel { GroupItemsCount = 1, SubGroupItemsCount = 2, ColumnCount = 2, btnIncSize = "12", btnDecSize = "12",
+                    TarafTafsiliId = customer }, new RadProgressBar());
+            }
+            catch (System.Net.WebException) { }
+            GroupControlModel.SetDefault();
+            var groups = GroupControlModel.Get();
+            groups[0].SubGroupControls[0].ItemId = commodities[0];
+            // the second tile's commodity was deleted after it was put there
+            groups[0].SubGroupControls[1].ItemId = commodities.Max() + 1;
+            GroupControlModel.Set(groups);
+            var frm = new FrmKiosk { ConnectionString = cs, SalMali = "1405", IsAdmin = true, UserId = 1 };
+            CommonSetting.FormSetting(frm);
+            frm.Show();
+            Assert.Equal("کباب کوبیده", Find<Label>(frm, "Nam1").Text);
+            Assert.Equal("کالای 2", Find<Label>(frm, "Nam2").Text);
+            frm.Dispose();
+        }
     }
 }

@@ -448,7 +448,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                     {
                         BehpardakhtResult = BehpardakhtPay.Payment(txtAmount, "127.0.0.1", posBLL.LanPortNo.ToString(), "", "", "", "180000");
 
-                        if (BehpardakhtResult.ResultCode == "100" && BehpardakhtResult != null)
+                        if (BehpardakhtResult != null && BehpardakhtResult.ResultCode == "100")
                         {
                             residBLL.MoeinID = moein._HesabDaryaftani;
                             residBLL.TafsiliID = settingModel.TarafTafsiliId;
@@ -473,7 +473,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                         }
                         else
                         {
-                            string message = "تراکنش ناموفق است" + Environment.NewLine + "کد خطا : " + BehpardakhtResult.ResponseCode;
+                            string message = "تراکنش ناموفق است" + Environment.NewLine + "کد خطا : " + (BehpardakhtResult != null ? BehpardakhtResult.ResponseCode : "");
                             FrmMessageOk frm = new FrmMessageOk();
                             frm.message = message;
                             frm.caption = "خطای پرداخت";
@@ -1260,7 +1260,7 @@ namespace ShopAcc._03Documents.DocumentsForms
             {
                 var itemId = groupList.Find(x => x.Id == groupId).SubGroupControls[i].ItemId;
                 var panelId = groupList.Find(x => x.Id == groupId).SubGroupControls[i].Id;
-                if (itemId != 0)
+                if (itemId != 0 && lstCom.Find(x => x.ID == itemId)?.SaleTable?.Count > 0)
                 {
                     ComName[i].Text = lstCom.Find(x => x.ID == itemId).Name;
                     ComPrice[i].Text = lstCom.Find(x => x.ID == itemId).SaleTable[0].Price.ToString("###,###");
