@@ -831,7 +831,10 @@ namespace ShopAcc._02Definition.DefinitionBLL
             {
                 // When the subgroup has no items yet, Max over no rows throws and this path runs
                 // instead. The first code is the subgroup code followed by "0001", e.g. "0102"
-                // gives "01020001".
+                // gives "01020001". Any other read failure, with items already in the subgroup, is
+                // passed on.
+                if (Data.Commodities.Count(mx => mx.Code.Substring(0, 4) == subGroup.Code.ToString()) != 0)
+                    throw;
                 return subGroup.Code.ToString() + "0001";
             }
         }
