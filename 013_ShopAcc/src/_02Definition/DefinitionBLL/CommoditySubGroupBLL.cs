@@ -222,9 +222,9 @@ namespace ShopAcc._02Definition.DefinitionBLL
             string income = "";
             centerEntry = db.CommodityGroups.Where(pr => pr.ID == ParentID).FirstOrDefault();
 
-            // Max throws on an empty set and Convert.ToInt32 throws on a non-numeric Code. Either
-            // case falls to the catch, which builds the first code from the group's own code
-            // followed by "01".
+            // Max throws on an empty set, which falls to the catch; it builds the first code from
+            // the group's own code followed by "01". Any other failure, such as Convert.ToInt32 on
+            // a non-numeric Code, with subgroups already in the group, is passed on.
             try
             {
                 max = db.CommoditySubGroups.Where(mx => mx.CommodityGroupID==ParentID )
@@ -243,6 +243,8 @@ namespace ShopAcc._02Definition.DefinitionBLL
             {
                 // If ParentID matches no group, centerEntry is null and this throws out of the
                 // catch.
+                if (db.CommoditySubGroups.Any(mx => mx.CommodityGroupID == ParentID))
+                    throw;
                 return centerEntry.Code.ToString() + "01" ;
             }
         }
