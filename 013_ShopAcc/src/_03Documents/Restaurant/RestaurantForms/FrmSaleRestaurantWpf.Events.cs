@@ -326,7 +326,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                 DialogResult result = CloseMessage();
                 if (result == DialogResult.Yes)
                 {
-                    Save();
+                    if (!Save()) e.Cancel = true;
                 }
                 if (result == DialogResult.Cancel)
                 {
