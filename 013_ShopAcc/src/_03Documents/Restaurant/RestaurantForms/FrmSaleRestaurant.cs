@@ -50,8 +50,8 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                 // The receipt total comes from the amount this form stored before the terminal was
                 // called. The amount parsed from the device response is not used for the total.
                 _residBll.BankSum = Convert.ToDecimal(NovinAmount);
-                // PriceSum is set equal to BankSum, so it never includes the cash line added below
-                // for a "Total" payment.
+                // PriceSum starts at BankSum; for a "Total" payment the cash line added below is
+                // added to PriceSum but not to BankSum.
                 _residBll.PriceSum = _residBll.BankSum;
                 // DetailID 1 is always the bank line. The optional cash line added below is always
                 // DetailID 2, so the numbering within one receipt stays fixed.
@@ -75,6 +75,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                     _residDetail.TafsiliID = novinCashTafsiliID;
                     _residDetail.PayKind = _payKind.CashPayed;
                     _residDetail.Price = Convert.ToDecimal(novinCashPrice);
+                    _residBll.PriceSum += _residDetail.Price;
                     if (_residBll.ResidDetail == null) _residBll.ResidDetail = new List<ResidDetailBLL>();
                     _residBll.ResidDetail.Add(_residDetail);
                 }
@@ -231,6 +232,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                     _residDetail.TafsiliID = ParsianCashTafsiliID;
                     _residDetail.PayKind = _payKind.CashPayed;
                     _residDetail.Price = Convert.ToDecimal(ParsianCashPrice);
+                    _residBll.PriceSum += _residDetail.Price;
                     if (_residBll.ResidDetail == null) _residBll.ResidDetail = new List<ResidDetailBLL>();
                     _residBll.ResidDetail.Add(_residDetail);
                 }
@@ -381,6 +383,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                 _residDetail.TafsiliID = PasarghadCashTafsiliID;
                 _residDetail.PayKind = _payKind.CashPayed;
                 _residDetail.Price = Convert.ToDecimal(PasarghadCashPrice);
+                _residBll.PriceSum += _residDetail.Price;
                 if (_residBll.ResidDetail == null) _residBll.ResidDetail = new List<ResidDetailBLL>();
                 _residBll.ResidDetail.Add(_residDetail);
             }
@@ -495,6 +498,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                     _residDetail.TafsiliID = SadadCashTafsiliID;
                     _residDetail.PayKind = _payKind.CashPayed;
                     _residDetail.Price = Convert.ToDecimal(SadadCashPrice);
+                    _residBll.PriceSum += _residDetail.Price;
                     if (_residBll.ResidDetail == null) _residBll.ResidDetail = new List<ResidDetailBLL>();
                     _residBll.ResidDetail.Add(_residDetail);
                 }
@@ -573,9 +577,8 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             EditMode = false;
         }
         /// <summary>
-        /// UnLockForm turns on the same controls that LockForm turns off, no matter what
-        /// SetButtonAllow allowed. A permission check has to be run again after unlocking if those
-        /// limits must hold.
+        /// UnLockForm turns on the same controls that LockForm turns off. The buttons under a
+        /// permission come back only for a user who holds it, as SetButtonAllow left them.
         /// </summary>
         protected override void UnLockForm()
         {
@@ -587,21 +590,33 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             pnlGroup.Enabled = true;
             pnlSubGroup.Enabled = true;
 
-            btnDeleteRowS.Enabled = true;
-            btnInsertRow.Enabled = true;
+            btnDeleteRowS.Enabled = HasAllow(ControlsTableBLL.btnDeleteRowS);
+            btnInsertRow.Enabled = HasAllow(ControlsTableBLL.btnInsertRow);
 
-            btnSaveTemp.Enabled = true;
-            tsSaveTemp.Enabled = true;
+            btnSaveTemp.Enabled = HasAllow(ControlsTableBLL.btnSaveTemp);
+            tsSaveTemp.Enabled = HasAllow(ControlsTableBLL.btnSaveTemp);
 
-            btnOk.Enabled = true;
+            btnOk.Enabled = HasAllow(ControlsTableBLL.btnOk);
             btnPayment.Enabled = true;
 
             tsPayment.Enabled = true;
-            tsOk.Enabled = true;
+            tsOk.Enabled = HasAllow(ControlsTableBLL.btnOk);
             btnRowSharh.Enabled = true;
             btnSharh.Enabled = true;
             EditMode = true;
 
+        }
+
+        private bool HasAllow(int buttonsId)
+        {
+            if (IsAdmin)
+                return true;
+            for (int i = 0; i < lstUserAllow.Count; i++)
+            {
+                if (lstUserAllow[i].ButtonsId == buttonsId)
+                    return true;
+            }
+            return false;
         }
         /// <summary>
         /// LoadFormSetting returns false when no restaurant settings exist. The caller can use that
