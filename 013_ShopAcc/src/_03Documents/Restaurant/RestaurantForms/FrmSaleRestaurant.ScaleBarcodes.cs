@@ -317,7 +317,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             float quantity = 0;
             CommodityBLL commodity = new CommodityBLL();
             if (commodityID != 0)
-                commodity = CommodityBLL.Retrieve(ConnectionString, commodityID.ToString())[0];
+                commodity = CommodityBLL.Retrieve(ConnectionString, commodityID.ToString()).FirstOrDefault();
             else
             {
                 // A zero commodity ID is resolved by prefix: "21" selects the weighed unit kind
@@ -328,6 +328,9 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                 if (barcode.Substring(0, 2) == "22")
                     commodity = CommodityBLL.Retrieve(ConnectionString, commodityID.ToString()).Find(x => x.UnitKind == 0);
             }
+            // An item code with no commodity ends the scan without changes.
+            if (commodity == null)
+                return;
             if (factorBLL == null)
                 factorBLL = new FactorBLL();
             if (factorBLL.FactorDetail == null)
@@ -463,7 +466,11 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             CommodityBLL commodity = new CommodityBLL();
             // A zero commodity ID leaves the empty commodity created above in use.
             if (commodityID != 0)
-                commodity = CommodityBLL.Retrieve(ConnectionString, commodityID.ToString())[0];
+            {
+                commodity = CommodityBLL.Retrieve(ConnectionString, commodityID.ToString()).FirstOrDefault();
+                if (commodity == null)
+                    return;
+            }
             else
             {
             }
