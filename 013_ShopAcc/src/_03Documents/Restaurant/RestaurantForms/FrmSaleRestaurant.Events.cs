@@ -386,7 +386,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                 System.Windows.Forms.DialogResult res = CloseMessage();
                 if (res == System.Windows.Forms.DialogResult.Yes)
                 {
-                    Save();
+                    if (!Save()) e.Cancel = true;
                 }
                 if (res == System.Windows.Forms.DialogResult.Cancel)
                 {
