@@ -154,6 +154,52 @@ namespace ShopAcc.Tests.Restaurant
         }
 
         [Fact]
+        public void ScaleLabelOfAnUnknownDishAddsNothing()
+        {
+            var frm = OpenSale(out Func<string> message);
+            Find<RadTextBox>(frm, "txtBarcode").Text = "2100099012501";
+            Call(frm, "txtBarcode_KeyDown", frm, new KeyEventArgs(Keys.Return));
+            int rows = Find<RadGridView>(frm, "radGridView1").RowCount;
+            frm.Dispose();
+            Assert.Equal(0, rows);
+        }
+
+        [Fact]
+        public void CardAndCashPaymentKeepsTheReceiptWhole()
+        {
+            int pos = PosBLL.Insert(cs, new PosBLL { Name = "آسان پرداخت", BankTafsiliID = 3202, PosCompany = 8, IPAddress = "127.0.0.1", LanPortNo = 1024, IsActive = true });
+            // the payment dialog is answered: 200,000 by card, 100,000 in cash; any other dialog fails the test
+            string message = null;
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var m in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    var payment = m as FrmTotalPayed;
+                    if (payment == null) { message = m.GetType().Name + " " + (m as FrmMessageOk)?.message; m.Close(); continue; }
+                    payment.cashTafsiliId = cashTafsili; payment.cashPrice = 100000m;
+                    payment.posId = pos; payment.posPrice = 200000m;
+                    payment.DialogResult = DialogResult.OK;
+                }
+            };
+            timer.Start();
+            var frm = new FrmSaleRestaurant { SalMali = "1405", IsAdmin = true, UserId = 1, ConnectionString = cs, isMain = true };
+            frm.Show();
+            Application.DoEvents();
+            Find<RadTextBox>(frm, "txtBarcode").Text = "6260000000011";
+            Call(frm, "txtBarcode_KeyDown", frm, new KeyEventArgs(Keys.Return));
+            Call(frm, "btnPayment_Click", frm, EventArgs.Empty);
+            timer.Dispose();
+            frm.Dispose();
+            Assert.Null(message);
+
+            var doc = DocRefrenceBLL.RetrieveLastDoc(cs, RestaurantSale, "1405");
+            Assert.Equal(300000m, doc.Resid.Single().PriceSum);
+            var lines = doc.Document.Single().DocumentDetail;
+            Assert.Equal(lines.Sum(x => x.DebitPrice), lines.Sum(x => x.CreditPrice));
+        }
+
+        [Fact]
         public void DiscountTypedBeforeAnyDishLeavesThePercentAtZero()
         {
             var frm = new FrmSaleRestaurant { SalMali = "1405", IsAdmin = true, UserId = 1, ConnectionString = cs, isMain = true };
