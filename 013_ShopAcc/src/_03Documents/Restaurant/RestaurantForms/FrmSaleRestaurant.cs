@@ -606,18 +606,6 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             EditMode = true;
 
         }
-
-        private bool HasAllow(int buttonsId)
-        {
-            if (IsAdmin)
-                return true;
-            for (int i = 0; i < lstUserAllow.Count; i++)
-            {
-                if (lstUserAllow[i].ButtonsId == buttonsId)
-                    return true;
-            }
-            return false;
-        }
         /// <summary>
         /// LoadFormSetting returns false when no restaurant settings exist. The caller can use that
         /// to stop opening the form.

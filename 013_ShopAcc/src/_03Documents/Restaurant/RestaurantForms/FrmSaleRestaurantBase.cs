@@ -214,6 +214,18 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
         protected abstract void FillDataGrid();
         protected abstract void UnLockForm();
 
+        protected bool HasAllow(int buttonsId)
+        {
+            if (IsAdmin)
+                return true;
+            for (int i = 0; i < lstUserAllow.Count; i++)
+            {
+                if (lstUserAllow[i].ButtonsId == buttonsId)
+                    return true;
+            }
+            return false;
+        }
+
         protected void ComSearch(string searchText)
         {
             int mySaleTableName = 0;

@@ -60,18 +60,6 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             EditMode = true;
         }
 
-        private bool HasAllow(int buttonsId)
-        {
-            if (IsAdmin)
-                return true;
-            for (int i = 0; i < lstUserAllow.Count; i++)
-            {
-                if (lstUserAllow[i].ButtonsId == buttonsId)
-                    return true;
-            }
-            return false;
-        }
-
         /// <summary>
         /// Reads the restaurant sale settings and applies them to the form. Returns false when no
         /// settings exist, after showing a message box, and the caller is expected to stop opening
