@@ -31,8 +31,7 @@ public partial class SolriVel
     {
         get
         {
-            byte[] array = { 77 };
-            return array[0];
+            return _uniqueCodePC;
         }        
     }
 
@@ -40,8 +39,7 @@ public partial class SolriVel
     {
         get
         {
-            byte[] array = { 27 };
-            return array[0];
+            return _uniqueCodeServer;
         }
     }
     
@@ -49,8 +47,7 @@ public partial class SolriVel
     {
         get
         {
-            byte[] array = { 88 };
-            return array[0];
+            return _uniqueCodeScale;
         }
     }
 
@@ -58,8 +55,7 @@ public partial class SolriVel
     {
         get
         {
-            byte[] array = { 66 };
-            return array[0];
+            return _uniqueCodeReadyForSaleCommand;
         }
     }
 
@@ -86,8 +82,14 @@ public partial class SolriVel
                             {                                
                                 netWorkStream = tcpClient.GetStream();
                                 // Read blocks until data arrives. A result of 0 means the peer
-                                // closed the link, and that 0 is still passed on below.
+                                // closed the link, and the loop then ends.
                                 result= tcpClient.GetStream().Read(receivedList, 0, receivedList.Length);
+                                if (result == 0)
+                                {
+                                    tcpClient.Close();
+                                    started = false;
+                                    continue;
+                                }
                                 netWorkStream = tcpClient.GetStream();
                                 lastOnlineCheck = DateTime.Now;
                                 int last = new IPEndPoint(IPAddress.Parse(addressIP), Convert.ToInt32(addressIPport)).Address.GetAddressBytes()[3];
@@ -177,7 +179,6 @@ public partial class SolriVel
 
     private bool connectTOport()
     {
-        bool isConnected = false;
         return tcpClient.Connected;
     }
 
@@ -974,6 +975,11 @@ public partial class SolriVel
                     }
                 }
             }
+        }
+        if (!flag)
+        {
+            isPortOpen = false;
+            isActiveSerialPort = false;
         }
         return flag;
     }

@@ -26,12 +26,12 @@ namespace SydaRen.CommonComponents.FileAccess
                 using (TextReader reader = File.OpenText(filePath))
                 {
                     // Reading stops at the first empty or null line, so the data after a blank
-                    // line is ignored. The terminating empty or null entry is still added and is
-                    // parsed into a default object.
+                    // line is ignored. The terminating empty or null entry is not added.
                     do
                     {
                         tmpReadingline = reader.ReadLine();
-                        fileContent.Add(tmpReadingline);
+                        if (string.IsNullOrEmpty(tmpReadingline) == false)
+                            fileContent.Add(tmpReadingline);
                     }
                     while (string.IsNullOrEmpty(tmpReadingline) == false);
                 }
@@ -172,7 +172,7 @@ namespace SydaRen.CommonComponents.FileAccess
         }
 
         /// <summary>
-        /// The qualifier is not applied here, and empty fields are dropped.
+        /// Delimiters inside qualified values do not split them, and empty fields are dropped.
         /// </summary>
         public static string[] DelimitedStringToArray(string input, Char deleimiter, Char qualifier = new Char())
         {
@@ -180,7 +180,7 @@ namespace SydaRen.CommonComponents.FileAccess
 
             try
             {
-                rValue = input.Split(new char[] { deleimiter }, StringSplitOptions.RemoveEmptyEntries);
+                rValue = Reflection.SplitDelimited(input, deleimiter, qualifier);
             }
             catch (Exception ex)
             {

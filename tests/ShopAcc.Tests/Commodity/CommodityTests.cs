@@ -70,6 +70,31 @@ namespace ShopAcc.Tests.Commodity
         }
 
         [Fact]
+        public void PicturesDeletedOneByOneLeaveTheCommodityWithoutPictures()
+        {
+            string cs;
+            using (FrmCommodityV1 frm = CommodityForm<FrmCommodityV1>(out cs))
+            {
+                Click(frm, "btnInsert");
+                Set(frm, "txtName", "کره");
+                PictureBox picture = (PictureBox)frm.Controls.Find("imgCommodity", true)[0];
+                foreach (int side in new[] { 10, 20 })
+                {
+                    picture.Image = new System.Drawing.Bitmap(side, side);
+                    Click(frm, "btnImgSave");
+                }
+                // the second picture, then the first
+                Click(frm, "btnImgDelete");
+                Assert.Equal("1 / 1", frm.Controls.Find("lblImageNo", true)[0].Text);
+                Click(frm, "btnImgDelete");
+                Assert.Equal("0 / 0", frm.Controls.Find("lblImageNo", true)[0].Text);
+                Click(frm, "btnOk");
+
+                Assert.Equal("کره", CommodityBLL.GetList(cs).Single().Name);
+            }
+        }
+
+        [Fact]
         public void BarcodeOfAnotherCommodityIsRefused()
         {
             string cs;
@@ -161,6 +186,18 @@ namespace ShopAcc.Tests.Commodity
             }
             Assert.Equal(new[] { "01", "02" }, CommodityGroupBLL.GetList(cs).OrderBy(x => x.Code).Select(x => x.Code));
             Assert.Equal("نوشیدنی", CommodityGroupBLL.GetList(cs).Single(x => x.Code == "02").Name);
+        }
+
+        [Fact]
+        public void CommoditiesOfASubGroupCodedWithTwoLeadingZerosTakeTheNextCodes()
+        {
+            string cs = ShopDb.New();
+            int groupId = CommodityGroupBLL.Insert(cs, new CommodityGroupBLL { Name = "لبنیات" });
+            int sub = CommoditySubGroupBLL.Insert(cs, new CommoditySubGroupBLL { Name = "شیر", CommodityGroupID = groupId });
+            CommoditySubGroupBLL.Insert(cs, new CommoditySubGroupBLL { ID = sub, Code = "0012", Name = "شیر", CommodityGroupID = groupId });
+            var codes = new[] { "شیر کم چرب", "شیر پرچرب", "شیر کاکائو" }
+                .Select(name => CommodityBLL.Insert(cs, new CommodityBLL { CommoditySubGroupID = sub, Name = name, IsActive = true }).Code);
+            Assert.Equal(new[] { "00120001", "00120002", "00120003" }, codes.ToList());
         }
 
         [Fact]

@@ -118,6 +118,117 @@ namespace ShopAcc.Tests.Restaurant
             Assert.Empty(ReservasionBLL.GetList(cs));
         }
     
+        /// <summary>The screen opened as the menu opens it, with any dialog closed and kept in message.</summary>
+        FrmSaleRestaurant OpenSale(out Func<string> message)
+        {
+            string shown = null;
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) => { foreach (var m in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) { shown = m.GetType().Name + " " + (m as FrmMessageOk)?.message; m.Close(); } };
+            timer.Start();
+            var frm = new FrmSaleRestaurant { SalMali = "1405", IsAdmin = true, UserId = 1, ConnectionString = cs, isMain = true };
+            frm.Disposed += (s, e) => timer.Dispose();
+            frm.Show();
+            Application.DoEvents();
+            message = () => shown;
+            return frm;
+        }
+
+        [Fact]
+        public void ScaleLabelOfADiscountedDishTakesTheDiscountOnce()
+        {
+            int group = CommodityGroupBLL.Insert(cs, new CommodityGroupBLL { Name = "غذا" });
+            int sub = CommoditySubGroupBLL.Insert(cs, new CommoditySubGroupBLL { CommodityGroupID = group, Name = "جوجه", KitchenID = KitchensBLL.GetList(cs).Single().ID });
+            var com = CommodityBLL.Insert(cs, new CommodityBLL { CommoditySubGroupID = sub, Name = "جوجه", FastCode = "31", IsActive = true, UnitKind = 1, DiscountPercent = 10 });
+            ComPriceBLL.InsertList(cs, new List<ComPriceBLL> { new ComPriceBLL { CommodityID = com.ID, DocTypeID = 100, PType = 2, Price = 40000m, ChangeDate = "1405/02/01" } });
+            var frm = OpenSale(out Func<string> message);
+            // dish 31, 1.250 kg at 40,000 a kilo less 10%: 50,000 less 5,000
+            Find<RadTextBox>(frm, "txtBarcode").Text = "2100031012501";
+            Call(frm, "txtBarcode_KeyDown", frm, new KeyEventArgs(Keys.Return));
+            Call(frm, "btnOk_Click", frm, EventArgs.Empty);
+            frm.Dispose();
+            Assert.Null(message());
+
+            FactorBLL factor = DocRefrenceBLL.RetrieveLastDoc(cs, RestaurantSale, "1405").Factor.Single();
+            Assert.Equal(45000m, factor.PayablePrice);
+            Assert.Equal(45000m, factor.FactorDetail.Single().RowPayablePrice);
+        }
+
+        [Fact]
+        public void ScaleLabelOfAnUnknownDishAddsNothing()
+        {
+            var frm = OpenSale(out Func<string> message);
+            Find<RadTextBox>(frm, "txtBarcode").Text = "2100099012501";
+            Call(frm, "txtBarcode_KeyDown", frm, new KeyEventArgs(Keys.Return));
+            int rows = Find<RadGridView>(frm, "radGridView1").RowCount;
+            frm.Dispose();
+            Assert.Equal(0, rows);
+        }
+
+        [Fact]
+        public void CardAndCashPaymentKeepsTheReceiptWhole()
+        {
+            int pos = PosBLL.Insert(cs, new PosBLL { Name = "آسان پرداخت", BankTafsiliID = 3202, PosCompany = 8, IPAddress = "127.0.0.1", LanPortNo = 1024, IsActive = true });
+            // the payment dialog is answered: 200,000 by card, 100,000 in cash; any other dialog fails the test
+            string message = null;
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var m in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    var payment = m as FrmTotalPayed;
+                    if (payment == null) { message = m.GetType().Name + " " + (m as FrmMessageOk)?.message; m.Close(); continue; }
+                    payment.cashTafsiliId = cashTafsili; payment.cashPrice = 100000m;
+                    payment.posId = pos; payment.posPrice = 200000m;
+                    payment.DialogResult = DialogResult.OK;
+                }
+            };
+            timer.Start();
+            var frm = new FrmSaleRestaurant { SalMali = "1405", IsAdmin = true, UserId = 1, ConnectionString = cs, isMain = true };
+            frm.Show();
+            Application.DoEvents();
+            Find<RadTextBox>(frm, "txtBarcode").Text = "6260000000011";
+            Call(frm, "txtBarcode_KeyDown", frm, new KeyEventArgs(Keys.Return));
+            Call(frm, "btnPayment_Click", frm, EventArgs.Empty);
+            timer.Dispose();
+            frm.Dispose();
+            Assert.Null(message);
+
+            var doc = DocRefrenceBLL.RetrieveLastDoc(cs, RestaurantSale, "1405");
+            Assert.Equal(300000m, doc.Resid.Single().PriceSum);
+            var lines = doc.Document.Single().DocumentDetail;
+            Assert.Equal(lines.Sum(x => x.DebitPrice), lines.Sum(x => x.CreditPrice));
+        }
+
+        [Fact]
+        public void DiscountTypedBeforeAnyDishLeavesThePercentAtZero()
+        {
+            var frm = new FrmSaleRestaurant { SalMali = "1405", IsAdmin = true, UserId = 1, ConnectionString = cs, isMain = true };
+            frm.Show();
+            Application.DoEvents();
+            Find<RadTextBox>(frm, "txtFactorDiscount").Text = "15000";
+            decimal percent = Find<NumericUpDown>(frm, "numDiscountPercent").Value;
+            frm.Dispose();
+            Assert.Equal(0m, percent);
+        }
+
+        [Fact]
+        public void ReturnWithADiscountIsBookedInBalance()
+        {
+            var frm = OpenSale(out Func<string> message);
+            Find<CheckBox>(frm, "chkIsReturn").Checked = true;
+            Find<RadTextBox>(frm, "txtBarcode").Text = "6260000000011";
+            Call(frm, "txtBarcode_KeyDown", frm, new KeyEventArgs(Keys.Return));
+            Find<RadTextBox>(frm, "txtFactorDiscount").Text = "20000";
+            Call(frm, "btnOk_Click", frm, EventArgs.Empty);
+            frm.Dispose();
+            Assert.Null(message());
+
+            DocRefrenceBLL doc = DocRefrenceBLL.RetrieveLastDoc(cs, RestaurantSale, "1405");
+            Assert.Equal(280000m, doc.Factor.Single().PayablePrice);
+            var lines = doc.Document.Single().DocumentDetail;
+            Assert.Equal(lines.Sum(x => x.DebitPrice), lines.Sum(x => x.CreditPrice));
+        }
+
         [Fact]
         public void KioskOrderOfTwoItemsPaidByCardIsSavedAsAFactorOfTheYearInTheDailySale()
         {
@@ -159,6 +270,64 @@ namespace ShopAcc.Tests.Restaurant
             var daily = main.MdiChildren.OfType<RptDailySale>().Single();
             Assert.Equal(380000m, ReportDb.Sum(ReportDb.Show(daily, ReportDb.Today, ReportDb.Today, 0), "SumPriceKhales"));
             main.Dispose();
+        }
+
+        [Fact]
+        public void KioskOrderAfterAPaidOneIsSavedToo()
+        {
+            int pos = PosBLL.Insert(cs, new PosBLL { Name = "ملت", BankTafsiliID = 3201, PosCompany = 0, SendProtocol = 0, IPAddress = "127.0.0.1", LanPortNo = 1024, IsActive = true });
+            try
+            {
+                KioskSettingModel.Set(new KioskSettingModel { GroupItemsCount = 1, SubGroupItemsCount = 2, ColumnCount = 2, btnIncSize = "12", btnDecSize = "12",
+                    PosId = pos, TarafTafsiliId = customer }, new RadProgressBar());
+            }
+            catch (System.Net.WebException) { }
+            GroupControlModel.SetDefault();
+            var groups = GroupControlModel.Get();
+            for (int i = 0; i < 2; i++) groups[0].SubGroupControls[i].ItemId = commodities[i];
+            GroupControlModel.Set(groups);
+            var messages = new List<string>();
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) => { foreach (var m in Application.OpenForms.OfType<FrmMessageOk>().ToList()) { messages.Add(m.message); m.Close(); } };
+            timer.Start();
+            var frm = new FrmKiosk { ConnectionString = cs, SalMali = "1405", IsAdmin = true, UserId = 1 };
+            CommonSetting.FormSetting(frm);
+            frm.Show();
+            Find<TextBox>(frm, "Qnt1").Text = "1";
+            Find<Button>(frm, "btnPayment").PerformClick();
+            // the next customer's order, on the invoice the first payment left
+            Find<TextBox>(frm, "Qnt2").Text = "3";
+            Find<Button>(frm, "btnPayment").PerformClick();
+            timer.Dispose();
+            frm.Dispose();
+
+            Assert.Equal(2, messages.Count(x => x.StartsWith("ذخیره موفق")));
+            DocRefrenceBLL doc = DocRefrenceBLL.RetrieveLastDoc(cs, 204, "1405");
+            Assert.Equal(3f, doc.Factor.Single().FactorDetail.Single().Quantity);
+            Assert.Equal(120000m, doc.Resid.Single().BankSum);
+        }
+
+        [Fact]
+        public void KioskOpensWithATileWhoseCommodityWasDeleted()
+        {
+            try
+            {
+                KioskSettingModel.Set(new KioskSettingModel { GroupItemsCount = 1, SubGroupItemsCount = 2, ColumnCount = 2, btnIncSize = "12", btnDecSize = "12",
+                    TarafTafsiliId = customer }, new RadProgressBar());
+            }
+            catch (System.Net.WebException) { }
+            GroupControlModel.SetDefault();
+            var groups = GroupControlModel.Get();
+            groups[0].SubGroupControls[0].ItemId = commodities[0];
+            // the second tile's commodity was deleted after it was put there
+            groups[0].SubGroupControls[1].ItemId = commodities.Max() + 1;
+            GroupControlModel.Set(groups);
+            var frm = new FrmKiosk { ConnectionString = cs, SalMali = "1405", IsAdmin = true, UserId = 1 };
+            CommonSetting.FormSetting(frm);
+            frm.Show();
+            Assert.Equal("کباب کوبیده", Find<Label>(frm, "Nam1").Text);
+            Assert.Equal("کالای 2", Find<Label>(frm, "Nam2").Text);
+            frm.Dispose();
         }
     }
 }

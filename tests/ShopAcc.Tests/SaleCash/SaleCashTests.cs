@@ -2,7 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
+using System.Text;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using AlriLio.RegData;
 using ShopAcc._00Settings.SettingsBLL;
@@ -45,11 +49,11 @@ namespace ShopAcc.Tests.SaleCash
             File.Delete(Path.Combine(Application.StartupPath, "GartaRix", "CashSale.stn"));
         }
 
-        void Commodity(string name, string barcode, decimal price)
+        void Commodity(string name, string barcode, decimal price, int unitKind = 3, float discountPercent = 0)
         {
             int group = CommodityGroupBLL.Insert(cs, new CommodityGroupBLL { Name = "خوراکی" });
             int sub = CommoditySubGroupBLL.Insert(cs, new CommoditySubGroupBLL { CommodityGroupID = group, Name = name });
-            var com = CommodityBLL.Insert(cs, new CommodityBLL { CommoditySubGroupID = sub, Name = name, FastCode = barcode.Substring(10), IsActive = true, UnitKind = 3 });
+            var com = CommodityBLL.Insert(cs, new CommodityBLL { CommoditySubGroupID = sub, Name = name, FastCode = barcode.Substring(10), IsActive = true, UnitKind = unitKind, DiscountPercent = discountPercent });
             BarcodeBLL.Insert(cs, new BarcodeBLL { CommodityID = com.ID, Name = barcode, DefaultQnt = 1 });
             ComPriceBLL.InsertList(cs, new List<ComPriceBLL> { new ComPriceBLL { CommodityID = com.ID, DocTypeID = 100, PType = 2, Price = price, ChangeDate = "1405/02/01" } });
         }
@@ -118,6 +122,111 @@ namespace ShopAcc.Tests.SaleCash
             Assert.Equal(50000m, detail.Price);
             Assert.Equal(3201, detail.TafsiliID);
             Assert.Matches("^[0-9]{6}$", detail.CheckNo);
+        }
+
+        [Fact]
+        public void WeighedLabelOfADiscountedItemIsChargedForItsWeightLessTheDiscountOnce()
+        {
+            Commodity("پنیر", "6260000000123", 40000m, 1, 10); // sold by weight, 10 percent off
+            var frm = Open();
+            Enter(frm, "txtBarcode", "2100123015000"); // the scale's label: commodity 123, 1500 g
+            Press(frm, "1");
+            frm.Close();
+
+            var factor = LastSale().Factor.Single();
+            Assert.Equal(60000m, factor.FactorDetail.Single().RowTotalPrice);
+            Assert.Equal(54000m, factor.PayablePrice);
+        }
+
+        [Fact]
+        public void ScaleLabelOfAnUnknownCommodityAddsNothing()
+        {
+            var frm = Open();
+            Enter(frm, "txtBarcode", "2199999015000"); // commodity 99999 is not defined
+            Assert.Equal(0, Find<DataGridView>(frm, "radGridView1").RowCount);
+            frm.Close();
+        }
+
+        [Fact]
+        public void DecreaseButtonKeepsARowOfOneAtOne()
+        {
+            var frm = Open();
+            Enter(frm, "txtBarcode", "6260000000011");
+            Press(frm, "btnDecQnt");
+            Press(frm, "1");
+            frm.Close();
+
+            var factor = LastSale().Factor.Single();
+            Assert.Equal(1f, factor.FactorDetail.Single().Quantity);
+            Assert.Equal(50000m, factor.PayablePrice);
+        }
+
+        [Fact]
+        public void CardAndCashPaymentThroughTheParsianTerminalKeepsTheReceiptWhole()
+        {
+            int parsian = PosBLL.Insert(cs, new PosBLL { Name = "پارسیان", BankTafsiliID = 3202, PosCompany = 5, IPAddress = "127.0.0.1", LanPortNo = 1024, IsActive = true });
+            var frm = Open();
+            Enter(frm, "txtBarcode", "6260000000011");
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var payment = Application.OpenForms.OfType<FrmPayment>().FirstOrDefault();
+                if (payment == null) return;
+                timer.Stop();
+                payment.payKind = "Total";
+                payment.cashTafsiliID = cashTafsili; payment.cashPrice = 20000m;
+                payment.posID = parsian; payment.posPrice = 30000m;
+                payment.DialogResult = DialogResult.OK;
+            };
+            timer.Start();
+            Press(frm, "btnPayment");
+            timer.Dispose();
+            frm.Close();
+
+            var doc = LastSale();
+            Assert.Equal(50000m, doc.Resid.Single().PriceSum);
+            var lines = doc.Document.Single().DocumentDetail;
+            Assert.Equal(lines.Sum(x => x.DebitPrice), lines.Sum(x => x.CreditPrice));
+        }
+
+        [Fact]
+        public void SalePaidThroughTheLocalTerminalServiceKeepsTheTraceNumberOfAReplyInTwoParts()
+        {
+            var service = new TcpListener(IPAddress.Loopback, 0);
+            service.Start();
+            int local = PosBLL.Insert(cs, new PosBLL { Name = "ملت محلی", BankTafsiliID = 3201, PosCompany = 0, SendProtocol = 1, IPAddress = "127.0.0.1", LanPortNo = ((IPEndPoint)service.LocalEndpoint).Port, IsActive = true });
+            var groups = SaleCashGroupBLL.Get();
+            groups[0].SaleCashSubGroup[2].ItemType = "Pos"; groups[0].SaleCashSubGroup[2].ItemId = local; groups[0].SaleCashSubGroup[2].ItemName = "کارت محلی";
+            SaleCashGroupBLL.Set(groups);
+            Task.Run(() =>
+            {
+                using (TcpClient pc = service.AcceptTcpClient())
+                {
+                    NetworkStream net = pc.GetStream();
+                    while (net.ReadByte() != '}') { }
+                    byte[] first = Encoding.UTF8.GetBytes("{\"ReturnCode\":\"100\",\"TraceNumber\":\"4711\""), rest = Encoding.UTF8.GetBytes(",\"ReasonCode\":\"00\"}");
+                    net.Write(first, 0, first.Length);
+                    System.Threading.Thread.Sleep(300);
+                    net.Write(rest, 0, rest.Length);
+                    net.ReadByte(); // until the program closes the link
+                }
+            });
+            // Without the whole reply the error boxes (and then the unsaved-factor question) would wait for a click.
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) => { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" || f.GetType().Name.StartsWith("FrmMessage")).ToList()) box.Close(); };
+            timer.Start();
+            try
+            {
+                var frm = Open();
+                Enter(frm, "txtBarcode", "6260000000011");
+                Press(frm, "3"); // the local service's terminal button
+                frm.Close();
+            }
+            finally { timer.Dispose(); service.Stop(); }
+
+            var detail = LastSale().Resid.Single().ResidDetail.Single(x => x.TafsiliID == 3201);
+            Assert.Equal(50000m, detail.Price);
+            Assert.Equal("4711", detail.CheckNo);
         }
 
         [Fact]

@@ -97,7 +97,7 @@ namespace ShopAcc._02Definition.DefinitionBLL
                 }
                 // When both filters are zero, no @GetType is sent at all, so the result depends on
                 // the procedure's own default.
-                if (CommodityGroupID != 0)
+                else if (CommodityGroupID != 0)
                 {
                     MyCommand.Parameters.AddWithValue("@CommodityGroupID", CommodityGroupID);
                     MyCommand.Parameters.AddWithValue("@GetType", 3);
@@ -208,8 +208,8 @@ namespace ShopAcc._02Definition.DefinitionBLL
                 return Code;
         }
         /// <summary>
-        /// Next subgroup code within a group: the highest numeric Code plus one, padded with a
-        /// leading zero below 1000. For example, a max of 245 gives "0246" and a max of 1203 gives
+        /// Next subgroup code within a group: the highest numeric Code plus one, padded with
+        /// zeros to four digits. For example, a max of 245 gives "0246" and a max of 1203 gives
         /// "1204".
         /// </summary>
         private static string GetLastCode(string ConnectionString ,int ParentID)
@@ -222,18 +222,18 @@ namespace ShopAcc._02Definition.DefinitionBLL
             string income = "";
             centerEntry = db.CommodityGroups.Where(pr => pr.ID == ParentID).FirstOrDefault();
 
-            // Max throws on an empty set and Convert.ToInt32 throws on a non-numeric Code. Either
-            // case falls to the catch, which builds the first code from the group's own code
-            // followed by "01".
+            // Max throws on an empty set, which falls to the catch; it builds the first code from
+            // the group's own code followed by "01". Any other failure, such as Convert.ToInt32 on
+            // a non-numeric Code, with subgroups already in the group, is passed on.
             try
             {
                 max = db.CommoditySubGroups.Where(mx => mx.CommodityGroupID==ParentID )
                     .Select(mx => Convert.ToInt32(mx.Code)).Max();
                 lastcode = max + 1;
-                // Only one zero is added, so values below 100 stay three characters long, for
-                // example 46 becomes "046".
+                // The int conversion drops leading zeros, so they are put back up to four
+                // digits, for example 46 becomes "0046".
                 if (lastcode < 1000)
-                    income = "0" + lastcode.ToString() ;
+                    income = lastcode.ToString().PadLeft(4, '0');
                 else
                     income = lastcode.ToString() ;
 
@@ -243,6 +243,8 @@ namespace ShopAcc._02Definition.DefinitionBLL
             {
                 // If ParentID matches no group, centerEntry is null and this throws out of the
                 // catch.
+                if (db.CommoditySubGroups.Any(mx => mx.CommodityGroupID == ParentID))
+                    throw;
                 return centerEntry.Code.ToString() + "01" ;
             }
         }

@@ -287,8 +287,8 @@ namespace ShopAcc._03Documents.DocumentsForms
         {
             if (radGridView1.RowCount != 0)
             {
-                FactorDetailBLL row = new FactorDetailBLL();
-                row = factorBLL.FactorDetail.Find(x => x.CommodityID == ComId);
+                FactorDetailBLL row = factorBLL.FactorDetail.Find(x => x.CommodityID == ComId);
+                if (row == null) return;
                 var detailid = 1;
                 var rownum = (int)row.DetailID;
                 factorBLL.FactorDetail.Remove(row);
@@ -448,7 +448,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                     {
                         BehpardakhtResult = BehpardakhtPay.Payment(txtAmount, "127.0.0.1", posBLL.LanPortNo.ToString(), "", "", "", "180000");
 
-                        if (BehpardakhtResult.ResultCode == "100" && BehpardakhtResult != null)
+                        if (BehpardakhtResult != null && BehpardakhtResult.ResultCode == "100")
                         {
                             residBLL.MoeinID = moein._HesabDaryaftani;
                             residBLL.TafsiliID = settingModel.TarafTafsiliId;
@@ -473,7 +473,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                         }
                         else
                         {
-                            string message = "تراکنش ناموفق است" + Environment.NewLine + "کد خطا : " + BehpardakhtResult.ResponseCode;
+                            string message = "تراکنش ناموفق است" + Environment.NewLine + "کد خطا : " + (BehpardakhtResult != null ? BehpardakhtResult.ResponseCode : "");
                             FrmMessageOk frm = new FrmMessageOk();
                             frm.message = message;
                             frm.caption = "خطای پرداخت";
@@ -632,9 +632,9 @@ namespace ShopAcc._03Documents.DocumentsForms
             factorBLL.TarafTafsiliID = settingModel.TarafTafsiliId;
             if (lblDiscount.Text != "")
                 factorBLL.FactorDiscount = Convert.ToDecimal(lblDiscount.Text);
-            factorBLL.TotalDiscount = Convert.ToDecimal(lblDiscount.Text);
-            factorBLL.DiscountTax = Convert.ToDecimal(lblTax.Text);
-            factorBLL.TotalTax = Convert.ToDecimal(lblTax.Text);
+            factorBLL.TotalDiscount = lblDiscount.Text != "" ? Convert.ToDecimal(lblDiscount.Text) : 0;
+            factorBLL.DiscountTax = lblTax.Text != "" ? Convert.ToDecimal(lblTax.Text) : 0;
+            factorBLL.TotalTax = lblTax.Text != "" ? Convert.ToDecimal(lblTax.Text) : 0;
             factorBLL.TotalPrice = factorBLL.FactorDetail.Sum(x => x.RowTotalPrice);
             factorBLL.PayablePrice = Convert.ToDecimal(lblPayablePrice.Text);
             factorBLL.Sharh = "";
@@ -1021,8 +1021,11 @@ namespace ShopAcc._03Documents.DocumentsForms
         }
         void FillSubGroup()
         {
-            List<SubGroupControlsModel> subGroupList = new List<SubGroupControlsModel>();
-            subGroupList = groupList.Find(x => x.Id == groupId).SubGroupControls;
+            List<SubGroupControlsModel> subGroupList = groupList.Find(x => x.Id == groupId).SubGroupControls;
+            if (Inc.Count > 0) Inc[0].Font.Dispose();
+            if (Dec.Count > 0) Dec[0].Font.Dispose();
+            foreach (var oldPic in ComImage) if (oldPic.Image != null) oldPic.Image.Dispose();
+            foreach (Control oldCtrl in pnlSubGroup.Controls.Cast<Control>().ToList()) oldCtrl.Dispose();
             pnlSubGroup.Controls.Clear();
 
             ComImage = new List<PictureBox>();
@@ -1257,7 +1260,7 @@ namespace ShopAcc._03Documents.DocumentsForms
             {
                 var itemId = groupList.Find(x => x.Id == groupId).SubGroupControls[i].ItemId;
                 var panelId = groupList.Find(x => x.Id == groupId).SubGroupControls[i].Id;
-                if (itemId != 0)
+                if (itemId != 0 && lstCom.Find(x => x.ID == itemId)?.SaleTable?.Count > 0)
                 {
                     ComName[i].Text = lstCom.Find(x => x.ID == itemId).Name;
                     ComPrice[i].Text = lstCom.Find(x => x.ID == itemId).SaleTable[0].Price.ToString("###,###");

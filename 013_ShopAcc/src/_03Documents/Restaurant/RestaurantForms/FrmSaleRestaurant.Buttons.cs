@@ -56,11 +56,11 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             // no message.
             switch (posBLL.PosCompany)
             {
-                case 0:
+                case PosCompanyKind.Behpardakht:
                     // SendProtocol 0 drives the terminal through the vendor DLL over LAN. Any
                     // other value uses the Payment call with a local address and a timeout
                     // argument.
-                    if (posBLL.SendProtocol == 0)
+                    if (posBLL.SendProtocol == PosSendProtocol.Com)
                     {
                         POS_PC_v3.Result dllResult = new POS_PC_v3.Result();
                         dllResult = BehpardakhtPay.SendAmountWithDll(posBLL.IPAddress, posBLL.LanPortNo.ToString(), refId.ToString(), posPrice.ToString());
@@ -115,9 +115,9 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 
                             if (docRef.Resid == null)
                                 docRef.Resid = new List<ResidBLL>();
-                            // The reused first receipt is added to the list again, so the list can
-                            // hold the same object more than once after a repeat payment.
-                            docRef.Resid.Add(residBLL);
+                            // The receipt is added to the list only when it is not already there.
+                            if (!docRef.Resid.Contains(residBLL))
+                                docRef.Resid.Add(residBLL);
 
                             // Printing and starting a new bill happen only when Save returns true.
                             // On failure the form keeps the bill and the in-memory receipt lines.
@@ -157,9 +157,8 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                     else
                     {
                         BehpardakhtResult = BehpardakhtPay.Payment(posPrice.ToString(), "127.0.0.1", posBLL.LanPortNo.ToString(), "", "", "", "180000");
-                        // ResultCode is read before the null test, so a null result would throw
-                        // instead of reaching the failure message.
-                        if (BehpardakhtResult.ResultCode == "100" && BehpardakhtResult != null)
+                        // A null result goes to the failure message.
+                        if (BehpardakhtResult != null && BehpardakhtResult.ResultCode == "100")
                         {
                             if (chkIsReturn.Checked == false)
                                 residBLL.MoeinID = moein._HesabDaryaftani;
@@ -194,7 +193,8 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 
                             if (docRef.Resid == null)
                                 docRef.Resid = new List<ResidBLL>();
-                            docRef.Resid.Add(residBLL);
+                            if (!docRef.Resid.Contains(residBLL))
+                                docRef.Resid.Add(residBLL);
 
                             if (Save())
                             {
@@ -226,7 +226,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                         {
                             // The failure text shows ResponseCode, while success is tested on
                             // ResultCode.
-                            string strShow = "تراکنش ناموفق است" + Environment.NewLine + "کد خطا : " + BehpardakhtResult.ResponseCode;
+                            string strShow = "تراکنش ناموفق است" + Environment.NewLine + "کد خطا : " + (BehpardakhtResult != null ? BehpardakhtResult.ResponseCode : "");
                             FrmMessageOk frmMessageOk = new FrmMessageOk();
                             frmMessageOk.message = strShow;
                             frmMessageOk.caption = "خطای پرداخت";
@@ -241,7 +241,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                     }
 
                     break;
-                case 1:
+                case PosCompanyKind.Saman:
                     //سامان کیش
                     SamanKishModel samanKishModel = new SamanKishModel();
                     // Only the IP address and amount are sent, with no port. ResponseCode "0"
@@ -283,7 +283,8 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 
                         if (docRef.Resid == null)
                             docRef.Resid = new List<ResidBLL>();
-                        docRef.Resid.Add(residBLL);
+                        if (!docRef.Resid.Contains(residBLL))
+                            docRef.Resid.Add(residBLL);
 
                         if (Save())
                         {
@@ -327,7 +328,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                         frmMessageOk.ShowDialog();
                     }
                     break;
-                case 2:
+                case PosCompanyKind.IranKish:
                     //ایران کیش
                     string amount = posPrice.ToString();
                     IranKishModel iranKishModel = new IranKishModel();
@@ -372,7 +373,8 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 
                         if (docRef.Resid == null)
                             docRef.Resid = new List<ResidBLL>();
-                        docRef.Resid.Add(residBLL);
+                        if (!docRef.Resid.Contains(residBLL))
+                            docRef.Resid.Add(residBLL);
 
                         if (Save())
                         {
@@ -417,7 +419,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                     break;
                 // Nothing is recorded here. The amounts and the cash split go into fields, and
                 // NovinResponse finishes the payment when the terminal answers.
-                case 3:
+                case PosCompanyKind.Novin:
                     //نوین
                     NovinAmount = posPrice.ToString();
                     NovinPosId = posID;
@@ -441,7 +443,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                     pcpos.Port = Convert.ToInt32(posBLL.LanPortNo);
                     pcpos.send_transaction();
                     break;
-                case 4:
+                case PosCompanyKind.Sepehr:
                     string amount1 = posPrice.ToString();
                     SepehrPay sepehrPay = new SepehrPay();
                     // An empty TerminalId sends 0. A non-numeric one makes Convert.ToInt32 throw.
@@ -487,7 +489,8 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 
                         if (docRef.Resid == null)
                             docRef.Resid = new List<ResidBLL>();
-                        docRef.Resid.Add(residBLL);
+                        if (!docRef.Resid.Contains(residBLL))
+                            docRef.Resid.Add(residBLL);
 
                         if (Save())
                         {
@@ -532,7 +535,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                     break;
                 // Parsian uses the same pcpos object and a separate handler. Attaching it after a
                 // Novin payment leaves both handlers on the object.
-                case 5:
+                case PosCompanyKind.Parsian:
                     ParsianAmount = posPrice.ToString();
                     ParsianPosId = posID;
 
@@ -551,7 +554,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                     break;
                 // Pasargad uses a new terminal object for each payment, and PasarghadDataReieved
                 // records the result.
-                case 6:
+                case PosCompanyKind.Pasargad:
                     string amount2 = posPrice.ToString();
 
                     PasarghadPayKind = "Total";
@@ -562,11 +565,10 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
 
                     pasarghadPos = new PcPosClassLibrary.PCPOS(posBLL.LanPortNo, posBLL.IPAddress);
                     pasarghadPos.DataRecieved += new PcPosClassLibrary.DataRecievedEventHandler(PasarghadDataReieved);
-                    // The amount string is parsed to Int64, so a posPrice with a fractional part
-                    // makes the conversion throw.
-                    pasarghadPos.SyncSale(Convert.ToInt64(amount2));
+                    // The decimal amount is converted to a whole number for the terminal.
+                    pasarghadPos.SyncSale(Convert.ToInt64(posPrice));
                     break;
-                case 7:
+                case PosCompanyKind.Sadad:
                     string amount3 = posPrice.ToString();
                     // Every request field is cleared on the new object before it is filled, so no
                     // earlier sale data is sent.

@@ -52,7 +52,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             CasTotalBarcode cas = new CasTotalBarcode();
           
             // The same receipt barcode can be added only once per session. It goes into
-            // lstCasBarcode before its items are processed, so it stays in the list even if the
+            // lstCasBarcode before its items are processed and is taken out again if the
             // try block below fails.
             if (lstCasBarcode.Find(x => x.barcode == txtBarcode.Text) == null)
             {
@@ -76,6 +76,9 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                 frm.ShowDialog();
                 return;
             }
+            var savedDetailId = detailId;
+            int savedCount = 0;
+            List<Action> restoreRows = new List<Action>();
             try
             {
                 int FactorDetailID = 0;
@@ -83,6 +86,22 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                     factorBLL = new FactorBLL();
                 if (factorBLL.FactorDetail == null)
                     factorBLL.FactorDetail = new List<FactorDetailBLL>();
+                savedCount = factorBLL.FactorDetail.Count;
+                foreach (var row in factorBLL.FactorDetail)
+                {
+                    FactorDetailBLL savedRow = row;
+                    var savedQuantity = row.Quantity;
+                    var savedTotal = row.RowTotalPrice;
+                    var savedTax = row.RowTax;
+                    var savedPayable = row.RowPayablePrice;
+                    restoreRows.Add(() =>
+                    {
+                        savedRow.Quantity = savedQuantity;
+                        savedRow.RowTotalPrice = savedTotal;
+                        savedRow.RowTax = savedTax;
+                        savedRow.RowPayablePrice = savedPayable;
+                    });
+                }
                 float quantity = 0;
                 float discount = 0;
                 // Each scale item becomes a new row or is merged into an existing row for the same
@@ -136,7 +155,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                         factor.Quantity = float.Parse(quantity.ToString());
                         // The total starts from the scale's line price rather than unit price
                         // times quantity.
-                        factor.RowTotalPrice = (decimal)item.price - rDiscount;
+                        factor.RowTotalPrice = (decimal)item.price;
                         if (settingModel.IsTax)
                         {
                             if (commodity.IsTax)
@@ -144,8 +163,8 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                                 // Tax is charged only when both the global tax setting and the
                                 // commodity's tax flag are on. The rate is fixed at 9% of the
                                 // amount after the per-unit discount times quantity.
-                                decimal mbnu = factor.RowTotalPrice - rDiscount * (decimal)factor.Quantity;
-                                factor.RowTax = mbnu * 9 / 100;
+                                decimal taxBase = factor.RowTotalPrice - rDiscount * (decimal)factor.Quantity;
+                                factor.RowTax = taxBase * 9 / 100;
                                 factor.IsTax = true;
                             }
                         }
@@ -186,8 +205,8 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                                 // were created.
                                 if (factor.IsTax)
                                 {
-                                    decimal nmvu = factor.RowTotalPrice - factor.RowDiscount * (decimal)factor.Quantity;
-                                    factor.RowTax = nmvu * 9 / 100;
+                                    decimal taxBase = factor.RowTotalPrice - factor.RowDiscount * (decimal)factor.Quantity;
+                                    factor.RowTax = taxBase * 9 / 100;
                                 }
                             }
                             factor.RowPayablePrice = factor.RowTotalPrice - factor.RowDiscount * (decimal)factor.Quantity + factor.RowTax;
@@ -221,14 +240,14 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                             factor.SalePrice = rprice;
                             factor.RowDiscount = rDiscount;
                             factor.Quantity = float.Parse(quantity.ToString());
-                            factor.RowTotalPrice = (decimal)item.price - rDiscount;
+                            factor.RowTotalPrice = (decimal)item.price;
 
                             if (settingModel.IsTax)
                             {
                                 if (commodity.IsTax)
                                 {
-                                    decimal cda = factor.RowTotalPrice - rDiscount * (decimal)factor.Quantity;
-                                    factor.RowTax = cda * 9 / 100;
+                                    decimal taxBase = factor.RowTotalPrice - rDiscount * (decimal)factor.Quantity;
+                                    factor.RowTax = taxBase * 9 / 100;
                                     factor.IsTax = true;
                                 }
                             }
@@ -251,12 +270,24 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                 txtBarcode.Focus();
                 txtBarcode.SelectAll();
             }
-            catch
+            catch (Exception ex)
             {
-                string message = "فروش به سیستم ارسال نشده است" + Environment.NewLine + "لطفا اتصال شبکه ترازو را چک کنید";
+                lstCasBarcode.Remove(cas);
+                if (factorBLL != null && factorBLL.FactorDetail != null)
+                {
+                    if (factorBLL.FactorDetail.Count > savedCount)
+                        factorBLL.FactorDetail.RemoveRange(savedCount, factorBLL.FactorDetail.Count - savedCount);
+                    foreach (Action restore in restoreRows)
+                        restore();
+                    detailId = savedDetailId;
+                    txtPayablePrice.Text = factorBLL.FactorDetail.Sum(x => x.RowPayablePrice).ToString("###,###");
+                    CalDiscountPercent();
+                    FillDataGrid();
+                }
+                string message = "فروش به سیستم ارسال نشده است" + Environment.NewLine + ex.Message;
                 FrmMessageOk frm = new FrmMessageOk();
                 frm.message = message;
-                frm.caption = "خطای ارتباط ترازو";
+                frm.caption = "خطای فراخوانی اطلاعات";
                 frm.font = softFont;
                 frm.iconText = "times-circle";
                 frm.iconColor = Color.Red;
@@ -286,7 +317,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             float quantity = 0;
             CommodityBLL commodity = new CommodityBLL();
             if (commodityID != 0)
-                commodity = CommodityBLL.Retrieve(ConnectionString, commodityID.ToString())[0];
+                commodity = CommodityBLL.Retrieve(ConnectionString, commodityID.ToString()).FirstOrDefault();
             else
             {
                 // A zero commodity ID is resolved by prefix: "21" selects the weighed unit kind
@@ -297,6 +328,9 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                 if (barcode.Substring(0, 2) == "22")
                     commodity = CommodityBLL.Retrieve(ConnectionString, commodityID.ToString()).Find(x => x.UnitKind == 0);
             }
+            // An item code with no commodity ends the scan without changes.
+            if (commodity == null)
+                return;
             if (factorBLL == null)
                 factorBLL = new FactorBLL();
             if (factorBLL.FactorDetail == null)
@@ -325,15 +359,15 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                 factor.RowDiscount = rDiscount;
                 factor.Quantity = float.Parse(quantity.ToString());
                 // Example: price 40000, quantity 1.25 and 10% discount give rDiscount 4000 and
-                // RowTotalPrice 50000 - 4000 = 46000. The tax base is 46000 - 5000 = 41000, the
-                // tax is 3690, and the payable amount is 44690.
-                factor.RowTotalPrice = rprice * (decimal)factor.Quantity - rDiscount;
+                // RowTotalPrice 50000. The tax base is 50000 - 5000 = 45000, the
+                // tax is 4050, and the payable amount is 49050.
+                factor.RowTotalPrice = rprice * (decimal)factor.Quantity;
                 if (settingModel.IsTax)
                 {
                     if (commodity.IsTax)
                     {
-                        decimal agn = factor.RowTotalPrice - rDiscount * (decimal)factor.Quantity;
-                        factor.RowTax = agn * 9 / 100;
+                        decimal taxBase = factor.RowTotalPrice - rDiscount * (decimal)factor.Quantity;
+                        factor.RowTax = taxBase * 9 / 100;
                         factor.IsTax = true;
                     }
                 }
@@ -357,8 +391,8 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                     {
                         if (factor.IsTax)
                         {
-                            decimal mqt = factor.RowTotalPrice - factor.RowDiscount * (decimal)factor.Quantity;
-                            factor.RowTax = mqt * 9 / 100;
+                            decimal taxBase = factor.RowTotalPrice - factor.RowDiscount * (decimal)factor.Quantity;
+                            factor.RowTax = taxBase * 9 / 100;
                         }
                     }
                     factor.RowPayablePrice = factor.RowTotalPrice - factor.RowDiscount * (decimal)factor.Quantity + factor.RowTax;
@@ -383,14 +417,14 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                     factor.SalePrice = rprice;
                     factor.RowDiscount = rDiscount;
                     factor.Quantity = float.Parse(quantity.ToString());
-                    factor.RowTotalPrice = rprice * (decimal)factor.Quantity - rDiscount;
+                    factor.RowTotalPrice = rprice * (decimal)factor.Quantity;
 
                     if (settingModel.IsTax)
                     {
                         if (commodity.IsTax)
                         {
-                            decimal fia = factor.RowTotalPrice - rDiscount * (decimal)factor.Quantity;
-                            factor.RowTax = fia * 9 / 100;
+                            decimal taxBase = factor.RowTotalPrice - rDiscount * (decimal)factor.Quantity;
+                            factor.RowTax = taxBase * 9 / 100;
                             factor.IsTax = true;
                         }
                     }
@@ -432,7 +466,11 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             CommodityBLL commodity = new CommodityBLL();
             // A zero commodity ID leaves the empty commodity created above in use.
             if (commodityID != 0)
-                commodity = CommodityBLL.Retrieve(ConnectionString, commodityID.ToString())[0];
+            {
+                commodity = CommodityBLL.Retrieve(ConnectionString, commodityID.ToString()).FirstOrDefault();
+                if (commodity == null)
+                    return;
+            }
             else
             {
             }
@@ -464,13 +502,13 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                 factor.SalePrice = rprice;
                 factor.RowDiscount = rDiscount;
                 factor.Quantity = float.Parse(quantity.ToString());
-                factor.RowTotalPrice = rprice * (decimal)factor.Quantity - rDiscount;
+                factor.RowTotalPrice = rprice * (decimal)factor.Quantity;
                 if (settingModel.IsTax)
                 {
                     if (commodity.IsTax)
                     {
-                        decimal cpd = factor.RowTotalPrice - rDiscount * (decimal)factor.Quantity;
-                        factor.RowTax = cpd * 9 / 100;
+                        decimal taxBase = factor.RowTotalPrice - rDiscount * (decimal)factor.Quantity;
+                        factor.RowTax = taxBase * 9 / 100;
                         factor.IsTax = true;
                     }
                 }
@@ -500,8 +538,8 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                     {
                         if (factor.IsTax)
                         {
-                            decimal tsu = factor.RowTotalPrice - factor.RowDiscount * (decimal)factor.Quantity;
-                            factor.RowTax = tsu * 9 / 100;
+                            decimal taxBase = factor.RowTotalPrice - factor.RowDiscount * (decimal)factor.Quantity;
+                            factor.RowTax = taxBase * 9 / 100;
                         }
                     }
                     factor.RowPayablePrice = factor.RowTotalPrice - factor.RowDiscount * (decimal)factor.Quantity + factor.RowTax;
@@ -529,13 +567,13 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                     factor.SalePrice = rprice;
                     factor.RowDiscount = rDiscount;
                     factor.Quantity = float.Parse(quantity.ToString());
-                    factor.RowTotalPrice = rprice * (decimal)factor.Quantity - rDiscount;
+                    factor.RowTotalPrice = rprice * (decimal)factor.Quantity;
                     if (settingModel.IsTax)
                     {
                         if (commodity.IsTax)
                         {
-                            decimal ztc = factor.RowTotalPrice - rDiscount * (decimal)factor.Quantity;
-                            factor.RowTax = ztc * 9 / 100;
+                            decimal taxBase = factor.RowTotalPrice - rDiscount * (decimal)factor.Quantity;
+                            factor.RowTax = taxBase * 9 / 100;
                             factor.IsTax = true;
                         }
                     }

@@ -29,8 +29,7 @@ namespace ShopAcc._03Documents.DocumentsForms
         {
             CasBarcode casBarcode = new CasBarcode();
             casBarcode.barCode = txtBarcode.Text;
-            TakinFactorBLL takinFactorBLL = new TakinFactorBLL();
-            takinFactorBLL = TakinFactorBLL.GetSale(ConnectionString, txtBarcode.Text);
+            TakinFactorBLL takinFactorBLL = TakinFactorBLL.GetSale(ConnectionString, txtBarcode.Text);
             // A receipt already marked as read is refused, so one scale sale cannot reach two
             // invoices.
             if (takinFactorBLL.isRead)
@@ -151,7 +150,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                             factorDetail.SalePrice = _rowPrice;
                             factorDetail.RowDiscount = _DiscountAmount;
                             factorDetail.Quantity = float.Parse(quantity.ToString());
-                            factorDetail.RowTotalPrice = (decimal)itm.price - (_DiscountAmount);
+                            factorDetail.RowTotalPrice = itm.price;
                             if (settingModel.IsTax)
                             {
                                 if (commodityItem.IsTax)
@@ -177,8 +176,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                             // row was first made.
                             if (settingModel.SumCommodity)
                             {
-                                FactorDetailBLL cmdty = new FactorDetailBLL();
-                                cmdty = factorBLL.FactorDetail.Find(x => x.CommodityID == commodityItem.ID);
+                                FactorDetailBLL cmdty = factorBLL.FactorDetail.Find(x => x.CommodityID == commodityItem.ID);
                                 if (itm.weight != 0)
                                 {
                                     quantity = float.Parse(itm.weight.ToString()) / 1000;
@@ -230,7 +228,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                                 factorDetail.SalePrice = _rowPrice;
                                 factorDetail.RowDiscount = _DiscountAmount;
                                 factorDetail.Quantity = float.Parse(quantity.ToString());
-                                factorDetail.RowTotalPrice = (decimal)itm.price - (_DiscountAmount);
+                                factorDetail.RowTotalPrice = itm.price;
                                 if (settingModel.IsTax)
                                 {
                                     if (commodityItem.IsTax)
@@ -303,7 +301,11 @@ namespace ShopAcc._03Documents.DocumentsForms
             CommodityBLL commodityItem = new CommodityBLL();
 
             if (commodityId != 0)
-                commodityItem = CommodityBLL.Retrieve(ConnectionString, commodityId.ToString())[0];
+            {
+                commodityItem = CommodityBLL.Retrieve(ConnectionString, commodityId.ToString()).FirstOrDefault();
+                if (commodityItem == null)
+                    return;
+            }
             else
             {
                 // With a commodity id of zero, the prefix picks the commodity: 21 looks for one
@@ -342,9 +344,9 @@ namespace ShopAcc._03Documents.DocumentsForms
                 factorDetail.SalePrice = _SalePrice;
                 factorDetail.RowDiscount = _DiscountAmount;
                 factorDetail.Quantity = float.Parse(quantity.ToString());
-                // For example, unit price 40000 at 1.25 kg with a discount of 4000 gives 50000 −
-                // 4000 = 46000.
-                factorDetail.RowTotalPrice = _SalePrice * (decimal)factorDetail.Quantity - _DiscountAmount;
+                // For example, unit price 40000 at 1.25 kg gives 50000. The discount per unit is
+                // taken off in the payable price below.
+                factorDetail.RowTotalPrice = _SalePrice * (decimal)factorDetail.Quantity;
                 if (settingModel.IsTax)
                 {
                     if (commodityItem.IsTax)
@@ -364,9 +366,7 @@ namespace ShopAcc._03Documents.DocumentsForms
             {
                 if (settingModel.SumCommodity)
                 {
-                    FactorDetailBLL cmdty = new FactorDetailBLL();
-
-                    cmdty = factorBLL.FactorDetail.Find(x => x.CommodityID == commodityItem.ID);
+                    FactorDetailBLL cmdty = factorBLL.FactorDetail.Find(x => x.CommodityID == commodityItem.ID);
                     quantity = float.Parse(weight.ToString()) / 1000;
                     cmdty.Quantity = cmdty.Quantity + float.Parse(quantity.ToString());
                     cmdty.RowTotalPrice = cmdty.SalePrice * (decimal)cmdty.Quantity;
@@ -402,7 +402,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                     factorDetail.SalePrice = _SalePrice;
                     factorDetail.RowDiscount = _DiscountAmount;
                     factorDetail.Quantity = float.Parse(quantity.ToString());
-                    factorDetail.RowTotalPrice = commodityItem.SaleTable[0].Price - (_DiscountAmount);
+                    factorDetail.RowTotalPrice = _SalePrice * (decimal)factorDetail.Quantity;
                     if (settingModel.IsTax)
                     {
                         if (commodityItem.IsTax)
@@ -450,7 +450,11 @@ namespace ShopAcc._03Documents.DocumentsForms
             CommodityBLL commodityItem = new CommodityBLL();
 
             if (commodityId != 0)
-                commodityItem = CommodityBLL.Retrieve(ConnectionString, commodityId.ToString())[0];
+            {
+                commodityItem = CommodityBLL.Retrieve(ConnectionString, commodityId.ToString()).FirstOrDefault();
+                if (commodityItem == null)
+                    return;
+            }
 
             if (factorBLL == null) factorBLL = new FactorBLL();
             if (factorBLL.FactorDetail == null) factorBLL.FactorDetail = new List<FactorDetailBLL>();
@@ -483,7 +487,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                 factorDetail.SalePrice = _SalePrice;
                 factorDetail.RowDiscount = _DiscountAmount;
                 factorDetail.Quantity = float.Parse(quantity.ToString());
-                factorDetail.RowTotalPrice = _SalePrice * (decimal)factorDetail.Quantity - _DiscountAmount;
+                factorDetail.RowTotalPrice = _SalePrice * (decimal)factorDetail.Quantity;
                 if (settingModel.IsTax)
                 {
                     if (commodityItem.IsTax)
@@ -503,9 +507,7 @@ namespace ShopAcc._03Documents.DocumentsForms
             {
                 if (settingModel.SumCommodity)
                 {
-                    FactorDetailBLL cmdty = new FactorDetailBLL();
-
-                    cmdty = factorBLL.FactorDetail.Find(x => x.CommodityID == commodityItem.ID);
+                    FactorDetailBLL cmdty = factorBLL.FactorDetail.Find(x => x.CommodityID == commodityItem.ID);
                     if (barcodeItem.Substring(0, 2) == "20") quantity = float.Parse(weight.ToString()) / 1000;
                     if (barcodeItem.Substring(0, 2) == "21") quantity = float.Parse(weight.ToString());
 
@@ -545,7 +547,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                     factorDetail.SalePrice = _SalePrice;
                     factorDetail.RowDiscount = _DiscountAmount;
                     factorDetail.Quantity = float.Parse(quantity.ToString());
-                    factorDetail.RowTotalPrice = commodityItem.SaleTable[0].Price - (_DiscountAmount);
+                    factorDetail.RowTotalPrice = _SalePrice * (decimal)factorDetail.Quantity;
                     if (settingModel.IsTax)
                     {
                         if (commodityItem.IsTax)

@@ -56,7 +56,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                     // handler. Any other value does nothing at all.
                     switch (pos.PosCompany)
                     {
-                        case 0:
+                        case _00Constant.PosCompanyKind.Behpardakht:
                             // For this company, SendProtocol 0 uses the DLL call to the terminal's
                             // own IP address. Any other value uses Payment against the local
                             // loopback address with the terminal's port.
@@ -107,9 +107,9 @@ namespace ShopAcc._03Documents.DocumentsForms
                                     resid.ResidDetail.Add(residDetail);
                                     if (docRef.Resid == null) docRef.Resid = new List<_03Documents.DocumentsBLL.ResidBLL>();
                                     // This adds the receipt to docRef.Resid. When resid came from
-                                    // docRef.Resid[0], the same object appears in the list a
-                                    // second time.
-                                    docRef.Resid.Add(resid);
+                                    // docRef.Resid[0], it is already in the list and is not added
+                                    // again.
+                                    if (!docRef.Resid.Contains(resid)) docRef.Resid.Add(resid);
 
                                     // Printing and starting a new invoice happen only after a
                                     // successful save. If the save fails, the receipt lines stay
@@ -133,9 +133,9 @@ namespace ShopAcc._03Documents.DocumentsForms
                                 // address. The last argument, "180000", is passed through as
                                 // given.
                                 BehpardakhtResult = _05PcPos.Behpardakht.BehpardakhtPay.Payment(frm.posPrice.ToString(), "127.0.0.1", pos.LanPortNo.ToString(), "", "", "", "180000");
-                                // ResultCode is read before the null test. A null result therefore
-                                // throws here instead of reaching the error message.
-                                if (BehpardakhtResult.ResultCode == "100" && BehpardakhtResult != null)
+                                // The null test runs before ResultCode is read, so a null result
+                                // reaches the error message.
+                                if (BehpardakhtResult != null && BehpardakhtResult.ResultCode == "100")
                                 {
                                     if (chkIsReturn.Checked == false) resid.MoeinID = moein._HesabDaryaftani; else resid.MoeinID = moein._HesabPardakhtani;
                                     resid.TafsiliID = Convert.ToInt32(cmbPersons.SelectedValue);
@@ -160,7 +160,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                                     if (resid.ResidDetail == null) resid.ResidDetail = new List<_03Documents.DocumentsBLL.ResidDetailBLL>();
                                     resid.ResidDetail.Add(residDetail);
                                     if (docRef.Resid == null) docRef.Resid = new List<_03Documents.DocumentsBLL.ResidBLL>();
-                                    docRef.Resid.Add(resid);
+                                    if (!docRef.Resid.Contains(resid)) docRef.Resid.Add(resid);
 
                                     if (Save() == true)
                                     {
@@ -179,7 +179,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                                     // Shows the terminal's ResponseCode so the operator can see
                                     // why the card was declined.
                                     var message = "تراکنش ناموفق است" + Environment.NewLine +
-                          "کد خطا : " + BehpardakhtResult.ResponseCode;
+                          "کد خطا : " + (BehpardakhtResult != null ? BehpardakhtResult.ResponseCode : "");
                                     _00Settings.SettingForms.FrmMessageOk frmMessageOk = new _00Settings.SettingForms.FrmMessageOk();
                                     frmMessageOk.message = message;
                                     frmMessageOk.caption = "خطای پرداخت";
@@ -193,7 +193,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                                 }
                             }
                             break;
-                        case 1:
+                        case _00Constant.PosCompanyKind.Saman:
                             var sResult = new _05PcPos.SamanKish.SamanKishModel();
                             sResult = _05PcPos.SamanKish.SamanKishModel.SendPrice(pos.IPAddress, frm.posPrice.ToString());
                             // For this terminal, only ResponseCode "0" counts as approval.
@@ -224,7 +224,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                                 if (resid.ResidDetail == null) resid.ResidDetail = new List<_03Documents.DocumentsBLL.ResidDetailBLL>();
                                 resid.ResidDetail.Add(residDetail);
                                 if (docRef.Resid == null) docRef.Resid = new List<_03Documents.DocumentsBLL.ResidBLL>();
-                                docRef.Resid.Add(resid);
+                                if (!docRef.Resid.Contains(resid)) docRef.Resid.Add(resid);
 
                                 if (Save() == true)
                                 {
@@ -253,7 +253,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                                 frmMessageOk.ShowDialog();
                             }
                             break;
-                        case 2:
+                        case _00Constant.PosCompanyKind.IranKish:
                             // Amounts are sent as decimal.ToString() with the current culture. The
                             // terminal has to accept that text form.
                             string irPrice = frm.posPrice.ToString();
@@ -285,7 +285,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                                 if (resid.ResidDetail == null) resid.ResidDetail = new List<_03Documents.DocumentsBLL.ResidDetailBLL>();
                                 resid.ResidDetail.Add(residDetail);
                                 if (docRef.Resid == null) docRef.Resid = new List<_03Documents.DocumentsBLL.ResidBLL>();
-                                docRef.Resid.Add(resid);
+                                if (!docRef.Resid.Contains(resid)) docRef.Resid.Add(resid);
 
                                 if (Save() == true)
                                 {
@@ -314,7 +314,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                                 frmMessageOk.ShowDialog();
                             }
                             break;
-                        case 3:
+                        case _00Constant.PosCompanyKind.Novin:
                             // In case 3 the sums are set before the terminal replies, and the
                             // MoeinID, TafsiliID and receipt lines are left to NovinResponse. The
                             // amounts are kept in fields so the handler can build the lines
@@ -342,7 +342,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                             pcpos.Port = pos.LanPortNo;
                             pcpos.send_transaction();
                             break;
-                        case 4:
+                        case _00Constant.PosCompanyKind.Sepehr:
                             string shtPrice = frm.posPrice.ToString();
                             var shtResult = new _05PcPos.Sepehr.SepehrPay();
                             // An empty TerminalId is sent as 0. Any non-numeric text makes
@@ -378,7 +378,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                                 if (resid.ResidDetail == null) resid.ResidDetail = new List<_03Documents.DocumentsBLL.ResidDetailBLL>();
                                 resid.ResidDetail.Add(residDetail);
                                 if (docRef.Resid == null) docRef.Resid = new List<_03Documents.DocumentsBLL.ResidBLL>();
-                                docRef.Resid.Add(resid);
+                                if (!docRef.Resid.Contains(resid)) docRef.Resid.Add(resid);
 
                                 if (Save() == true)
                                 {
@@ -407,7 +407,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                                 frmMessageOk.ShowDialog();
                             }
                             break;
-                        case 5:
+                        case _00Constant.PosCompanyKind.Parsian:
                             // Case 5 goes through the same pcpos object as case 3 but answers in
                             // ParsianResponse. Nothing is recorded until that handler runs.
                             ParsianAmount = frm.posPrice.ToString();
@@ -427,7 +427,7 @@ namespace ShopAcc._03Documents.DocumentsForms
 
 
                             break;
-                        case 6:
+                        case _00Constant.PosCompanyKind.Pasargad:
 
                             var amntStr = frm.posPrice.ToString();
 
@@ -443,11 +443,11 @@ namespace ShopAcc._03Documents.DocumentsForms
                             // handler records the result.
                             pasarghadPos = new PcPosClassLibrary.PCPOS(pos.LanPortNo, pos.IPAddress);
                             pasarghadPos.DataRecieved += PasarghadDataReieved;
-                            // Convert.ToInt64 throws if posPrice has a fractional part or a
-                            // culture-specific format, for example "1500.50".
-                            pasarghadPos.SyncSale(Convert.ToInt64(amntStr));
+                            // The amount is converted from the decimal itself, so a value
+                            // carrying scale does not reach a string parse.
+                            pasarghadPos.SyncSale(Convert.ToInt64(frm.posPrice));
                             break;
-                        case 7:
+                        case _00Constant.PosCompanyKind.Sadad:
                             string sdPrice = frm.posPrice.ToString(); ;
                             SadadPcPos = new Sadad.PcPos.Core.PcPosBusiness();
                             // All of the Sadad fields are cleared so that nothing left over from

@@ -37,8 +37,8 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
         }
 
         /// <summary>
-        /// Re-enables everything LockForm turned off. It does not check user permissions, so it can
-        /// enable buttons that SetButtonAllow had turned off.
+        /// Re-enables everything LockForm turned off. The buttons under a permission come back only
+        /// for a user who holds it, as SetButtonAllow left them.
         /// </summary>
         protected override void UnLockForm()
         {
@@ -47,14 +47,14 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             pnlBoxSum1.Enabled = true;
             pnlBox3.Enabled = true;
             pnlBox4.Enabled = true;
-            btnDeleteRowS.Enabled = true;
-            btnInsertRow.Enabled = true;
-            btnSaveTemp.Enabled = true;
-            tsSaveTemp.Enabled = true;
-            btnOk.Enabled = true;
+            btnDeleteRowS.Enabled = HasAllow(ControlsTableBLL.btnDeleteRowS);
+            btnInsertRow.Enabled = HasAllow(ControlsTableBLL.btnInsertRow);
+            btnSaveTemp.Enabled = HasAllow(ControlsTableBLL.btnSaveTemp);
+            tsSaveTemp.Enabled = HasAllow(ControlsTableBLL.btnSaveTemp);
+            btnOk.Enabled = HasAllow(ControlsTableBLL.btnOk);
             btnPayment.Enabled = true;
             tsPayment.Enabled = true;
-            tsOk.Enabled = true;
+            tsOk.Enabled = HasAllow(ControlsTableBLL.btnOk);
             btnRowSharh.Enabled = true;
             btnSharh.Enabled = true;
             EditMode = true;
@@ -157,6 +157,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             btnPrintFish.Enabled = false;
             btnPrintFactor.Enabled = false;
             btnSaveTemp.Enabled = false;
+            tsSaveTemp.Enabled = false;
             btnClose.Enabled = false;
             btnMovaghatNext.Enabled = false;
             btnMovaghatPrev.Enabled = false;

@@ -59,7 +59,7 @@ namespace ShopAcc._03Documents.DocumentsForms
             // saved or shown.
             switch (pos.PosCompany)
             {
-                case 0:
+                case PosCompanyKind.Behpardakht:
                     if (pos.SendProtocol == 0)
                     {
                         POS_PC_v3.Result result = new POS_PC_v3.Result();
@@ -118,9 +118,10 @@ namespace ShopAcc._03Documents.DocumentsForms
 
                             if (docRef.Resid == null)
                                 docRef.Resid = new List<ResidBLL>();
-                            // When docRef.Resid already held this receipt (it was taken from index
-                            // 0), adding it again puts the same object in the list twice.
-                            docRef.Resid.Add(resid);
+                            // When docRef.Resid already holds this receipt (it was taken from index
+                            // 0), it is not added a second time.
+                            if (!docRef.Resid.Contains(resid))
+                                docRef.Resid.Add(resid);
                             // Printing and the new invoice depend on a successful Save. If Save
                             // fails, the card has already been charged and the form keeps the
                             // current invoice.
@@ -152,10 +153,10 @@ namespace ShopAcc._03Documents.DocumentsForms
                         // address, not to the terminal's configured IP. The last argument is
                         // passed as a string timeout.
                         BehpardakhtResult = BehpardakhtPay.Payment(posPrice.ToString(), "127.0.0.1", pos.LanPortNo.ToString(), "", "", "", "180000");
-                        // ResultCode is read before the null check, so a null result throws
-                        // instead of reaching the error message. "100" is the only code accepted
+                        // The null check runs before ResultCode is read, so a null result
+                        // reaches the error message. "100" is the only code accepted
                         // as success.
-                        if ((BehpardakhtResult.ResultCode == "100") && (BehpardakhtResult != null))
+                        if ((BehpardakhtResult != null) && (BehpardakhtResult.ResultCode == "100"))
                         {
 
                             if (!chkIsReturn.Checked)
@@ -190,7 +191,8 @@ namespace ShopAcc._03Documents.DocumentsForms
 
                             if (docRef.Resid == null)
                                 docRef.Resid = new List<ResidBLL>();
-                            docRef.Resid.Add(resid);
+                            if (!docRef.Resid.Contains(resid))
+                                docRef.Resid.Add(resid);
                             if (Save())
                             {
 
@@ -210,7 +212,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                         {
                             // The displayed code comes from ResponseCode, while success was judged
                             // by ResultCode.
-                            string message = "تراکنش ناموفق است" + Environment.NewLine + "کد خطا : " + BehpardakhtResult.ResponseCode;
+                            string message = "تراکنش ناموفق است" + Environment.NewLine + "کد خطا : " + (BehpardakhtResult != null ? BehpardakhtResult.ResponseCode : "");
 
 
                             FrmMessageOk frmMessageOk = new FrmMessageOk();
@@ -226,7 +228,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                         }
                     }
                     break;
-                case 1:
+                case PosCompanyKind.Saman:
                     // The object built here is replaced by the return value of SendPrice, so only
                     // the returned one is used.
                     ShopAcc._05PcPos.SamanKish.SamanKishModel samanResult = new ShopAcc._05PcPos.SamanKish.SamanKishModel();
@@ -268,7 +270,8 @@ namespace ShopAcc._03Documents.DocumentsForms
 
                         if (docRef.Resid == null)
                             docRef.Resid = new List<ResidBLL>();
-                        docRef.Resid.Add(resid);
+                        if (!docRef.Resid.Contains(resid))
+                            docRef.Resid.Add(resid);
                         if (Save())
                         {
 
@@ -300,7 +303,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                         frmMessageOk.ShowDialog();
                     }
                     break;
-                case 2:
+                case PosCompanyKind.IranKish:
                     // Iran Kish also needs the serial number, acceptor ID and terminal ID from the
                     // terminal record in addition to its address.
                     string pPrice = posPrice.ToString();
@@ -342,7 +345,8 @@ namespace ShopAcc._03Documents.DocumentsForms
 
                         if (docRef.Resid == null)
                             docRef.Resid = new List<ResidBLL>();
-                        docRef.Resid.Add(resid);
+                        if (!docRef.Resid.Contains(resid))
+                            docRef.Resid.Add(resid);
                         if (Save())
                         {
 
@@ -374,7 +378,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                     }
                     break;
                 #region NCI
-                case 3:
+                case PosCompanyKind.Novin:
                     // The amounts and target are stored in fields because NovinResponse finishes
                     // the receipt when the library raises GetResponse. Receipt lines are not built
                     // here.
@@ -401,7 +405,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                 #endregion
 
                 #region Sepehr
-                case 4:
+                case PosCompanyKind.Sepehr:
                     string sepehrAmount = posPrice.ToString();
                     ShopAcc._05PcPos.Sepehr.SepehrPay sepehrResult = new ShopAcc._05PcPos.Sepehr.SepehrPay();
                     // An empty TerminalId is sent as 0. Any other value must parse as an Int32, or
@@ -447,7 +451,8 @@ namespace ShopAcc._03Documents.DocumentsForms
 
                         if (docRef.Resid == null)
                             docRef.Resid = new List<ResidBLL>();
-                        docRef.Resid.Add(resid);
+                        if (!docRef.Resid.Contains(resid))
+                            docRef.Resid.Add(resid);
                         if (Save())
                         {
 
@@ -484,7 +489,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                 #region PARSIAN
                 // Parsian uses the same Intek pcpos object as case 3, with its own fields and
                 // ParsianResponse as the handler.
-                case 5:
+                case PosCompanyKind.Parsian:
                     string parsianAmount1 = posPrice.ToString();
                     ParsianAmount = parsianAmount1;
                     ParsianPosId = posID;
@@ -505,7 +510,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                 #endregion
 
                 #region Pasarghad
-                case 6:
+                case PosCompanyKind.Pasargad:
                     string pasarghadAmount1 = posPrice.ToString();
                     PasarghadPayKind = "Total";
                     PasarghadAmount = pasarghadAmount1;
@@ -518,14 +523,14 @@ namespace ShopAcc._03Documents.DocumentsForms
                     // earlier object stays attached to that object.
                     pasarghadPos = new PcPosClassLibrary.PCPOS(pos.LanPortNo, pos.IPAddress);
                     pasarghadPos.DataRecieved += new PcPosClassLibrary.DataRecievedEventHandler(PasarghadDataReieved);
-                    // Convert.ToInt64 on the amount string throws if posPrice has a fractional
-                    // part, because the string then contains a decimal separator.
-                    pasarghadPos.SyncSale(Convert.ToInt64(pasarghadAmount1));
+                    // The amount is converted from the decimal itself, so a value carrying
+                    // scale does not reach a string parse.
+                    pasarghadPos.SyncSale(Convert.ToInt64(posPrice));
                     break;
                 #endregion
 
                 #region SadadPos
-                case 7:
+                case PosCompanyKind.Sadad:
                     string sadadAmount1 = posPrice.ToString();
                     // A fresh PcPosBusiness is created and every buffer is cleared, so no card,
                     // bill or sale data from an earlier sale can reach this one.

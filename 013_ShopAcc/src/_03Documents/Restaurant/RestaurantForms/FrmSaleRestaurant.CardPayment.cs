@@ -61,13 +61,13 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             // A PosCompany value with no case here does nothing: nothing is sent, saved or shown.
             switch (itm.PosCompany)
             {
-                case 0:
+                case PosCompanyKind.Behpardakht:
                     // decimal.ToString follows the current culture and keeps any fractional
                     // digits, so the terminal gets the amount exactly as it prints.
                     string amount = price.ToString();
                     // SendProtocol 0 talks to the terminal directly at its configured address and
                     // port. Any other value goes through the Payment call below.
-                    if (itm.SendProtocol == 0)
+                    if (itm.SendProtocol == PosSendProtocol.Com)
                     {
                         POS_PC_v3.Result BpResult = new POS_PC_v3.Result();
                         BpResult = BehpardakhtPay.SendAmountWithDll(itm.IPAddress, itm.LanPortNo.ToString(), refId.ToString(), amount);
@@ -101,8 +101,10 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                             residDetail.CheckNo = BpResult.TraceNumber;
                             resid.ResidDetail.Add(residDetail);
                             if (docRef.Resid == null)
+                            {
                                 docRef.Resid = new List<ResidBLL>();
-                            docRef.Resid.Add(resid);
+                                docRef.Resid.Add(resid);
+                            }
                             // Printing and the new invoice happen only after a successful save. If
                             // Save fails, the invoice stays on screen.
                             if (Save())
@@ -143,7 +145,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                         BehpardakhtResult = BehpardakhtPay.Payment(amount, "127.0.0.1", itm.LanPortNo.ToString(), "", "", "", "180000");
 
                         // A result code of "100" is treated as approved.
-                        if (BehpardakhtResult.ResultCode == "100" && BehpardakhtResult != null)
+                        if (BehpardakhtResult != null && BehpardakhtResult.ResultCode == "100")
                         {
                             // بازگشت موفق
                             if (!chkIsReturn.Checked)
@@ -166,8 +168,10 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                                 resid.ResidDetail = new List<ResidDetailBLL>();
                             resid.ResidDetail.Add(residDetail);
                             if (docRef.Resid == null)
+                            {
                                 docRef.Resid = new List<ResidBLL>();
-                            docRef.Resid.Add(resid);
+                                docRef.Resid.Add(resid);
+                            }
                             if (Save())
                             {
                                 if (IsPrinterOn)
@@ -198,7 +202,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                         {
                             // The dialog shows ResponseCode, while approval was judged on
                             // ResultCode.
-                            string message = "تراکنش ناموفق است" + Environment.NewLine + "کد خطا : " + BehpardakhtResult.ResponseCode;
+                            string message = "تراکنش ناموفق است" + Environment.NewLine + "کد خطا : " + BehpardakhtResult?.ResponseCode;
                             FrmMessageOk frm = new FrmMessageOk();
                             frm.message = message;
                             frm.caption = "خطای پرداخت";
@@ -215,7 +219,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                         }
                     }
                     break;
-                case 1://بانک سامان
+                case PosCompanyKind.Saman://بانک سامان
                     SamanKishModel SmResult = new SamanKishModel();
                     SmResult = SamanKishModel.SendPrice(itm.IPAddress, price.ToString());
                     // Saman reports approval as response code "0". Anything else shows the
@@ -241,8 +245,10 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                             resid.ResidDetail = new List<ResidDetailBLL>();
                         resid.ResidDetail.Add(residDetail);
                         if (docRef.Resid == null)
+                        {
                             docRef.Resid = new List<ResidBLL>();
-                        docRef.Resid.Add(resid);
+                            docRef.Resid.Add(resid);
+                        }
                         if (Save())
                         {
                             if (IsPrinterOn)
@@ -284,7 +290,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                         frm.ShowDialog();
                     }
                     break;
-                case 2:
+                case PosCompanyKind.IranKish:
                     string pidAmount = price.ToString();//"Amount" : مبلغ محصول;
                     IranKishModel IkResult = new IranKishModel();
                     IkResult = IranKishModel.Sale(pidAmount, itm.SerialNo, itm.AcceptorId, itm.TerminalId, itm.IPAddress, itm.LanPortNo);
@@ -310,8 +316,10 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                             resid.ResidDetail = new List<ResidDetailBLL>();
                         resid.ResidDetail.Add(residDetail);
                         if (docRef.Resid == null)
+                        {
                             docRef.Resid = new List<ResidBLL>();
-                        docRef.Resid.Add(resid);
+                            docRef.Resid.Add(resid);
+                        }
                         if (Save())
                         {
                             if (IsPrinterOn)
@@ -353,7 +361,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                         frm.ShowDialog();
                     }
                     break;
-                case 3://نوین
+                case PosCompanyKind.Novin://نوین
                     string Amount = price.ToString();
 
                     // The reply arrives through the event, so a subscription is added on every
@@ -373,7 +381,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                     NovinPosId = itm.ID;
                     pcpos.send_transaction();
                     break;
-                case 4://سپهر
+                case PosCompanyKind.Sepehr://سپهر
                     string tempAmount = price.ToString();
                     SepehrPay SpResult = new SepehrPay();
                     // An empty TerminalId sends MerchantID 0. A non-numeric value makes
@@ -405,8 +413,10 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                             resid.ResidDetail = new List<ResidDetailBLL>();
                         resid.ResidDetail.Add(residDetail);
                         if (docRef.Resid == null)
+                        {
                             docRef.Resid = new List<ResidBLL>();
-                        docRef.Resid.Add(resid);
+                            docRef.Resid.Add(resid);
+                        }
                         if (Save())
                         {
                             if (IsPrinterOn)
@@ -448,7 +458,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                         frm.ShowDialog();
                     }
                     break;
-                case 5://پارسیان
+                case PosCompanyKind.Parsian://پارسیان
                     string Amount_ = price.ToString();
 
                     // Parsian shares the pcpos object and its event with Novin. The handler is
@@ -466,7 +476,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                     pcpos.send_transaction();
 
                     break;
-                case 6://پاسارگاد
+                case PosCompanyKind.Pasargad://پاسارگاد
                     string Price = price.ToString();
 
                     // A new Pasargad object is built for each sale, using the selected terminal's
@@ -479,13 +489,11 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                     // replies.
                     PasarghadAmount = Price;
                     PasarghadPosId = itm.ID;
-                    // The string is parsed back to a whole number. A price with a fractional part
-                    // prints with a decimal separator, and Convert.ToInt64 then throws a
-                    // FormatException.
-                    pasarghadPos.SyncSale(Convert.ToInt64 (Price ));
+                    // The decimal price is converted to a whole number for the terminal.
+                    pasarghadPos.SyncSale(Convert.ToInt64 (price ));
 
                     break;
-                case 7:
+                case PosCompanyKind.Sadad:
                     string SendAmount = price.ToString();
 
                     // A new Sadad object per sale. The Clear calls reset every optional sale
