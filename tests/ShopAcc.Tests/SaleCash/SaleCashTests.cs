@@ -151,6 +151,8 @@ namespace ShopAcc.Tests.SaleCash
         public void DecreaseButtonKeepsARowOfOneAtOne()
         {
             var frm = Open();
+            Press(frm, "btnIncQnt"); // on the empty grid: nothing to change
+            Press(frm, "btnDecQnt");
             Enter(frm, "txtBarcode", "6260000000011");
             Press(frm, "btnDecQnt");
             Press(frm, "1");

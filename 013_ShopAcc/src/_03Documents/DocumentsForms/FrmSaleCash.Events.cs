@@ -184,9 +184,9 @@ namespace ShopAcc._03Documents.DocumentsForms
         }
         private void btnIncQnt_Click(object sender, EventArgs e)
         {
-            // CurrentRow is read before RowCount is checked, so with an empty grid the cast of its
-            // bound item runs before the guard can stop it.
-            FactorDetailBLL fdBLL = (FactorDetailBLL)this.radGridView1.CurrentRow.DataBoundItem;
+            // With an empty grid there is no current row; the row count check below keeps the
+            // null from being used.
+            FactorDetailBLL fdBLL = (FactorDetailBLL)this.radGridView1.CurrentRow?.DataBoundItem;
 
             if (radGridView1.RowCount != 0)
             {
@@ -206,7 +206,7 @@ namespace ShopAcc._03Documents.DocumentsForms
 
         private void btnDecQnt_Click(object sender, EventArgs e)
         {
-            FactorDetailBLL fdBLL = (FactorDetailBLL)this.radGridView1.CurrentRow.DataBoundItem;
+            FactorDetailBLL fdBLL = (FactorDetailBLL)this.radGridView1.CurrentRow?.DataBoundItem;
             if (radGridView1.RowCount != 0 && fdBLL.Quantity - 1 > 0)
             {
                 // The quantity is reduced by one only while the result stays above zero.
@@ -683,7 +683,7 @@ namespace ShopAcc._03Documents.DocumentsForms
         }
         private void btnRowSharh_Click(object sender, EventArgs e)
         {
-            FactorDetailBLL fdBLL = (FactorDetailBLL)this.radGridView1.CurrentRow.DataBoundItem;
+            FactorDetailBLL fdBLL = (FactorDetailBLL)this.radGridView1.CurrentRow?.DataBoundItem;
             // The bound row replaces the remembered detail only when it is not null, so the note
             // edits the row under the cursor.
             if (fdBLL != null)
