@@ -77,8 +77,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                 return;
             }
             var savedDetailId = detailId;
-            int savedCount = 0;
-            List<Action> restoreRows = new List<Action>();
+            List<Tuple<FactorDetailBLL, float, decimal, decimal, decimal>> savedRows = null;
             try
             {
                 int FactorDetailID = 0;
@@ -86,22 +85,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                     factorBLL = new FactorBLL();
                 if (factorBLL.FactorDetail == null)
                     factorBLL.FactorDetail = new List<FactorDetailBLL>();
-                savedCount = factorBLL.FactorDetail.Count;
-                foreach (var row in factorBLL.FactorDetail)
-                {
-                    FactorDetailBLL savedRow = row;
-                    var savedQuantity = row.Quantity;
-                    var savedTotal = row.RowTotalPrice;
-                    var savedTax = row.RowTax;
-                    var savedPayable = row.RowPayablePrice;
-                    restoreRows.Add(() =>
-                    {
-                        savedRow.Quantity = savedQuantity;
-                        savedRow.RowTotalPrice = savedTotal;
-                        savedRow.RowTax = savedTax;
-                        savedRow.RowPayablePrice = savedPayable;
-                    });
-                }
+                savedRows = SaveRows();
                 float quantity = 0;
                 float discount = 0;
                 // Each scale item becomes a new row or is merged into an existing row for the same
@@ -273,12 +257,9 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             catch (Exception ex)
             {
                 lstCasBarcode.Remove(cas);
-                if (factorBLL != null && factorBLL.FactorDetail != null)
+                if (savedRows != null)
                 {
-                    if (factorBLL.FactorDetail.Count > savedCount)
-                        factorBLL.FactorDetail.RemoveRange(savedCount, factorBLL.FactorDetail.Count - savedCount);
-                    foreach (Action restore in restoreRows)
-                        restore();
+                    RestoreRows(savedRows);
                     detailId = savedDetailId;
                     txtPayablePrice.Text = factorBLL.FactorDetail.Sum(x => x.RowPayablePrice).ToString("###,###");
                     CalDiscountPercent();

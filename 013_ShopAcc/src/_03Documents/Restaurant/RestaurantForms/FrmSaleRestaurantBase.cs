@@ -226,6 +226,25 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             return false;
         }
 
+        /// <summary>The invoice rows with the quantity and amounts a scale receipt may change, for RestoreRows.</summary>
+        protected List<Tuple<FactorDetailBLL, float, decimal, decimal, decimal>> SaveRows()
+        {
+            return factorBLL.FactorDetail.ConvertAll(x => Tuple.Create(x, x.Quantity, x.RowTotalPrice, x.RowTax, x.RowPayablePrice));
+        }
+
+        /// <summary>Takes off the rows added since SaveRows and puts back the saved rows' quantity and amounts.</summary>
+        protected void RestoreRows(List<Tuple<FactorDetailBLL, float, decimal, decimal, decimal>> savedRows)
+        {
+            factorBLL.FactorDetail.RemoveRange(savedRows.Count, factorBLL.FactorDetail.Count - savedRows.Count);
+            foreach (var row in savedRows)
+            {
+                row.Item1.Quantity = row.Item2;
+                row.Item1.RowTotalPrice = row.Item3;
+                row.Item1.RowTax = row.Item4;
+                row.Item1.RowPayablePrice = row.Item5;
+            }
+        }
+
         protected void ComSearch(string searchText)
         {
             int mySaleTableName = 0;

@@ -327,7 +327,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                     if (factorBLL == null) factorBLL = new FactorBLL();
                     if (factorBLL.FactorDetail == null)
                         factorBLL.FactorDetail = new List<FactorDetailBLL>();
-                    savedRows = factorBLL.FactorDetail.Select(x => Tuple.Create(x, x.Quantity, x.RowTotalPrice, x.RowTax, x.RowPayablePrice)).ToList();
+                    savedRows = SaveRows();
                     float countQun = 0;
                     float weightPacket = 0;
                     foreach (CasScale.TakinFactorDetailBLL item in takinfactor.items)
@@ -551,16 +551,7 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                         lstCasBarcode.Remove(casTotalBarcode);
                         detailId = savedDetailId;
                         if (savedRows != null)
-                        {
-                            factorBLL.FactorDetail.RemoveRange(savedRows.Count, factorBLL.FactorDetail.Count - savedRows.Count);
-                            foreach (var row in savedRows)
-                            {
-                                row.Item1.Quantity = row.Item2;
-                                row.Item1.RowTotalPrice = row.Item3;
-                                row.Item1.RowTax = row.Item4;
-                                row.Item1.RowPayablePrice = row.Item5;
-                            }
-                        }
+                            RestoreRows(savedRows);
                     }
                     string message = "فروش به سیستم ارسال نشده است" + Environment.NewLine +
                                      "لطفا اتصال شبکه ترازو را چک کنید";
