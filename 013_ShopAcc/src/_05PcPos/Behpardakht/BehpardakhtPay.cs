@@ -138,32 +138,20 @@ namespace ShopAcc._05PcPos.Behpardakht
                 stream.ReadTimeout = int.Parse(TimeOut);
 
 
-                // Reads are repeated until the received bytes form a complete JSON reply, so a
-                // reply split over several TCP packets is gathered; the reply must fit in 10025 bytes.
+                // Reads are repeated until the reply's closing brace arrives, so a reply split over
+                // several TCP packets is gathered; the reply must fit in 10025 bytes.
                 Int32 receiveByteLenght = stream.Read(data, 0, data.Length);
                 int totalLength = receiveByteLenght;
-                Dictionary<string, string> values = null;
-
-                // Only the bytes received so far are decoded.
-                while (true)
+                while (receiveByteLenght > 0 && totalLength < data.Length &&
+                    !System.Text.Encoding.UTF8.GetString(data, 0, totalLength).TrimEnd().EndsWith("}"))
                 {
-                    responseData = System.Text.Encoding.UTF8.GetString(data, 0, totalLength);
-                    try
-                    {
-                        values = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData);
-                        if (values != null)
-                            break;
-                    }
-                    catch (JsonException)
-                    {
-                        if ((receiveByteLenght <= 0) || (totalLength >= data.Length))
-                            throw;
-                    }
-                    if ((receiveByteLenght <= 0) || (totalLength >= data.Length))
-                        break;
                     receiveByteLenght = stream.Read(data, totalLength, data.Length - totalLength);
                     totalLength += receiveByteLenght;
                 }
+
+                // Only the bytes received are decoded.
+                responseData = System.Text.Encoding.UTF8.GetString(data, 0, totalLength);
+                Dictionary<string, string> values = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData);
 
                 PayBehpardakht = ParseJson(values);
                 client.Close();
