@@ -132,7 +132,8 @@ namespace ShopAcc._03Documents.DocumentReports.AnbarReports
             radGridView1.ViewCellFormatting += rad_ViewCellFormatting;
         }
 
-        private void FillDataGrid()
+        /// <summary>Loads lstReport for the selected filters; the grid, the preview and the print all use it.</summary>
+        private void LoadReport()
         {
             // Index 0 in each filter combo is the "all" entry added by the fill methods. Each
             // filter is treated as off when its index is 0. Only the six combinations below load
@@ -174,6 +175,11 @@ namespace ShopAcc._03Documents.DocumentReports.AnbarReports
             // issued quantities are both zero never reaches the grid, even if it exists in the
             // selected warehouse or group.
             lstReport = lstReport.FindAll(x => x.QuantityIn != 0 || x.QuantityOut != 0);
+        }
+
+        private void FillDataGrid()
+        {
+            LoadReport();
 
             foreach (AnbarReportBLL ar in lstReport)
             {
@@ -218,40 +224,10 @@ namespace ShopAcc._03Documents.DocumentReports.AnbarReports
 
         private void GetReport()
         {
-            if (cmbAnbar.SelectedIndex == 0 && cmbCommodityGroup.SelectedIndex == 0 && cmbCommoditySubGroup.SelectedIndex == 0)
-            {
-                lstReport = AnbarReportBLL.GetMojudi(this.ConnectionString, this.SalMali);
-            }
-
-            if (cmbAnbar.SelectedIndex != 0 && cmbCommodityGroup.SelectedIndex == 0 && cmbCommoditySubGroup.SelectedIndex == 0)
-            {
-                lstReport = AnbarReportBLL.GetMojudiWithAnbar(this.ConnectionString, this.SalMali, Convert.ToInt32(cmbAnbar.SelectedValue));
-            }
-
-            if (cmbAnbar.SelectedIndex == 0 && cmbCommodityGroup.SelectedIndex != 0 && cmbCommoditySubGroup.SelectedIndex == 0)
-            {
-                lstReport = AnbarReportBLL.GetMojudiWithGroup(this.ConnectionString, this.SalMali, Convert.ToInt32(cmbCommodityGroup.SelectedValue));
-            }
-
-            if (cmbAnbar.SelectedIndex == 0 && cmbCommodityGroup.SelectedIndex != 0 && cmbCommoditySubGroup.SelectedIndex != 0)
-            {
-                lstReport = AnbarReportBLL.GetMojudiWithSubGroup(this.ConnectionString, this.SalMali, Convert.ToInt32(cmbCommoditySubGroup.SelectedValue));
-            }
-
-            if (cmbAnbar.SelectedIndex != 0 && cmbCommodityGroup.SelectedIndex != 0 && cmbCommoditySubGroup.SelectedIndex == 0)
-            {
-                lstReport = AnbarReportBLL.GetMojudiWithGroupAnbar(this.ConnectionString, this.SalMali, Convert.ToInt32(cmbCommodityGroup.SelectedValue), Convert.ToInt32(cmbAnbar.SelectedValue));
-            }
-
-            if (cmbAnbar.SelectedIndex != 0 && cmbCommodityGroup.SelectedIndex != 0 && cmbCommoditySubGroup.SelectedIndex != 0)
-            {
-                lstReport = AnbarReportBLL.GetMojudiWithSubGroupAnbar(this.ConnectionString, this.SalMali, Convert.ToInt32(cmbCommoditySubGroup.SelectedValue), Convert.ToInt32(cmbAnbar.SelectedValue));
-            }
-
             // The filtering matches FillDataGrid, so the report and the grid list the same items
             // for the same filters. Here the balance is written straight into the table and the
             // price columns are left out.
-            lstReport = lstReport.FindAll(x => x.QuantityIn != 0 || x.QuantityOut != 0);
+            LoadReport();
 
             DataSet ds = new DataSet();
             DataTable dt = new DataTable();
@@ -323,36 +299,7 @@ namespace ShopAcc._03Documents.DocumentReports.AnbarReports
             // The print path loads the list for the selected filters, as FillDataGrid does. The
             // header row carries the combo texts, so the printed header names the selected
             // filters that the body covers.
-            if (cmbAnbar.SelectedIndex == 0 && cmbCommodityGroup.SelectedIndex == 0 && cmbCommoditySubGroup.SelectedIndex == 0)
-            {
-                lstReport = AnbarReportBLL.GetMojudi(this.ConnectionString, this.SalMali);
-            }
-
-            if (cmbAnbar.SelectedIndex != 0 && cmbCommodityGroup.SelectedIndex == 0 && cmbCommoditySubGroup.SelectedIndex == 0)
-            {
-                lstReport = AnbarReportBLL.GetMojudiWithAnbar(this.ConnectionString, this.SalMali, Convert.ToInt32(cmbAnbar.SelectedValue));
-            }
-
-            if (cmbAnbar.SelectedIndex == 0 && cmbCommodityGroup.SelectedIndex != 0 && cmbCommoditySubGroup.SelectedIndex == 0)
-            {
-                lstReport = AnbarReportBLL.GetMojudiWithGroup(this.ConnectionString, this.SalMali, Convert.ToInt32(cmbCommodityGroup.SelectedValue));
-            }
-
-            if (cmbAnbar.SelectedIndex == 0 && cmbCommodityGroup.SelectedIndex != 0 && cmbCommoditySubGroup.SelectedIndex != 0)
-            {
-                lstReport = AnbarReportBLL.GetMojudiWithSubGroup(this.ConnectionString, this.SalMali, Convert.ToInt32(cmbCommoditySubGroup.SelectedValue));
-            }
-
-            if (cmbAnbar.SelectedIndex != 0 && cmbCommodityGroup.SelectedIndex != 0 && cmbCommoditySubGroup.SelectedIndex == 0)
-            {
-                lstReport = AnbarReportBLL.GetMojudiWithGroupAnbar(this.ConnectionString, this.SalMali, Convert.ToInt32(cmbCommodityGroup.SelectedValue), Convert.ToInt32(cmbAnbar.SelectedValue));
-            }
-
-            if (cmbAnbar.SelectedIndex != 0 && cmbCommodityGroup.SelectedIndex != 0 && cmbCommoditySubGroup.SelectedIndex != 0)
-            {
-                lstReport = AnbarReportBLL.GetMojudiWithSubGroupAnbar(this.ConnectionString, this.SalMali, Convert.ToInt32(cmbCommoditySubGroup.SelectedValue), Convert.ToInt32(cmbAnbar.SelectedValue));
-            }
-            lstReport = lstReport.FindAll(x => x.QuantityIn != 0 || x.QuantityOut != 0);
+            LoadReport();
 
             foreach (AnbarReportBLL ar in lstReport)
             {
