@@ -229,22 +229,28 @@ namespace ShopAcc.Tests.Restaurant
             Assert.Equal(lines.Sum(x => x.DebitPrice), lines.Sum(x => x.CreditPrice));
         }
 
-        [Fact]
-        public void KioskOrderOfTwoItemsPaidByCardIsSavedAsAFactorOfTheYearInTheDailySale()
+        // The kiosk's settings (one group of two tiles, paid on the given terminal) and its first group's tiles holding
+        // these commodities; the tiles keep their default pictures (KioskImage/*/Default.png).
+        void SetUpKiosk(int posId, params int[] itemIds)
         {
-            int pos = PosBLL.Insert(cs, new PosBLL { Name = "ملت", BankTafsiliID = 3201, PosCompany = 0, SendProtocol = 0, IPAddress = "127.0.0.1", LanPortNo = 1024, IsActive = true });
             // the setting is written, then sent to the setting server, which does not run here
             try
             {
                 KioskSettingModel.Set(new KioskSettingModel { GroupItemsCount = 1, SubGroupItemsCount = 2, ColumnCount = 2, btnIncSize = "12", btnDecSize = "12",
-                    PosId = pos, TarafTafsiliId = customer }, new RadProgressBar());
+                    PosId = posId, TarafTafsiliId = customer }, new RadProgressBar());
             }
             catch (System.Net.WebException) { }
             GroupControlModel.SetDefault();
             var groups = GroupControlModel.Get();
-            // the tiles keep their default pictures (KioskImage/*/Default.png)
-            for (int i = 0; i < 2; i++) groups[0].SubGroupControls[i].ItemId = commodities[i];
+            for (int i = 0; i < itemIds.Length; i++) groups[0].SubGroupControls[i].ItemId = itemIds[i];
             GroupControlModel.Set(groups);
+        }
+
+        [Fact]
+        public void KioskOrderOfTwoItemsPaidByCardIsSavedAsAFactorOfTheYearInTheDailySale()
+        {
+            int pos = PosBLL.Insert(cs, new PosBLL { Name = "ملت", BankTafsiliID = 3201, PosCompany = 0, SendProtocol = 0, IPAddress = "127.0.0.1", LanPortNo = 1024, IsActive = true });
+            SetUpKiosk(pos, commodities[0], commodities[1]);
             string message = null;
             var timer = new Timer { Interval = 200 };
             timer.Tick += (s, e) => { foreach (var m in Application.OpenForms.OfType<FrmMessageOk>().ToList()) { message = m.message; m.Close(); } };
@@ -276,16 +282,7 @@ namespace ShopAcc.Tests.Restaurant
         public void KioskOrderAfterAPaidOneIsSavedToo()
         {
             int pos = PosBLL.Insert(cs, new PosBLL { Name = "ملت", BankTafsiliID = 3201, PosCompany = 0, SendProtocol = 0, IPAddress = "127.0.0.1", LanPortNo = 1024, IsActive = true });
-            try
-            {
-                KioskSettingModel.Set(new KioskSettingModel { GroupItemsCount = 1, SubGroupItemsCount = 2, ColumnCount = 2, btnIncSize = "12", btnDecSize = "12",
-                    PosId = pos, TarafTafsiliId = customer }, new RadProgressBar());
-            }
-            catch (System.Net.WebException) { }
-            GroupControlModel.SetDefault();
-            var groups = GroupControlModel.Get();
-            for (int i = 0; i < 2; i++) groups[0].SubGroupControls[i].ItemId = commodities[i];
-            GroupControlModel.Set(groups);
+            SetUpKiosk(pos, commodities[0], commodities[1]);
             var messages = new List<string>();
             var timer = new Timer { Interval = 200 };
             timer.Tick += (s, e) => { foreach (var m in Application.OpenForms.OfType<FrmMessageOk>().ToList()) { messages.Add(m.message); m.Close(); } };
@@ -310,18 +307,8 @@ namespace ShopAcc.Tests.Restaurant
         [Fact]
         public void KioskOpensWithATileWhoseCommodityWasDeleted()
         {
-            try
-            {
-                KioskSettingModel.Set(new KioskSettingModel { GroupItemsCount = 1, SubGroupItemsCount = 2, ColumnCount = 2, btnIncSize = "12", btnDecSize = "12",
-                    TarafTafsiliId = customer }, new RadProgressBar());
-            }
-            catch (System.Net.WebException) { }
-            GroupControlModel.SetDefault();
-            var groups = GroupControlModel.Get();
-            groups[0].SubGroupControls[0].ItemId = commodities[0];
             // the second tile's commodity was deleted after it was put there
-            groups[0].SubGroupControls[1].ItemId = commodities.Max() + 1;
-            GroupControlModel.Set(groups);
+            SetUpKiosk(0, commodities[0], commodities.Max() + 1);
             var frm = new FrmKiosk { ConnectionString = cs, SalMali = "1405", IsAdmin = true, UserId = 1 };
             CommonSetting.FormSetting(frm);
             frm.Show();
