@@ -1375,9 +1375,11 @@ namespace ShopAcc._01System.SystemBLL
 
             string strData;
             // "tcp:" asks for TCP/IP, as the Network Library key did (Mono's SqlClient refuses that key).
+            // The login is the one saved in the connection settings.
+            ConnectionBLL conn = ConnectionBLL.Get();
             strData = "Data Source=tcp:" + ServerName + ";" +
                              "Database=master;" +
-                             "User ID=sa;Password=YOUR_SA_PASSWORD";
+                             "User ID=" + conn.UserName + ";Password=" + conn.Password;
 
 
             // This connection opens against master, not the target database, because a database
