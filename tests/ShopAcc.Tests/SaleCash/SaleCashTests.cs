@@ -151,10 +151,23 @@ namespace ShopAcc.Tests.SaleCash
         public void DecreaseButtonKeepsARowOfOneAtOne()
         {
             var frm = Open();
+            // The keypad's answers, in turn: on the empty grid, then a lone point and a zero on the row.
+            var keyed = new Queue<string>(new[] { "2", ".", "0" });
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var keypad = Application.OpenForms.OfType<FrmNumKeyboard>().FirstOrDefault(f => f.DialogResult == DialogResult.None);
+                if (keypad != null) { keypad.res = keyed.Dequeue(); keypad.DialogResult = DialogResult.OK; }
+            };
+            timer.Start();
             Press(frm, "btnIncQnt"); // on the empty grid: nothing to change
             Press(frm, "btnDecQnt");
+            Press(frm, "txtQnt");
             Enter(frm, "txtBarcode", "6260000000011");
             Press(frm, "btnDecQnt");
+            Press(frm, "txtQnt");
+            Press(frm, "txtQnt");
+            timer.Dispose();
             Press(frm, "1");
             frm.Close();
 

@@ -225,12 +225,12 @@ namespace ShopAcc._03Documents.DocumentsForms
 
             if (kds.DialogResult == System.Windows.Forms.DialogResult.OK)
             {
-                FactorDetailBLL fdBLL = (FactorDetailBLL)this.radGridView1.CurrentRow.DataBoundItem;
-                if (radGridView1.RowCount != 0)
+                FactorDetailBLL fdBLL = (FactorDetailBLL)this.radGridView1.CurrentRow?.DataBoundItem;
+                // The keypad's text is read in the current culture; text that is no number above
+                // zero leaves the row as it was (the grid's own edit refuses a zero quantity too).
+                if (radGridView1.RowCount != 0 && float.TryParse(kds.res, out float qnt) && qnt > 0)
                 {
-                    // float.Parse uses the current culture, and text from the keypad that cannot
-                    // be parsed throws here, because nothing catches it.
-                    fdBLL.Quantity = (float)float.Parse(kds.res);
+                    fdBLL.Quantity = qnt;
                     txtQnt.Text = fdBLL.Quantity.ToString();
                     fdBLL.RowTotalPrice = (decimal)fdBLL.SalePrice * (decimal)fdBLL.Quantity;
                     fdBLL.RowPayablePrice = fdBLL.RowTotalPrice - (decimal)fdBLL.RowDiscount * (decimal)fdBLL.Quantity;
