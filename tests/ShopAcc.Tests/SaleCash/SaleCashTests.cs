@@ -13,6 +13,7 @@ using ShopAcc._00Settings.SettingsBLL;
 using ShopAcc._02Definition.DefinitionBLL;
 using ShopAcc._03Documents.DocumentsBLL;
 using ShopAcc._03Documents.DocumentsForms;
+using Telerik.WinControls.UI;
 using Xunit;
 
 namespace ShopAcc.Tests.SaleCash
@@ -174,6 +175,25 @@ namespace ShopAcc.Tests.SaleCash
             var factor = LastSale().Factor.Single();
             Assert.Equal(1f, factor.FactorDetail.Single().Quantity);
             Assert.Equal(50000m, factor.PayablePrice);
+        }
+
+        [Fact]
+        public void ButtonMenuSetsTheShownGroupsButtonAfterAnotherGroupWasHovered()
+        {
+            var frm = Open();
+            var flags = BindingFlags.NonPublic | BindingFlags.Instance;
+            var groupButtons = (List<RadButton>)typeof(FrmSaleCash).GetField("GroupButtons", flags).GetValue(frm);
+            var shown = (List<RadButton>)typeof(FrmSaleCash).GetField("SubGroupButtons", flags).GetValue(frm);
+            typeof(FrmSaleCash).GetMethod("btnGroup_MouseHover", flags).Invoke(frm, new object[] { groupButtons[1], EventArgs.Empty });
+            // A right press on the fourth button of group 1, shown, then its menu's combined-payment item.
+            typeof(Control).GetMethod("OnMouseDown", flags).Invoke(shown[3], new object[] { new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0) });
+            typeof(FrmSaleCash).GetMethod("tsTotalPayed_Click", flags).Invoke(frm, new object[] { null, EventArgs.Empty });
+            frm.Close();
+
+            var groups = SaleCashGroupBLL.Get();
+            Assert.Equal("TotalPayed", groups[0].SaleCashSubGroup[3].ItemType);
+            Assert.NotEqual("TotalPayed", groups[1].SaleCashSubGroup[3].ItemType);
+            Assert.Equal("تسویه ترکیبی", shown[3].Text);
         }
 
         [Fact]

@@ -327,8 +327,8 @@ namespace ShopAcc._03Documents.DocumentsForms
         }
 
         /// <summary>
-        /// Hovering sets groupId, so the tool-strip handlers, which read groupId, act on the group
-        /// last hovered.
+        /// Hovering sets groupId, so the group menu's handlers, which read groupId, act on the group
+        /// last hovered; pressing a shown button sets it back to the group shown for the button menu.
         /// </summary>
         private void btnGroup_MouseHover(object sender, EventArgs e)
         {

@@ -421,7 +421,7 @@ namespace ShopAcc._03Documents.DocumentsForms
             {
                 RadButton btn = new RadButton { Name = item.Id.ToString(), Text = item.ItemName, Height = 80, Width = 100, BackColor = color, Font = softFont, ContextMenuStrip = cmsSubGroup };
                 btn.Click += btnSubGroup_Click;
-                btn.MouseDown += (s, e) => subGroupId = Convert.ToInt32(((RadButton)s).Name);
+                btn.MouseDown += (s, e) => { subGroupId = Convert.ToInt32(((RadButton)s).Name); groupId = buttonBll.Id; };
                 SubGroupButtons.Add(btn);
                 pnlSubGroup.Controls.Add(btn);
             }
