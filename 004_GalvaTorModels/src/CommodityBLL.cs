@@ -540,21 +540,38 @@ namespace GalvaTor.Models
 			}
 		}
 		/// <summary>
-		/// Removes every dependent row of the commodity before the commodity row itself. Each step
-		/// opens its own connection and there is no transaction around them, so a failure part way
-		/// leaves the earlier deletes in place.
+		/// Removes every dependent row of the commodity before the commodity row itself. All the
+		/// deletes run on one connection in one transaction, so a failure part way, such as the
+		/// commodity still being referenced, keeps every row.
 		/// </summary>
 		public static void Delete(string ConnectionString, int ID)
 		{
-			DeleteBarcode(ConnectionString, ID);
-			DeleteCommodityColor(ConnectionString, ID);
-			DeleteCommoditySize(ConnectionString, ID);
-			DeleteCommodityLocations(ConnectionString, ID);
-			DeleteCommodityQntLimit(ConnectionString, ID);
-			DeleteComPrice(ConnectionString, ID);
-			// This runs last, so no barcode, colour, size, location, limit or price row still
-			// points at the commodity when its row is removed.
-			DeleteCommodity(ConnectionString, ID);
+			SqlConnection cn = new SqlConnection(ConnectionString);
+			cn.Open();
+			SqlTransaction tr = cn.BeginTransaction();
+			try
+			{
+				// The commodity row goes last, so no barcode, colour, size, location, limit or
+				// price row still points at the commodity when its row is removed.
+				foreach (string DeleteCommand in new[] { "DELETE FROM Barcode WHERE CommodityID = @ID", "DELETE FROM CommodityColor WHERE CommodityID = @ID",
+					"DELETE FROM CommoditySize WHERE CommodityID = @ID", "DELETE FROM CommodityLocations WHERE CommodityID = @ID",
+					"DELETE FROM CommodityQntLimit WHERE CommodityID = @ID", "DELETE FROM ComPrice WHERE CommodityID = @ID", "DELETE FROM Commodity WHERE ID = @ID" })
+				{
+					SqlCommand cmd = new SqlCommand(DeleteCommand, cn, tr);
+					cmd.Parameters.AddWithValue("@ID", ID);
+					cmd.ExecuteNonQuery();
+				}
+				tr.Commit();
+			}
+			catch
+			{
+				tr.Rollback();
+				throw;
+			}
+			finally
+			{
+				if (cn.State != ConnectionState.Closed) cn.Close();
+			}
 		}
 		public static void DeleteCommodity(string ConnectionString, int ID)
 		{

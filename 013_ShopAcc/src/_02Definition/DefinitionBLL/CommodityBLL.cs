@@ -522,20 +522,37 @@ namespace ShopAcc._02Definition.DefinitionBLL
         /// <summary>
         /// Deletes an item together with its barcodes, colours, sizes, locations, quantity limits
         /// and prices. The child rows are removed before the Commodity row so that no child is left
-        /// pointing at a missing item. Each step opens its own connection and there is no shared
-        /// transaction, so if a later step throws, the earlier deletes stay done.
+        /// pointing at a missing item. All the deletes run on one connection in one transaction, so
+        /// if a later step throws, none of them is kept.
         /// </summary>
         public static void Delete(string ConnectionString, int ID)
         {
-            DeleteBarcode(ConnectionString, ID);
-            DeleteCommodityColor(ConnectionString, ID);
-            DeleteCommoditySize(ConnectionString, ID);
-            DeleteCommodityLocations(ConnectionString, ID);
-            DeleteCommodityQntLimit(ConnectionString, ID);
-            DeleteComPrice(ConnectionString, ID);
-            // The Commodity row goes last, after every table that refers to it by CommodityID has
-            // been cleared.
-            DeleteCommodity(ConnectionString, ID);
+            SqlConnection SqlConnection = new SqlConnection(ConnectionString);
+            SqlConnection.Open();
+            SqlTransaction SqlTransaction = SqlConnection.BeginTransaction();
+            try
+            {
+                // The Commodity row goes last, after every table that refers to it by CommodityID has
+                // been cleared.
+                foreach (string SqlText in new[] { "DELETE FROM Barcode WHERE CommodityID = @ID", "DELETE FROM CommodityColor WHERE CommodityID = @ID",
+                    "DELETE FROM CommoditySize WHERE CommodityID = @ID", "DELETE FROM CommodityLocations WHERE CommodityID = @ID",
+                    "DELETE FROM CommodityQntLimit WHERE CommodityID = @ID", "DELETE FROM ComPrice WHERE CommodityID = @ID", "DELETE FROM Commodity WHERE ID = @ID" })
+                {
+                    SqlCommand SqlCommand = new SqlCommand(SqlText, SqlConnection, SqlTransaction);
+                    SqlCommand.Parameters.AddWithValue("@ID", ID);
+                    SqlCommand.ExecuteNonQuery();
+                }
+                SqlTransaction.Commit();
+            }
+            catch
+            {
+                SqlTransaction.Rollback();
+                throw;
+            }
+            finally
+            {
+                if (SqlConnection.State != ConnectionState.Closed) SqlConnection.Close();
+            }
         }
         /// <summary>
         /// Removes only the Commodity row. Call Delete to remove the dependent rows as well.
