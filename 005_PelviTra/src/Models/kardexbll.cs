@@ -126,20 +126,34 @@ namespace PelviTra.Models
 
                 // DocTypeID is left unchanged on update, so a saved document keeps its original
                 // type.
-                db.SubmitChanges();
-
                 // Lines are replaced wholesale: old rows are removed, then every incoming line is
-                // inserted again.
-                KardexDetailBLL.Delete(ConnectionString, kar.ID);
+                // inserted again. Header changes, the deletion and the insert go in one
+                // SubmitChanges, which runs them in one transaction, so if a step fails nothing is
+                // kept.
+                db.KardexDetails.DeleteAllOnSubmit(db.KardexDetails.Where(p1 => p1.KardexID == kar.ID));
 
-                foreach(KardexDetailBLL d in Entry.KardexDetail ?? new List<KardexDetailBLL>())
+                foreach(KardexDetailBLL d in Entry.KardexDetail)
                 {
-                    // IDs are cleared because the rows they pointed to were just deleted.
+                    // IDs are cleared because the rows they pointed to are deleted.
                     d.ID = 0;
                     d.KardexID = kar.ID;
+                    db.KardexDetails.InsertOnSubmit(new PelviTra.DB.KardexDetail()
+                    {
+                        KardexID = d.KardexID,
+                        DetailID = d.DetailID,
+                        CommodityID = d.CommodityID,
+                        Quantity = d.Quantity,
+                        AnbarTafsiliID = d.AnbarTafsiliID,
+                        IsAnbarIn = d.IsAnbarIn,
+                        TarafTafsiliID = d.TarafTafsiliID,
+                        SizeID = d.SizeID,
+                        ColorID = d.ColorID,
+                        Price = d.Price,
+                        TotalPrice = d.TotalPrice
+                    });
                 }
 
-                KardexDetailBLL.InsertList(ConnectionString, Entry.KardexDetail);
+                db.SubmitChanges();
                 ID = kar.ID;
             }
 

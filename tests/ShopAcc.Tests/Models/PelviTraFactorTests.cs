@@ -8,7 +8,7 @@ using Xunit;
 
 namespace ShopAcc.Tests.Models
 {
-    /// <summary>005's factor written through its DataContext and read back through SP_Factor, on the stand-in.</summary>
+    /// <summary>005's factor written through its DataContext and read back through SP_Factor, and its stock card, on the stand-in.</summary>
     public class PelviTraFactorTests
     {
         /// <summary>The document header a sale writes first (013's DocRefrenceBLL.Insert, through PelviTra.DB's DataContext).</summary>
@@ -80,6 +80,27 @@ namespace ShopAcc.Tests.Models
             Assert.Equal(id, kept.ID);
             Assert.Equal(40000m, kept.PayablePrice);
             Assert.Equal(1, kept.FactorDetail.Single().DetailID);
+        }
+
+        [Fact]
+        public void AStockCardEditThatFailsKeepsItsLines()
+        {
+            string cs = ShopDb.New();
+            var com = GalvaTorCommodityTests.SaveCommodity(cs, "نان", "111", 20000m);
+            long refId = SaveDocRefrence(cs, "1405/02/01");
+            long id = KardexBLL.Insert(cs, new KardexBLL { DocRefrenceID = refId, DocTypeID = 2, Sharh = "سند انبار",
+                KardexDetail = new List<KardexDetailBLL> { new KardexDetailBLL { DetailID = 1, CommodityID = com.ID, Quantity = 2 } } });
+
+            Assert.ThrowsAny<Exception>(() => KardexBLL.Insert(cs, new KardexBLL { ID = id, DocRefrenceID = refId, Sharh = "ویرایش" }));
+
+            var db = new DBDataContext();
+            db.Connection.ConnectionString = cs;
+            Assert.Equal("سند انبار", db.Kardexes.Single(k => k.ID == id).Sharh);
+            Assert.Equal(1, db.KardexDetails.Single(d => d.KardexID == id).DetailID);
+
+            KardexBLL.Insert(cs, new KardexBLL { ID = id, DocRefrenceID = refId, Sharh = "ویرایش",
+                KardexDetail = new List<KardexDetailBLL> { new KardexDetailBLL { DetailID = 2, CommodityID = com.ID, Quantity = 3 } } });
+            Assert.Equal(2, db.KardexDetails.Single(d => d.KardexID == id).DetailID);
         }
     }
 }
