@@ -165,6 +165,22 @@ namespace ShopAcc.Tests.Restaurant
         }
 
         [Fact]
+        public void ParkedScaleInvoiceIsKeptInTheScaleList()
+        {
+            string[] files = { Path.Combine(Application.StartupPath, "FactorMovaghat.json"), Path.Combine(Application.StartupPath, "ScaleFactorMovaghat.json") };
+            var frm = OpenSale(out Func<string> message);
+            Find<RadTextBox>(frm, "txtBarcode").Text = "6260000000011";
+            Call(frm, "txtBarcode_KeyDown", frm, new KeyEventArgs(Keys.Return));
+            List<FactorBLL> scale, held;
+            try { Call(frm, "SaveScaleMovaghat", 7); scale = FactorBLL.GetScaleMovaghat(); held = FactorBLL.GetMovaghat(); }
+            finally { frm.Dispose(); foreach (string f in files) File.Delete(f); }
+            Assert.Null(message());
+            Assert.Equal(7, scale.Single().ID);
+            Assert.Equal(300000m, scale[0].PayablePrice);
+            Assert.Empty(held);
+        }
+
+        [Fact]
         public void CardAndCashPaymentKeepsTheReceiptWhole()
         {
             int pos = PosBLL.Insert(cs, new PosBLL { Name = "آسان پرداخت", BankTafsiliID = 3202, PosCompany = 8, IPAddress = "127.0.0.1", LanPortNo = 1024, IsActive = true });

@@ -87,10 +87,10 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                 else
                 {
                     var i = Convert.ToInt32(txtMovaghatNo.Text) - 1;
-                    lstMovaghat[i] = factorBLL;
+                    lstScaleMovaghat[i] = factorBLL;
                 }
 
-                FactorBLL.SetMovaghat(lstMovaghat);
+                FactorBLL.SetScaleMovaghat(lstScaleMovaghat);
 
                 txtMovaghatNo.Text = lstMovaghat.Count.ToString();
 
