@@ -69,6 +69,28 @@ namespace ShopAcc.Tests.Kharid
             Assert.Equal(-40000, DocumentDetailBLL.MandeHesab(db.Cs, db.Person, InvoiceDb.SalMali));
         }
 
+        static void Page(Form frm, string handler) => InvoiceDb.Call(frm, handler, null, EventArgs.Empty);
+
+        [Fact]
+        public void PagingToAnInvoiceShowsItsOwnDiscount()
+        {
+            var db = new InvoiceDb();
+            var frm = Open(db);
+            InvoiceDb.Scan(frm, "11");
+            InvoiceDb.Scan(frm, "11");
+            InvoiceDb.Find<TextBox>(frm, "txtFactorDiscount").Text = "5000";
+            Ok(frm);
+            frm.Dispose();
+            PurchaseOfTwoItemsRaisesStockOn(db);
+            frm = Open(db);
+            Page(frm, "btnPrevFactor_Click"); // the last one, without a discount
+            Page(frm, "btnPrevFactor_Click");
+
+            Assert.Equal(75000m, Convert.ToDecimal(InvoiceDb.Find<TextBox>(frm, "txtPayablePrice").Text));
+            Assert.Equal(5000m, Convert.ToDecimal(InvoiceDb.Find<TextBox>(frm, "txtFactorDiscount").Text));
+            frm.Dispose();
+        }
+
         [Fact]
         public void QuantityTypedInTheGridUpdatesTheTotals()
         {

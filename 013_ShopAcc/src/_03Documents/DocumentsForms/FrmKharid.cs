@@ -415,6 +415,9 @@ namespace ShopAcc._03Documents.DocumentsForms
                 // factorBLL.FactorDetail. It also re-sets chkFactorType from the rows, overriding
                 // the value set above.
                 FillDataGrid();
+                // The stored discount goes into its box once the totals are the document's own; its
+                // change handler works out the percent and the sums again.
+                txtFactorDiscount.Text = factorBLL.FactorDiscount == 0 ? "" : factorBLL.FactorDiscount.ToString();
 
                 refId = docRef.ID;
                 // The payable amount stored for the loaded document, kept next to refId.
