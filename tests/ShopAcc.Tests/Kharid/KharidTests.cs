@@ -92,6 +92,25 @@ namespace ShopAcc.Tests.Kharid
         }
 
         [Fact]
+        public void PagingBackPastDeletedInvoicesKeepsTheShownOne()
+        {
+            var db = new InvoiceDb();
+            PurchaseOfTwoItemsRaisesStockOn(db);
+            PurchaseOfTwoItemsRaisesStockOn(db);
+            var first = DocRefrenceBLL.Retrieve(db.Cs, 1, 2, InvoiceDb.SalMali);
+            first.IsDeleted = true;
+            DocRefrenceBLL.Insert(db.Cs, first);
+            var frm = Open(db);
+            Page(frm, "btnPrevFactor_Click"); // number 2
+            Page(frm, "btnPrevFactor_Click"); // none before it
+            Page(frm, "btnEdit_Click");
+            Ok(frm);
+            frm.Dispose();
+
+            Assert.NotNull(DocRefrenceBLL.Retrieve(db.Cs, 2, 2, InvoiceDb.SalMali));
+        }
+
+        [Fact]
         public void QuantityTypedInTheGridUpdatesTheTotals()
         {
             var db = new InvoiceDb();

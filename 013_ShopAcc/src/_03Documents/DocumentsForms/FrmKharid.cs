@@ -388,13 +388,14 @@ namespace ShopAcc._03Documents.DocumentsForms
             }
         }
         /// <summary>
-        /// Loads a document into the form. A null docRef leaves every field as it was, which lets
-        /// paging past either end do nothing.
+        /// Loads a document into the form and makes it the form's docRef. A null docRef leaves every
+        /// field as it was, which lets paging past either end do nothing.
         /// </summary>
         private void FillBox(DocRefrenceBLL docRef)
         {
             if (docRef != null)
             {
+                this.docRef = docRef;
                 txtOrderYear.Text = docRef.OrderYear.ToString();
                 txtRecordDate.Text = docRef.RecordDate;
                 // Only the first factor of the document is shown and edited.
@@ -504,6 +505,8 @@ namespace ShopAcc._03Documents.DocumentsForms
         /// </summary>
         private void GetPrevFactor()
         {
+            // The search runs on a local, so the form's docRef changes only with what FillBox loads.
+            DocRefrenceBLL docRef;
             if (txtOrderYear.Text != "")
             {
                 int cur = Convert.ToInt32(txtOrderYear.Text);
@@ -536,8 +539,8 @@ namespace ShopAcc._03Documents.DocumentsForms
         private void GetNextFactor()
         {
             // The last document sets the upper bound for the forward search and is also what an
-            // empty box loads.
-            docRef = DocRefrenceBLL.RetrieveLastDoc(ConnectionString, DocType._Kharid, SalMali);
+            // empty box loads. As in GetPrevFactor, the search runs on a local.
+            DocRefrenceBLL docRef = DocRefrenceBLL.RetrieveLastDoc(ConnectionString, DocType._Kharid, SalMali);
             if (docRef != null)
             {
                 int last = docRef.OrderYear;
