@@ -111,7 +111,7 @@ namespace ShopAcc.Tests.Kharid
         }
 
         [Fact]
-        public void QuantityTypedInTheGridUpdatesTheTotals()
+        public void QuantityTypedInTheGridUpdatesTheTotalsAndZeroPriceIsRefused()
         {
             var db = new InvoiceDb();
             var frm = Open(db);
@@ -124,6 +124,10 @@ namespace ShopAcc.Tests.Kharid
 
             Assert.Equal(120000m, System.Convert.ToDecimal(grid.Rows[0].Cells["RowPayablePrice"].Value));
             Assert.Equal(120000m, System.Convert.ToDecimal(InvoiceDb.Find<TextBox>(frm, "txtPayablePrice").Text));
+            // a zero purchase price is refused
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = "0";
+            Assert.Equal("فی خرید نمیتواند صفر باشد", InvoiceDb.AnswerMessage(() => ((DataGridView)grid).CurrentCell = ((DataGridView)grid).Rows[0].Cells["SalePrice"]));
             frm.Dispose();
         }
 

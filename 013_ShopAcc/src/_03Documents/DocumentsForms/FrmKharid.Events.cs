@@ -589,9 +589,9 @@ namespace ShopAcc._03Documents.DocumentsForms
             }
             if (radGridView1.CurrentCell.ColumnIndex == 3)
             {
-                if (radGridView1.CurrentRow.Cells["SalePrice"].Value != DBNull.Value)
+                if (radGridView1.CurrentRow.Cells["KharidPrice"].Value != DBNull.Value)
                 {
-                    if (float.Parse(radGridView1.CurrentRow.Cells["SalePrice"].Value.ToString()) == 0)
+                    if (float.Parse(radGridView1.CurrentRow.Cells["KharidPrice"].Value.ToString()) == 0)
                     {
                         string message = "فی خرید نمیتواند صفر باشد";
                         FrmMessageOk frmMessageOk = new FrmMessageOk();
@@ -604,7 +604,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                         frmMessageOk.Height = 200;
                         CommonSetting.FormSetting(frmMessageOk);
                         frmMessageOk.ShowDialog();
-                        radGridView1.CurrentRow.Cells["SalePrice"].BeginEdit();
+                        radGridView1.CurrentRow.Cells["KharidPrice"].BeginEdit();
                         return;
                     }
                 }
@@ -621,7 +621,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                     frmMessageOk.Height = 200;
                     CommonSetting.FormSetting(frmMessageOk);
                     frmMessageOk.ShowDialog();
-                    radGridView1.CurrentRow.Cells["SalePrice"].BeginEdit();
+                    radGridView1.CurrentRow.Cells["KharidPrice"].BeginEdit();
                     return;
                 }
             }
