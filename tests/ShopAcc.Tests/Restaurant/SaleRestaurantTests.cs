@@ -165,6 +165,32 @@ namespace ShopAcc.Tests.Restaurant
         }
 
         [Fact]
+        public void KeypadTextThatIsNoQuantityAboveZeroLeavesTheRow()
+        {
+            // the keypad's answers, in turn: a lone point, then a zero
+            var keyed = new Queue<string>(new[] { ".", "0" });
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var keypad = Application.OpenForms.OfType<FrmNumKeyboard>().FirstOrDefault(f => f.DialogResult == DialogResult.None);
+                if (keypad != null) { keypad.res = keyed.Dequeue(); keypad.DialogResult = DialogResult.OK; }
+            };
+            timer.Start();
+            var frm = new FrmSaleRestaurant { SalMali = "1405", IsAdmin = true, UserId = 1, ConnectionString = cs, isMain = true };
+            frm.Show();
+            Application.DoEvents();
+            Find<RadTextBox>(frm, "txtBarcode").Text = "6260000000011";
+            Call(frm, "txtBarcode_KeyDown", frm, new KeyEventArgs(Keys.Return));
+            Call(frm, "txtQnt_Click", frm, EventArgs.Empty);
+            Call(frm, "txtQnt_Click", frm, EventArgs.Empty);
+            var row = (FactorDetailBLL)Find<RadGridView>(frm, "radGridView1").Rows[0].DataBoundItem;
+            timer.Dispose();
+            frm.Dispose();
+            Assert.Equal(1f, row.Quantity);
+            Assert.Equal(300000m, row.RowPayablePrice);
+        }
+
+        [Fact]
         public void ParkedScaleInvoiceIsKeptInTheScaleList()
         {
             string[] files = { Path.Combine(Application.StartupPath, "FactorMovaghat.json"), Path.Combine(Application.StartupPath, "ScaleFactorMovaghat.json") };

@@ -313,11 +313,10 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             if (frmNumKeyboard.DialogResult == DialogResult.OK)
             {
                 FactorDetailBLL factorDetailBLL = (FactorDetailBLL)radGridView1.CurrentRow?.DataBoundItem;
-                if (radGridView1.RowCount != 0)
+                // Text that is no number above zero leaves the row as it was.
+                if (radGridView1.RowCount != 0 && float.TryParse(frmNumKeyboard.res, out float qnt) && qnt > 0)
                 {
-                    // The keypad result is parsed as a float. Text that does not parse throws
-                    // here.
-                    factorDetailBLL.Quantity =float.Parse( frmNumKeyboard.res);
+                    factorDetailBLL.Quantity = qnt;
                     txtQnt.Text = factorDetailBLL.Quantity.ToString();
                     factorDetailBLL.RowTotalPrice = factorDetailBLL.SalePrice * (decimal)factorDetailBLL.Quantity;
                     factorDetailBLL.RowPayablePrice = factorDetailBLL.RowTotalPrice - factorDetailBLL.RowDiscount * (decimal)factorDetailBLL.Quantity;

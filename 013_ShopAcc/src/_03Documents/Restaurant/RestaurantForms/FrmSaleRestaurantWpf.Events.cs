@@ -254,12 +254,13 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             keyboard.ShowDialog();
             if (keyboard.DialogResult == DialogResult.OK)
             {
-                if (radGridView1.RowCount != 0)
+                // Text that is no number above zero leaves the row as it was.
+                if (radGridView1.RowCount != 0 && float.TryParse(keyboard.res, out float qnt) && qnt > 0)
                 {
                     FactorDetailBLL factorDetail = (FactorDetailBLL)radGridView1.CurrentRow.DataBoundItem;
                     // The keypad result is parsed as float, so fractional quantities such as
                     // weighed portions are accepted.
-                    factorDetail.Quantity = float.Parse(keyboard.res);
+                    factorDetail.Quantity = qnt;
                     txtQnt.Text = factorDetail.Quantity.ToString();
                     factorDetail.RowTotalPrice = factorDetail.SalePrice * (decimal)factorDetail.Quantity;
                     factorDetail.RowPayablePrice = factorDetail.RowTotalPrice - factorDetail.RowDiscount * (decimal)factorDetail.Quantity;
