@@ -191,6 +191,27 @@ namespace ShopAcc.Tests.Restaurant
         }
 
         [Fact]
+        public void ButtonMenuActsOnTheShownGroupAfterAnotherGroupWasHovered()
+        {
+            SaleCashGroupBLL.SetDefault();
+            var frm = OpenSale(out Func<string> message);
+            var flags = BindingFlags.NonPublic | BindingFlags.Instance;
+            var groupButtons = (List<RadButton>)typeof(FrmSaleRestaurantBase).GetField("GroupButtons", flags).GetValue(frm);
+            var shown = (List<RadButton>)typeof(FrmSaleRestaurantBase).GetField("SubGroupButtons", flags).GetValue(frm);
+            groupButtons[0].PerformClick();
+            Call(frm, "btnGroup_MouseHover", groupButtons[1], EventArgs.Empty);
+            // the fourth button of group 1, shown, is hovered and given the combined-payment item from its menu
+            Call(frm, "btnSubGroup_MouseHover", shown[3], EventArgs.Empty);
+            Call(frm, "tsTotalPayed_Click", frm, EventArgs.Empty);
+            frm.Dispose();
+            var groups = SaleCashGroupBLL.Get();
+            File.Delete(Path.Combine(Application.StartupPath, "SaleCash.dll"));
+            Assert.Null(message());
+            Assert.Equal("TotalPayed", groups[0].SaleCashSubGroup[3].ItemType);
+            Assert.NotEqual("TotalPayed", groups[1].SaleCashSubGroup[3].ItemType);
+        }
+
+        [Fact]
         public void ParkedScaleInvoiceIsKeptInTheScaleList()
         {
             string[] files = { Path.Combine(Application.StartupPath, "FactorMovaghat.json"), Path.Combine(Application.StartupPath, "ScaleFactorMovaghat.json") };

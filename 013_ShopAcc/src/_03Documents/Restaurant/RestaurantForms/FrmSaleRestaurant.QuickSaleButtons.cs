@@ -309,6 +309,8 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
         {
             RadButton btn = (RadButton)sender;
             subGroupId = Convert.ToInt32(btn.Name);
+            // The button's menu acts on the group its click sells from, not on a group hovered before.
+            groupId = buttonBll.Id;
         }
         private void SetSubGroupButtonWidth()
         {
