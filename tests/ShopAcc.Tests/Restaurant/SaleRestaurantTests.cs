@@ -228,6 +228,32 @@ namespace ShopAcc.Tests.Restaurant
         }
 
         [Fact]
+        public void BillParkedAfterAParkedOneWasShownIsAddedToTheList()
+        {
+            string file = Path.Combine(Application.StartupPath, "FactorMovaghat.json");
+            var frm = OpenSale(out Func<string> message);
+            List<FactorBLL> held;
+            try
+            {
+                // two bills parked, the first shown and parked again, then a third bill parked
+                foreach (string barcode in new[] { "6260000000011", "6260000000028", "", "6260000000028" })
+                {
+                    if (barcode == "") Call(frm, "btnMovaghatPrev_Click", frm, EventArgs.Empty);
+                    else
+                    {
+                        Find<RadTextBox>(frm, "txtBarcode").Text = barcode;
+                        Call(frm, "txtBarcode_KeyDown", frm, new KeyEventArgs(Keys.Return));
+                    }
+                    Call(frm, "btnSaveTemp_Click", frm, EventArgs.Empty);
+                }
+                held = FactorBLL.GetMovaghat();
+            }
+            finally { frm.Dispose(); File.Delete(file); }
+            Assert.Null(message());
+            Assert.Equal(new[] { 300000m, 40000m, 40000m }, held.Select(x => x.PayablePrice));
+        }
+
+        [Fact]
         public void CardAndCashPaymentKeepsTheReceiptWhole()
         {
             int pos = PosBLL.Insert(cs, new PosBLL { Name = "آسان پرداخت", BankTafsiliID = 3202, PosCompany = 8, IPAddress = "127.0.0.1", LanPortNo = 1024, IsActive = true });

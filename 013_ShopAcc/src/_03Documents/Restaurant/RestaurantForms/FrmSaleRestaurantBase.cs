@@ -332,6 +332,8 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
             if (!settingModel.AutoNewFactor && !confirm)
                 return;
             refId = 0;
+            // A new bill is no parked one, so parking it adds a slot.
+            IsMovaghat = false;
             // Resets the DetailID counter, so the rows of the new bill are numbered from 1 again.
             detailId = 0;
             docRef = new DocRefrenceBLL();
