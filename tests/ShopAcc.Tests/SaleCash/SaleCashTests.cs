@@ -9,6 +9,7 @@ using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using AlriLio.RegData;
+using ShopAcc._00Settings.SettingForms;
 using ShopAcc._00Settings.SettingsBLL;
 using ShopAcc._02Definition.DefinitionBLL;
 using ShopAcc._03Documents.DocumentsBLL;
@@ -202,24 +203,38 @@ namespace ShopAcc.Tests.SaleCash
             int parsian = PosBLL.Insert(cs, new PosBLL { Name = "پارسیان", BankTafsiliID = 3202, PosCompany = 5, IPAddress = "127.0.0.1", LanPortNo = 1024, IsActive = true });
             var frm = Open();
             Enter(frm, "txtBarcode", "6260000000011");
+            // The split row is typed: a mistyped cash and card amount are refused, then 20,000 in cash and 30,000 by card.
+            Exception thrown = null;
+            var closer = new Timer { Interval = 100 };
+            closer.Tick += (s, e) => { foreach (var box in Application.OpenForms.OfType<FrmMessageOk>().ToList()) box.Close(); };
+            closer.Start();
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
                 var payment = Application.OpenForms.OfType<FrmPayment>().FirstOrDefault();
                 if (payment == null) return;
                 timer.Stop();
-                payment.payKind = "Total";
-                payment.cashTafsiliID = cashTafsili; payment.cashPrice = 20000m;
-                payment.posID = parsian; payment.posPrice = 30000m;
-                payment.DialogResult = DialogResult.OK;
+                Func<string, List<Telerik.WinControls.UI.RadTextBox>> boxes = name => (List<Telerik.WinControls.UI.RadTextBox>)typeof(FrmPayment)
+                    .GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(payment);
+                try
+                {
+                    var cash = boxes("cashValues")[0];
+                    var card = boxes("posValues").Single(x => x.Name == parsian.ToString());
+                    cash.Focus(); cash.Text = "2a"; cash.Text = "20000";
+                    card.Focus(); card.Text = "3x"; card.Text = "30000";
+                    Find<Button>(payment, "btnTotalPayedOk").PerformClick();
+                }
+                catch (Exception ex) { thrown = ex; payment.DialogResult = DialogResult.Cancel; }
             };
             timer.Start();
             Press(frm, "btnPayment");
-            timer.Dispose();
+            timer.Dispose(); closer.Dispose();
+            Assert.Null(thrown);
             frm.Close();
 
             var doc = LastSale();
             Assert.Equal(50000m, doc.Resid.Single().PriceSum);
+            Assert.Equal(20000m, doc.Resid[0].ResidDetail.Single(x => x.TafsiliID == cashTafsili).Price);
             var lines = doc.Document.Single().DocumentDetail;
             Assert.Equal(lines.Sum(x => x.DebitPrice), lines.Sum(x => x.CreditPrice));
         }
