@@ -375,6 +375,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                     frm1.message = msg; frm1.caption = "خطای ورود اطلاعات"; frm1.font = this.Font;
                     frm1.iconText = "times-circle"; frm1.iconColor = Color.Red;
                     frm1.Width = 480; frm1.Height = 200; CommonSetting.FormSetting(frm1); frm1.ShowDialog();
+                    txtChanged.Text = "";
                     txtChanged.Focus();
                     txtChanged.SelectAll();
                 }
