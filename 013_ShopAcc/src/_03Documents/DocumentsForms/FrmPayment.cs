@@ -89,7 +89,8 @@ namespace ShopAcc._03Documents.DocumentsForms
 
         /// <summary>
         /// Builds the split-payment row: one text box per active register and one per active
-        /// terminal. Each box's Name holds the item's ID as text.
+        /// terminal. A cash box's Name holds the register's TafsiliID and a card box's Name the
+        /// terminal's ID, as text, as the buttons above do.
         /// </summary>
         void FillTotalPayed()
         {
@@ -145,7 +146,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                 lblCaption.TextAlign = ContentAlignment.MiddleCenter;
 
                 RadTextBox txtCash = new RadTextBox();
-                txtCash.Name = itm.ID.ToString();
+                txtCash.Name = itm.TafsiliID.ToString();
                 txtCash.Dock = DockStyle.Fill;
                 txtCash.Font = this.Font;
                 txtCash.Enter += TxtTotalCashDetailValue_Enter;
