@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -424,6 +425,7 @@ namespace ShopAcc.Tests.Settings
                 int group = CommodityGroupBLL.Insert(cs, new CommodityGroupBLL { Name = "لبنیات" });
                 int sub = CommoditySubGroupBLL.Insert(cs, new CommoditySubGroupBLL { CommodityGroupID = group, Name = "شیر" });
                 int id = CommodityBLL.Insert(cs, new CommodityBLL { CommoditySubGroupID = sub, Name = "شیر کم چرب", IsActive = true }).ID;
+                int yogurt = CommodityBLL.Insert(cs, new CommodityBLL { CommoditySubGroupID = sub, Name = "ماست", IsActive = true }).ID;
                 var groups = GroupControlModel.Get();
                 groups[0].SubGroupControls[0].ItemId = id;
                 GroupControlModel.Set(groups);
@@ -432,7 +434,18 @@ namespace ShopAcc.Tests.Settings
                 var frm = OpenKioskDesign(cs);
                 MouseClick(frm.Controls.Find("1", true)[0], MouseButtons.Left);
                 Assert.Equal("کالای 1", frm.Controls.Find("Nam1", true)[0].Text);
+                // another commodity is put on the tile through the search, into both kiosk layouts
+                SaleCashGroupBLL.Setkiosk(new List<SaleCashGroupBLL> { new SaleCashGroupBLL { Id = 1, SaleCashSubGroup = new List<SaleCashSubGroupBLL> { new SaleCashSubGroupBLL { Id = 1, GroupId = 1 } } } });
+                Control tile = frm.Controls.Find("Nam1", true)[0].Parent.Parent;
+                MouseClick(tile.Controls.Find("1", true)[0], MouseButtons.Right);
+                Assert.True(Answering<FrmSearchSmall>(() => tile.ContextMenuStrip.Items["tsCommodityAdd"].PerformClick(), search =>
+                {
+                    Find<RadTextBox>(search, "txtSearch").Text = "+ماست";
+                    typeof(FrmSearchSmall).GetMethod("listBox1_DoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(search, new object[] { null, EventArgs.Empty });
+                }));
                 frm.Close();
+                Assert.Equal(yogurt, GroupControlModel.Get()[0].SubGroupControls[0].ItemId);
+                Assert.Equal(yogurt, SaleCashGroupBLL.Getkiosk()[0].SaleCashSubGroup[0].ItemId);
             });
         }
 

@@ -111,6 +111,7 @@ namespace ShopAcc._03Documents.DocumentsForms
             {
                 // In kiosk mode, the layout model in GroupControlModel is loaded and saved as well
                 // as the SaleCashGroupBLL kiosk list. Both get the same id, name and type.
+                SaleCashGroupBLL.Setkiosk(models);
                 groupList = GroupControlModel.Get();
                 groupList.Find(x => x.Id == groupId).SubGroupControls.Find(x => x.Id == subGroupId).ItemId = Convert.ToInt32(listBox1.SelectedValue);
                 groupList.Find(x => x.Id == groupId).SubGroupControls.Find(x => x.Id == subGroupId).ItemName = rowName;
