@@ -113,8 +113,10 @@ namespace ShopAcc
         /// <summary>The layout files and shortcuts the sale screens read, written where none are stored yet.</summary>
         void SetModels()
         {
-            _03Documents.DocumentsBLL.SaleCashGroupBLL.SetDefault();
-            _03Documents.DocumentsBLL.SaleCashGroupBLL.SetDefaultKiosk();
+            if (_03Documents.DocumentsBLL.SaleCashGroupBLL.Get().Count == 0)
+                _03Documents.DocumentsBLL.SaleCashGroupBLL.SetDefault();
+            if (_03Documents.DocumentsBLL.SaleCashGroupBLL.Getkiosk().Count == 0)
+                _03Documents.DocumentsBLL.SaleCashGroupBLL.SetDefaultKiosk();
             try
             {
                 ShortcutModel.SetDefaultShortcut(ConnectionString);

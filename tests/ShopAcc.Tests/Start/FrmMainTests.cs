@@ -230,6 +230,22 @@ namespace ShopAcc.Tests.Start
             finally { main.Dispose(); File.Delete(RegFile); }
         }
 
+        [Fact]
+        public void OpeningKeepsTheSaleButtonsTheUserSet()
+        {
+            NewShop();
+            SaleCashGroupBLL.SetDefault();
+            var groups = SaleCashGroupBLL.Get();
+            groups[0].SaleCashSubGroup[0].ItemName = "شیر";
+            SaleCashGroupBLL.Set(groups);
+            try
+            {
+                OpenMain(1).Dispose();
+                Assert.Equal("شیر", SaleCashGroupBLL.Get()[0].SaleCashSubGroup[0].ItemName);
+            }
+            finally { File.Delete(RegFile); File.Delete(Path.Combine(Application.StartupPath, "SaleCash.dll")); }
+        }
+
         /// <summary>Exit through the menu with a backup ticked (Application.Exit, which under Mono raises no FormClosed).</summary>
         [Fact]
         public void ExitThroughTheMenuWithBackupLeavesOneBackup()
