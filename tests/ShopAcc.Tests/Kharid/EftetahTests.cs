@@ -20,6 +20,9 @@ namespace ShopAcc.Tests.Kharid
             var db = new InvoiceDb();
             var frm = new FrmEftetah { ConnectionString = db.Cs, SalMali = InvoiceDb.SalMali, IsAdmin = true, UserId = 1 };
             frm.Show();
+            // Text that is no number adds no row, in every amount box.
+            foreach (string box in new[] { "txtCheckInPrice", "txtPersonsCreditPrice", "txtCheckOutPrice", "txtNaghdoBankPrice", "txtPersonsDebitPrice" })
+                Enter(frm, "cmbPersonsDebit", db.Person, "abc", box);
             InvoiceDb.Find<ComboBox>(frm, "cmbNaghdoBankType").SelectedIndex = 1;
             Enter(frm, "cmbNaghdoBank", db.Bank, "1000000", "txtNaghdoBankPrice");
             Enter(frm, "cmbPersonsDebit", db.Person, "250000", "txtPersonsDebitPrice");

@@ -404,10 +404,11 @@ namespace ShopAcc._03Documents.DocumentsForms
 
         private void txtNaghdoBankPrice_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Enter && !PriceMissing(txtNaghdoBankPrice))
+            decimal price;
+            if (e.KeyCode == Keys.Enter && !PriceMissing(txtNaghdoBankPrice) && decimal.TryParse(txtNaghdoBankPrice.Text, out price))
             {
                 AddRow(debitList, NaghdoBankMoein(), cmbNaghdoBankType.SelectedIndex == 1 ? payKind.BankPayed : cmbNaghdoBankType.SelectedIndex == 2 ? payKind.TankhahPayed : payKind.CashPayed,
-                    Convert.ToInt32(cmbNaghdoBank.SelectedValue), Convert.ToDecimal(txtNaghdoBankPrice.Text), 1);
+                    Convert.ToInt32(cmbNaghdoBank.SelectedValue), price, 1);
                 FillNaghdoBankGrid();
                 cmbNaghdoBankType.Focus();
             }
@@ -430,9 +431,10 @@ namespace ShopAcc._03Documents.DocumentsForms
 
         private void txtPersonsDebitPrice_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Enter && !PriceMissing(txtPersonsDebitPrice))
+            decimal price;
+            if (e.KeyCode == Keys.Enter && !PriceMissing(txtPersonsDebitPrice) && decimal.TryParse(txtPersonsDebitPrice.Text, out price))
             {
-                AddRow(debitList, moein._HesabDaryaftani, payKind.DaryaftaniPayed, Convert.ToInt32(cmbPersonsDebit.SelectedValue), Convert.ToDecimal(txtPersonsDebitPrice.Text), 1);
+                AddRow(debitList, moein._HesabDaryaftani, payKind.DaryaftaniPayed, Convert.ToInt32(cmbPersonsDebit.SelectedValue), price, 1);
                 FillDebitGrid();
                 cmbPersonsGroupDebit.Focus();
             }

@@ -12,8 +12,8 @@ namespace ShopAcc._03Documents.DocumentsForms
     public partial class FrmEftetah : Telerik.WinControls.UI.RadForm
     {
         /// <summary>
-        /// Adds one received cheque to the debit side. Only a blank amount is rejected here; text
-        /// that is not a number makes Convert.ToDecimal throw.
+        /// Adds one received cheque to the debit side. A blank amount is refused with a message;
+        /// text that is not a number adds nothing.
         /// </summary>
         private void CheckInAdd()
         {
@@ -54,7 +54,10 @@ namespace ShopAcc._03Documents.DocumentsForms
                 _bll.CheckDate = txtCheckInDate.Text;
                 _bll.BankName = txtCheckInBankName.Text;
                 _bll.TarafTafsiliID = Convert.ToInt32(cmbCheckInPersons.SelectedValue);
-                _bll.Price = Convert.ToDecimal(txtCheckInPrice.Text);
+                decimal price;
+                if (!decimal.TryParse(txtCheckInPrice.Text, out price))
+                    return;
+                _bll.Price = price;
                 // DetailID is 1 on the debit side and 2 on every credit-side entry.
                 _bll.DetailID = 1;
                 _accountMoeinBLL = lstAccountMoein.Find(x => x.ID == _bll.MoeinID);
@@ -208,7 +211,10 @@ namespace ShopAcc._03Documents.DocumentsForms
                 _bll.MoeinID = moein._HesabPardakhtani;
                 _bll.PayKind = payKind.PardakhtaniPayed;
                 _bll.TafsiliID = Convert.ToInt32(cmbPersonsCredit.SelectedValue);
-                _bll.Price = Convert.ToDecimal(txtPersonsCreditPrice.Text);
+                decimal price;
+                if (!decimal.TryParse(txtPersonsCreditPrice.Text, out price))
+                    return;
+                _bll.Price = price;
                 // DetailID 2 marks a credit-side entry.
                 _bll.DetailID = 2;
                 _accountMoeinBLL = lstAccountMoein.Find(x => x.ID == _bll.MoeinID);
@@ -356,7 +362,10 @@ namespace ShopAcc._03Documents.DocumentsForms
                 _bll.TafsiliID = Convert.ToInt32(cmbCheckOutBank.SelectedValue);
                 _bll.CheckNo = txtCheckOutCheckNo.Text;
                 _bll.CheckDate = txtCheckOutDate.Text;
-                _bll.Price = Convert.ToDecimal(txtCheckOutPrice.Text);
+                decimal price;
+                if (!decimal.TryParse(txtCheckOutPrice.Text, out price))
+                    return;
+                _bll.Price = price;
                 _bll.TarafTafsiliID = Convert.ToInt32(cmbCheckOutPersons.SelectedValue);
                 _bll.DetailID = 2;
                 _accountMoeinBLL = lstAccountMoein.Find(x => x.ID == _bll.MoeinID);
