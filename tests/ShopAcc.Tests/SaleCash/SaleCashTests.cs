@@ -164,6 +164,7 @@ namespace ShopAcc.Tests.SaleCash
             timer.Start();
             Press(frm, "btnIncQnt"); // on the empty grid: nothing to change
             Press(frm, "btnDecQnt");
+            Press(frm, "btnRowSharh");
             Press(frm, "txtQnt");
             Enter(frm, "txtBarcode", "6260000000011");
             Press(frm, "btnDecQnt");
