@@ -1,4 +1,6 @@
+using System.Linq;
 using System.Windows.Forms;
+using ShopAcc._00Settings.SettingForms;
 using ShopAcc._03Documents.DocumentsBLL;
 using ShopAcc._03Documents.DocumentsForms;
 using Xunit;
@@ -32,6 +34,26 @@ namespace ShopAcc.Tests.Kharid
             Assert.True(frm.IsDisposed);
             Assert.Equal(1000000, DocumentDetailBLL.MandeHesab(db.Cs, db.Bank, InvoiceDb.SalMali));
             Assert.Equal(250000, DocumentDetailBLL.MandeHesab(db.Cs, db.Person, InvoiceDb.SalMali));
+        }
+
+        [Fact]
+        public void ClosingWithAnUnsavedPayableAsksAndSavesIt()
+        {
+            var db = new InvoiceDb();
+            var frm = new FrmEftetah { ConnectionString = db.Cs, SalMali = InvoiceDb.SalMali, IsAdmin = true, UserId = 1 };
+            frm.Show();
+            Enter(frm, "cmbPersonsCredit", db.Person, "300000", "txtPersonsCreditPrice");
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var msg = Application.OpenForms.OfType<FrmMessageYesNoCancel>().FirstOrDefault();
+                if (msg != null) { timer.Stop(); msg.DialogResult = DialogResult.Yes; }
+            };
+            timer.Start();
+            frm.Close();
+            timer.Dispose();
+
+            Assert.Equal(-300000, DocumentDetailBLL.MandeHesab(db.Cs, db.Person, InvoiceDb.SalMali));
         }
     }
 }

@@ -78,6 +78,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                 _bll.TarafTafsili.Add(_accountTarafTafsiliBLL);
 
                 debitList.Add(_bll);
+                IsSaved = false;
                 FillCheckInGrid();
             }
         }
@@ -128,6 +129,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                 if (radCheckIn.RowCount != 0)
                 {
                     debitList.Remove(_bll);
+                    IsSaved = false;
                     FillCheckInGrid();
                 }
             }
@@ -226,6 +228,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                 _bll.AccountMoein.Add(_accountMoeinBLL);
                 _bll.AccountTafsili.Add(_accountTafsiliBLL);
                 creditList.Add(_bll);
+                IsSaved = false;
                 FillPersonsCreditGrid();
             }
         }
@@ -267,6 +270,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                 if (radCredit.RowCount != 0)
                 {
                     creditList.Remove(_bll);
+                    IsSaved = false;
                     FillPersonsCreditGrid();
                 }
             }
@@ -384,6 +388,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                 _bll.TarafTafsili.Add(_accountTarafTafsiliBLL);
 
                 creditList.Add(_bll);
+                IsSaved = false;
                 FillCheckOutGrid();
             }
         }
@@ -424,6 +429,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                 if (radCheckOut.RowCount != 0)
                 {
                     creditList.Remove(_bll);
+                    IsSaved = false;
                     FillCheckOutGrid();
                 }
             }
@@ -518,6 +524,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                 _bll.AccountMoein.Add(_accountMoeinBLL);
                 _bll.AccountTafsili.Add(_accountTafsiliBLL);
                 creditList.Add(_bll);
+                IsSaved = false;
                 FillSarmayeGrid();
             }
         }
@@ -571,6 +578,7 @@ namespace ShopAcc._03Documents.DocumentsForms
                 if (radSarmaye.RowCount != 0)
                 {
                     creditList.Remove(_bll);
+                    IsSaved = false;
                     FillSarmayeGrid();
                 }
             }
