@@ -165,7 +165,7 @@ namespace ShopAcc.Tests.Restaurant
         }
 
         [Fact]
-        public void KeypadTextThatIsNoQuantityAboveZeroLeavesTheRow()
+        public void KeypadOrPriceTextThatIsNoValidNumberLeavesTheRow()
         {
             // the keypad's answers, in turn: a lone point, then a zero
             var keyed = new Queue<string>(new[] { ".", "0" });
@@ -183,6 +183,10 @@ namespace ShopAcc.Tests.Restaurant
             Call(frm, "txtBarcode_KeyDown", frm, new KeyEventArgs(Keys.Return));
             Call(frm, "txtQnt_Click", frm, EventArgs.Empty);
             Call(frm, "txtQnt_Click", frm, EventArgs.Empty);
+            Find<RadTextBox>(frm, "txtSalePrice").Text = "abc";
+            Call(frm, "txtSalePrice_KeyDown", frm, new KeyEventArgs(Keys.Return));
+            Find<RadTextBox>(frm, "txtRowDiscount").Text = "abc";
+            Call(frm, "txtRowDiscount_KeyDown", frm, new KeyEventArgs(Keys.Return));
             var row = (FactorDetailBLL)Find<RadGridView>(frm, "radGridView1").Rows[0].DataBoundItem;
             timer.Dispose();
             frm.Dispose();

@@ -167,6 +167,8 @@ namespace ShopAcc.Tests.SaleCash
             Press(frm, "btnRowSharh");
             Press(frm, "txtQnt");
             Enter(frm, "txtBarcode", "6260000000011");
+            Enter(frm, "txtSalePrice", "abc"); // no number: the row keeps its price and discount
+            Enter(frm, "txtRowDiscount", "abc");
             Press(frm, "btnDecQnt");
             Press(frm, "txtQnt");
             Press(frm, "txtQnt");

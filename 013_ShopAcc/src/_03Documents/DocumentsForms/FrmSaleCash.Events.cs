@@ -246,9 +246,10 @@ namespace ShopAcc._03Documents.DocumentsForms
                 if (radGridView1.RowCount != 0)
                 {
                     FactorDetailBLL fdBLL = (FactorDetailBLL)this.radGridView1.CurrentRow.DataBoundItem;
-                    if (txtRowDiscount.Text != "")
+                    decimal rowDiscount;
+                    if (txtRowDiscount.Text != "" && decimal.TryParse(txtRowDiscount.Text, out rowDiscount))
                     {
-                        fdBLL.RowDiscount = Convert.ToDecimal(txtRowDiscount.Text);
+                        fdBLL.RowDiscount = rowDiscount;
                         fdBLL.RowTotalPrice = fdBLL.SalePrice * (decimal)fdBLL.Quantity;
                         // This is the same rule as the quantity buttons, (price - discount) ×
                         // quantity, but written as one expression. Total and payable must be
@@ -266,11 +267,12 @@ namespace ShopAcc._03Documents.DocumentsForms
                 if (radGridView1.RowCount != 0)
                 {
                     FactorDetailBLL fdBLL = (FactorDetailBLL)this.radGridView1.CurrentRow.DataBoundItem;
-                    if (txtSalePrice.Text != "")
+                    decimal salePrice;
+                    if (txtSalePrice.Text != "" && decimal.TryParse(txtSalePrice.Text, out salePrice))
                     {
                         // Changing the sale price keeps the per-unit discount, so a discount
                         // larger than the new price gives a negative payable amount for the row.
-                        fdBLL.SalePrice = Convert.ToDecimal(txtSalePrice.Text);
+                        fdBLL.SalePrice = salePrice;
                         fdBLL.RowTotalPrice = fdBLL.SalePrice * (decimal)fdBLL.Quantity;
                         fdBLL.RowPayablePrice = (fdBLL.SalePrice - fdBLL.RowDiscount) * (decimal)fdBLL.Quantity;
                         FillDataGrid();

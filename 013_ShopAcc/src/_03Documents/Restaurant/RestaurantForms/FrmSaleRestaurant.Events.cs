@@ -337,9 +337,10 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                 if (radGridView1.RowCount != 0)
                 {
                     FactorDetailBLL factorDetailBLL = (FactorDetailBLL)radGridView1.CurrentRow.DataBoundItem;
-                    if (txtRowDiscount.Text != "")
+                    decimal rowDiscount;
+                    if (txtRowDiscount.Text != "" && decimal.TryParse(txtRowDiscount.Text, out rowDiscount))
                     {
-                        factorDetailBLL.RowDiscount = Convert.ToDecimal(txtRowDiscount.Text);
+                        factorDetailBLL.RowDiscount = rowDiscount;
                         factorDetailBLL.RowTotalPrice = factorDetailBLL.SalePrice * (decimal)factorDetailBLL.Quantity;
                         // This is the same payable formula written as (price - discount) *
                         // quantity. For example, (50000 - 5000) * 3 = 135000.
@@ -357,11 +358,12 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                 if (radGridView1.RowCount != 0)
                 {
                     FactorDetailBLL factorDetailBLL = (FactorDetailBLL)radGridView1.CurrentRow.DataBoundItem;
-                    if (txtSalePrice.Text != "")
+                    decimal salePrice;
+                    if (txtSalePrice.Text != "" && decimal.TryParse(txtSalePrice.Text, out salePrice))
                     {
                         // A new unit price rebuilds both the total and the payable amount, and the
                         // existing per-unit discount is kept.
-                        factorDetailBLL.SalePrice = Convert.ToDecimal(txtSalePrice.Text);
+                        factorDetailBLL.SalePrice = salePrice;
                         factorDetailBLL.RowTotalPrice = factorDetailBLL.SalePrice * (decimal)factorDetailBLL.Quantity;
                         factorDetailBLL.RowPayablePrice = (factorDetailBLL.SalePrice - factorDetailBLL.RowDiscount) * (decimal)factorDetailBLL.Quantity;
                         FillDataGrid();

@@ -277,9 +277,10 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                 if (radGridView1.RowCount != 0)
                 {
                     FactorDetailBLL factorDetail = (FactorDetailBLL)radGridView1.CurrentRow.DataBoundItem;
-                    if (txtRowDiscount.Text != "")
+                    decimal rowDiscount;
+                    if (txtRowDiscount.Text != "" && decimal.TryParse(txtRowDiscount.Text, out rowDiscount))
                     {
-                        factorDetail.RowDiscount = Convert.ToDecimal(txtRowDiscount.Text);
+                        factorDetail.RowDiscount = rowDiscount;
                         factorDetail.RowTotalPrice = factorDetail.SalePrice * (decimal)factorDetail.Quantity;
                         // Equivalent to total minus discount times quantity: (price - unit
                         // discount) * quantity. For example, (50,000 - 5,000) * 3 = 135,000.
@@ -297,9 +298,10 @@ namespace ShopAcc._03Documents.Restaurant.RestaurantForms
                 if (radGridView1.RowCount != 0)
                 {
                     FactorDetailBLL factorDetail = (FactorDetailBLL)radGridView1.CurrentRow.DataBoundItem;
-                    if (txtSalePrice.Text != "")
+                    decimal salePrice;
+                    if (txtSalePrice.Text != "" && decimal.TryParse(txtSalePrice.Text, out salePrice))
                     {
-                        factorDetail.SalePrice = Convert.ToDecimal(txtSalePrice.Text);
+                        factorDetail.SalePrice = salePrice;
                         factorDetail.RowTotalPrice = factorDetail.SalePrice * (decimal)factorDetail.Quantity;
                         // The total and payable are recomputed with the row's existing unit
                         // discount kept, so changing the price does not reset the discount.
